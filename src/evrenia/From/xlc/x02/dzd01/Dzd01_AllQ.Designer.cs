@@ -1,0 +1,417 @@
+namespace evrenia.From.xlc.x02.dzd01
+{
+    partial class Dzd01_AllQ
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dzd01_AllQ));
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.end_DZD010 = new System.Windows.Forms.DateTimePicker();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.begin_DZD010 = new System.Windows.Forms.DateTimePicker();
+            this.Q_DZD005 = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.Q_DZD004 = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.but_Query = new System.Windows.Forms.Button();
+            this.dzd01DataGrid = new System.Windows.Forms.DataGridView();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.Dzd01_print = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.detial = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.DZD002 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD004 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD005 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD011 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD016 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD017 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD018 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD013 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD014 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD015 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD006 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD008 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD009 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD010 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD003 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DZD012 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dzd01DataGrid)).BeginInit();
+            this.groupBox2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.AutoSize = true;
+            this.groupBox1.Controls.Add(this.end_DZD010);
+            this.groupBox1.Controls.Add(this.label8);
+            this.groupBox1.Controls.Add(this.label7);
+            this.groupBox1.Controls.Add(this.begin_DZD010);
+            this.groupBox1.Controls.Add(this.Q_DZD005);
+            this.groupBox1.Controls.Add(this.label6);
+            this.groupBox1.Controls.Add(this.Q_DZD004);
+            this.groupBox1.Controls.Add(this.label3);
+            this.groupBox1.Controls.Add(this.but_Query);
+            this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.ForeColor = System.Drawing.Color.Black;
+            this.groupBox1.Location = new System.Drawing.Point(11, 5);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(1264, 57);
+            this.groupBox1.TabIndex = 19;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "对账单信息查询";
+            // 
+            // end_DZD010
+            // 
+            this.end_DZD010.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+            this.end_DZD010.CustomFormat = "yyyy-MM-dd";
+            this.end_DZD010.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.end_DZD010.Location = new System.Drawing.Point(527, 16);
+            this.end_DZD010.Name = "end_DZD010";
+            this.end_DZD010.Size = new System.Drawing.Size(88, 20);
+            this.end_DZD010.TabIndex = 36;
+            this.end_DZD010.UseWaitCursor = true;
+            this.end_DZD010.Value = new System.DateTime(2018, 12, 25, 23, 59, 59, 0);
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.ForeColor = System.Drawing.Color.Black;
+            this.label8.Location = new System.Drawing.Point(504, 20);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(19, 13);
+            this.label8.TabIndex = 35;
+            this.label8.Text = "至";
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.ForeColor = System.Drawing.Color.Black;
+            this.label7.Location = new System.Drawing.Point(355, 20);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(55, 13);
+            this.label7.TabIndex = 34;
+            this.label7.Text = "对账时间";
+            // 
+            // begin_DZD010
+            // 
+            this.begin_DZD010.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+            this.begin_DZD010.CustomFormat = "yyyy-MM-dd";
+            this.begin_DZD010.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.begin_DZD010.Location = new System.Drawing.Point(412, 16);
+            this.begin_DZD010.Name = "begin_DZD010";
+            this.begin_DZD010.Size = new System.Drawing.Size(88, 20);
+            this.begin_DZD010.TabIndex = 33;
+            this.begin_DZD010.UseWaitCursor = true;
+            this.begin_DZD010.Value = new System.DateTime(2018, 12, 25, 23, 59, 59, 0);
+            // 
+            // Q_DZD005
+            // 
+            this.Q_DZD005.Location = new System.Drawing.Point(222, 16);
+            this.Q_DZD005.Name = "Q_DZD005";
+            this.Q_DZD005.Size = new System.Drawing.Size(115, 20);
+            this.Q_DZD005.TabIndex = 20;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.ForeColor = System.Drawing.Color.Black;
+            this.label6.Location = new System.Drawing.Point(165, 20);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(55, 13);
+            this.label6.TabIndex = 19;
+            this.label6.Text = "客户名称";
+            // 
+            // Q_DZD004
+            // 
+            this.Q_DZD004.Location = new System.Drawing.Point(72, 16);
+            this.Q_DZD004.Name = "Q_DZD004";
+            this.Q_DZD004.Size = new System.Drawing.Size(89, 20);
+            this.Q_DZD004.TabIndex = 18;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.ForeColor = System.Drawing.Color.Black;
+            this.label3.Location = new System.Drawing.Point(15, 20);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(55, 13);
+            this.label3.TabIndex = 17;
+            this.label3.Text = "客户编号";
+            // 
+            // but_Query
+            // 
+            this.but_Query.ForeColor = System.Drawing.Color.Black;
+            this.but_Query.Location = new System.Drawing.Point(1160, 17);
+            this.but_Query.Name = "but_Query";
+            this.but_Query.Size = new System.Drawing.Size(75, 21);
+            this.but_Query.TabIndex = 10;
+            this.but_Query.Text = "查询";
+            this.but_Query.UseVisualStyleBackColor = true;
+            this.but_Query.Click += new System.EventHandler(this.but_Query_Click);
+            // 
+            // dzd01DataGrid
+            // 
+            this.dzd01DataGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dzd01DataGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Dzd01_print,
+            this.detial,
+            this.DZD002,
+            this.DZD004,
+            this.DZD005,
+            this.DZD011,
+            this.DZD016,
+            this.DZD017,
+            this.DZD018,
+            this.DZD013,
+            this.DZD014,
+            this.DZD015,
+            this.DZD006,
+            this.DZD008,
+            this.DZD009,
+            this.DZD010,
+            this.DZD003,
+            this.DZD012});
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dzd01DataGrid.DefaultCellStyle = dataGridViewCellStyle1;
+            this.dzd01DataGrid.Location = new System.Drawing.Point(6, 14);
+            this.dzd01DataGrid.Name = "dzd01DataGrid";
+            this.dzd01DataGrid.RowHeadersVisible = false;
+            this.dzd01DataGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dzd01DataGrid.Size = new System.Drawing.Size(1259, 523);
+            this.dzd01DataGrid.TabIndex = 0;
+            this.dzd01DataGrid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dzd01DataGrid_CellContentClick);
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.dzd01DataGrid);
+            this.groupBox2.ForeColor = System.Drawing.Color.Black;
+            this.groupBox2.Location = new System.Drawing.Point(8, 63);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(1270, 544);
+            this.groupBox2.TabIndex = 20;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "对账单信息";
+            // 
+            // Dzd01_print
+            // 
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.NullValue = "打印";
+            this.Dzd01_print.DefaultCellStyle = dataGridViewCellStyle2;
+            this.Dzd01_print.HeaderText = "打印";
+            this.Dzd01_print.Name = "Dzd01_print";
+            this.Dzd01_print.ReadOnly = true;
+            this.Dzd01_print.Width = 50;
+            // 
+            // detial
+            // 
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.NullValue = "明细";
+            this.detial.DefaultCellStyle = dataGridViewCellStyle3;
+            this.detial.HeaderText = "明细";
+            this.detial.Name = "detial";
+            this.detial.ReadOnly = true;
+            this.detial.Width = 50;
+            // 
+            // DZD002
+            // 
+            this.DZD002.DataPropertyName = "DZD002";
+            this.DZD002.HeaderText = "对账单号";
+            this.DZD002.Name = "DZD002";
+            this.DZD002.ReadOnly = true;
+            // 
+            // DZD004
+            // 
+            this.DZD004.DataPropertyName = "DZD004";
+            this.DZD004.HeaderText = "客户编号";
+            this.DZD004.Name = "DZD004";
+            this.DZD004.ReadOnly = true;
+            // 
+            // DZD005
+            // 
+            this.DZD005.DataPropertyName = "DZD005";
+            this.DZD005.HeaderText = "客户名称";
+            this.DZD005.Name = "DZD005";
+            this.DZD005.ReadOnly = true;
+            // 
+            // DZD011
+            // 
+            this.DZD011.DataPropertyName = "DZD011";
+            this.DZD011.HeaderText = "对账总金额";
+            this.DZD011.Name = "DZD011";
+            this.DZD011.ReadOnly = true;
+            // 
+            // DZD016
+            // 
+            this.DZD016.DataPropertyName = "DZD016";
+            this.DZD016.HeaderText = "待收金额";
+            this.DZD016.Name = "DZD016";
+            this.DZD016.ReadOnly = true;
+            // 
+            // DZD017
+            // 
+            this.DZD017.DataPropertyName = "DZD017";
+            this.DZD017.HeaderText = "已收金额";
+            this.DZD017.Name = "DZD017";
+            this.DZD017.ReadOnly = true;
+            // 
+            // DZD018
+            // 
+            this.DZD018.DataPropertyName = "DZD018";
+            this.DZD018.HeaderText = "优惠金额";
+            this.DZD018.Name = "DZD018";
+            this.DZD018.ReadOnly = true;
+            // 
+            // DZD013
+            // 
+            this.DZD013.DataPropertyName = "DZD013";
+            this.DZD013.HeaderText = "进度";
+            this.DZD013.Name = "DZD013";
+            this.DZD013.ReadOnly = true;
+            // 
+            // DZD014
+            // 
+            this.DZD014.DataPropertyName = "DZD014";
+            this.DZD014.HeaderText = "配件费";
+            this.DZD014.Name = "DZD014";
+            this.DZD014.ReadOnly = true;
+            // 
+            // DZD015
+            // 
+            this.DZD015.DataPropertyName = "DZD015";
+            this.DZD015.HeaderText = "工时费";
+            this.DZD015.Name = "DZD015";
+            this.DZD015.ReadOnly = true;
+            // 
+            // DZD006
+            // 
+            this.DZD006.DataPropertyName = "DZD006";
+            this.DZD006.HeaderText = "联系人";
+            this.DZD006.Name = "DZD006";
+            this.DZD006.ReadOnly = true;
+            // 
+            // DZD008
+            // 
+            this.DZD008.DataPropertyName = "DZD008";
+            this.DZD008.HeaderText = "送修开始日期";
+            this.DZD008.Name = "DZD008";
+            this.DZD008.ReadOnly = true;
+            // 
+            // DZD009
+            // 
+            this.DZD009.DataPropertyName = "DZD009";
+            this.DZD009.HeaderText = "送修结束日期";
+            this.DZD009.Name = "DZD009";
+            this.DZD009.ReadOnly = true;
+            // 
+            // DZD010
+            // 
+            this.DZD010.DataPropertyName = "DZD010";
+            this.DZD010.HeaderText = "对账日期";
+            this.DZD010.Name = "DZD010";
+            this.DZD010.ReadOnly = true;
+            // 
+            // DZD003
+            // 
+            this.DZD003.DataPropertyName = "DZD003";
+            this.DZD003.HeaderText = "维修企业名称";
+            this.DZD003.Name = "DZD003";
+            this.DZD003.ReadOnly = true;
+            // 
+            // DZD012
+            // 
+            this.DZD012.DataPropertyName = "DZD012";
+            dataGridViewCellStyle4.Format = "F";
+            dataGridViewCellStyle4.NullValue = null;
+            this.DZD012.DefaultCellStyle = dataGridViewCellStyle4;
+            this.DZD012.HeaderText = "制单日期";
+            this.DZD012.Name = "DZD012";
+            this.DZD012.ReadOnly = true;
+            // 
+            // Dzd01_AllQ
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1286, 612);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox2);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "Dzd01_AllQ";
+            this.Text = "所有对账单信息";
+            this.Load += new System.EventHandler(this.Dzd01_AllQ_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dzd01DataGrid)).EndInit();
+            this.groupBox2.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.TextBox Q_DZD005;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox Q_DZD004;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Button but_Query;
+        private System.Windows.Forms.DataGridView dzd01DataGrid;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.DateTimePicker end_DZD010;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.DateTimePicker begin_DZD010;
+        private System.Windows.Forms.DataGridViewButtonColumn Dzd01_print;
+        private System.Windows.Forms.DataGridViewButtonColumn detial;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD002;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD004;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD005;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD011;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD016;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD017;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD018;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD013;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD014;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD015;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD006;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD008;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD009;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD010;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD003;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DZD012;
+    }
+}
