@@ -51,7 +51,8 @@ namespace evrenia.From
             // including the non-modal user window opened from the aa01 entry. Removing this call
             // would leave those windows, and possibly the process, running after the main window
             // is gone.
-            Application.Exit();
+            // Exit raises this event again (under Mono with no guard), so that call is let pass.
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         private void ab02ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -150,7 +151,7 @@ namespace evrenia.From
 
         private void Ab05Q_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            From.xlc.BasicInformation.ab05.SupplierInfoForm Ab05Q = new From.xlc.BasicInformation.ab05.SupplierInfoForm() { StartPosition = FormStartPosition.CenterScreen };
+            App.From.Supplier.Edit.SupplierInfoForm Ab05Q = new App.From.Supplier.Edit.SupplierInfoForm() { StartPosition = FormStartPosition.CenterScreen };
             Ab05Q.ShowDialog();
         }
 
@@ -185,7 +186,7 @@ namespace evrenia.From
 
         private void Kc01Q_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            From.xlc.Inventory.StockQuery.StockQueryForm kc01q = new From.xlc.Inventory.StockQuery.StockQueryForm() { StartPosition = FormStartPosition.CenterScreen };
+            From.Stock.Parts.StockQueryForm kc01q = new From.Stock.Parts.StockQueryForm() { StartPosition = FormStartPosition.CenterScreen };
             kc01q.ShowDialog();
 
         }

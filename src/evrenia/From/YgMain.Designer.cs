@@ -49,6 +49,18 @@ namespace evrenia.From
             this.af04_AllQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
             this.Kc01Q_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.af02_AllQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dzd02_WjsQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dzd02_AllQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.af03_yckQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.af03_AllQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dzd03_WjsQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dzd03_AllQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.af05_WgzQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.af05_AllQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -233,11 +245,23 @@ namespace evrenia.From
             // 
             this.库存管理ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Af02_wrkQ_ToolStripMenuItem,
+            this.af02_AllQ_ToolStripMenuItem,
+            this.toolStripSeparator5,
+            this.dzd02_WjsQ_ToolStripMenuItem,
+            this.dzd02_AllQ_ToolStripMenuItem,
             this.toolStripSeparator4,
             this.af03_wckQ_ToolStripMenuItem,
+            this.af03_yckQ_ToolStripMenuItem,
+            this.af03_AllQ_ToolStripMenuItem,
+            this.toolStripSeparator7,
+            this.dzd03_WjsQ_ToolStripMenuItem,
+            this.dzd03_AllQ_ToolStripMenuItem,
             this.toolStripSeparator6,
             this.af04_PkzQ_ToolStripMenuItem,
             this.af04_AllQ_ToolStripMenuItem,
+            this.toolStripSeparator9,
+            this.af05_WgzQ_ToolStripMenuItem,
+            this.af05_AllQ_ToolStripMenuItem,
             this.toolStripSeparator8,
             this.Kc01Q_ToolStripMenuItem});
             this.库存管理ToolStripMenuItem.Font = new System.Drawing.Font("Microsoft YaHei UI", 15F);
@@ -295,6 +319,84 @@ namespace evrenia.From
             this.Kc01Q_ToolStripMenuItem.Text = "库存信息";
             this.Kc01Q_ToolStripMenuItem.Click += new System.EventHandler(this.Kc01Q_ToolStripMenuItem_Click);
             // 
+            // af02_AllQ_ToolStripMenuItem
+            // 
+            this.af02_AllQ_ToolStripMenuItem.Name = "af02_AllQ_ToolStripMenuItem";
+            this.af02_AllQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.af02_AllQ_ToolStripMenuItem.Text = "进货单";
+            this.af02_AllQ_ToolStripMenuItem.Click += new System.EventHandler(this.af02_AllQ_ToolStripMenuItem_Click);
+            // 
+            // dzd02_WjsQ_ToolStripMenuItem
+            // 
+            this.dzd02_WjsQ_ToolStripMenuItem.Name = "dzd02_WjsQ_ToolStripMenuItem";
+            this.dzd02_WjsQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.dzd02_WjsQ_ToolStripMenuItem.Text = "新增进货对账单";
+            this.dzd02_WjsQ_ToolStripMenuItem.Click += new System.EventHandler(this.dzd02_WjsQ_ToolStripMenuItem_Click);
+            // 
+            // dzd02_AllQ_ToolStripMenuItem
+            // 
+            this.dzd02_AllQ_ToolStripMenuItem.Name = "dzd02_AllQ_ToolStripMenuItem";
+            this.dzd02_AllQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.dzd02_AllQ_ToolStripMenuItem.Text = "进货对账单";
+            this.dzd02_AllQ_ToolStripMenuItem.Click += new System.EventHandler(this.dzd02_AllQ_ToolStripMenuItem_Click);
+            // 
+            // af03_yckQ_ToolStripMenuItem
+            // 
+            this.af03_yckQ_ToolStripMenuItem.Name = "af03_yckQ_ToolStripMenuItem";
+            this.af03_yckQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.af03_yckQ_ToolStripMenuItem.Text = "过账未结退货单";
+            this.af03_yckQ_ToolStripMenuItem.Click += new System.EventHandler(this.af03_yckQ_ToolStripMenuItem_Click);
+            // 
+            // af03_AllQ_ToolStripMenuItem
+            // 
+            this.af03_AllQ_ToolStripMenuItem.Name = "af03_AllQ_ToolStripMenuItem";
+            this.af03_AllQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.af03_AllQ_ToolStripMenuItem.Text = "退货单";
+            this.af03_AllQ_ToolStripMenuItem.Click += new System.EventHandler(this.af03_AllQ_ToolStripMenuItem_Click);
+            // 
+            // dzd03_WjsQ_ToolStripMenuItem
+            // 
+            this.dzd03_WjsQ_ToolStripMenuItem.Name = "dzd03_WjsQ_ToolStripMenuItem";
+            this.dzd03_WjsQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.dzd03_WjsQ_ToolStripMenuItem.Text = "新增退货对账单";
+            this.dzd03_WjsQ_ToolStripMenuItem.Click += new System.EventHandler(this.dzd03_WjsQ_ToolStripMenuItem_Click);
+            // 
+            // dzd03_AllQ_ToolStripMenuItem
+            // 
+            this.dzd03_AllQ_ToolStripMenuItem.Name = "dzd03_AllQ_ToolStripMenuItem";
+            this.dzd03_AllQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.dzd03_AllQ_ToolStripMenuItem.Text = "退货对账单";
+            this.dzd03_AllQ_ToolStripMenuItem.Click += new System.EventHandler(this.dzd03_AllQ_ToolStripMenuItem_Click);
+            // 
+            // af05_WgzQ_ToolStripMenuItem
+            // 
+            this.af05_WgzQ_ToolStripMenuItem.Name = "af05_WgzQ_ToolStripMenuItem";
+            this.af05_WgzQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.af05_WgzQ_ToolStripMenuItem.Text = "新增移库";
+            this.af05_WgzQ_ToolStripMenuItem.Click += new System.EventHandler(this.af05_WgzQ_ToolStripMenuItem_Click);
+            // 
+            // af05_AllQ_ToolStripMenuItem
+            // 
+            this.af05_AllQ_ToolStripMenuItem.Name = "af05_AllQ_ToolStripMenuItem";
+            this.af05_AllQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.af05_AllQ_ToolStripMenuItem.Text = "移库单";
+            this.af05_AllQ_ToolStripMenuItem.Click += new System.EventHandler(this.af05_AllQ_ToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator5
+            // 
+            this.toolStripSeparator5.Name = "toolStripSeparator5";
+            this.toolStripSeparator5.Size = new System.Drawing.Size(181, 6);
+            // 
+            // toolStripSeparator7
+            // 
+            this.toolStripSeparator7.Name = "toolStripSeparator7";
+            this.toolStripSeparator7.Size = new System.Drawing.Size(181, 6);
+            // 
+            // toolStripSeparator9
+            // 
+            this.toolStripSeparator9.Name = "toolStripSeparator9";
+            this.toolStripSeparator9.Size = new System.Drawing.Size(181, 6);
+            // 
             // YgMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -348,5 +450,17 @@ namespace evrenia.From
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripMenuItem af02_AllQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dzd02_WjsQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dzd02_AllQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem af03_yckQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem af03_AllQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dzd03_WjsQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dzd03_AllQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem af05_WgzQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem af05_AllQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
     }
 }

@@ -24,7 +24,8 @@ namespace evrenia.From
             // Application.Exit ends the message loop for the whole program, not just this window,
             // so any other open or hidden forms close too. Closing is never cancelled here, so the
             // close button always exits.
-            Application.Exit();
+            // Exit raises this event again (under Mono with no guard), so that call is let pass.
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         /// <summary>
@@ -51,8 +52,8 @@ namespace evrenia.From
         /// </summary>
         private void Ab01ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            From.Vehicle.Edit.VehicleQueryForm eMenuForm;
-            eMenuForm = new From.Vehicle.Edit.VehicleQueryForm();
+            App.From.Fleet.BasicInformation.Vehicle.VehicleQueryForm eMenuForm;
+            eMenuForm = new App.From.Fleet.BasicInformation.Vehicle.VehicleQueryForm();
             eMenuForm.StartPosition = FormStartPosition.CenterScreen;
             eMenuForm.ShowDialog();
         }
@@ -88,8 +89,8 @@ namespace evrenia.From
 
         private void Ab05ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            From.yg.x01.ab05.SupplierInfoForm eMenuForm;
-            eMenuForm = new From.yg.x01.ab05.SupplierInfoForm();
+            App.From.Supplier.Edit.SupplierInfoForm eMenuForm;
+            eMenuForm = new App.From.Supplier.Edit.SupplierInfoForm();
             eMenuForm.StartPosition = FormStartPosition.CenterScreen;
             eMenuForm.ShowDialog();
         }
@@ -150,16 +151,16 @@ namespace evrenia.From
         /// </summary>
         private void af01_kcygzQ_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            App.From.Garage.Intake.PostedRepairOrderForm eMenuForm;
-            eMenuForm = new App.From.Garage.Intake.PostedRepairOrderForm();
+            App.From.Maintenance.Posted.PostedRepairOrderForm eMenuForm;
+            eMenuForm = new App.From.Maintenance.Posted.PostedRepairOrderForm();
             eMenuForm.StartPosition = FormStartPosition.CenterScreen;
             eMenuForm.ShowDialog();
         }
 
         private void af01_4YjcWjsQToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            App.From.Garage.Intake.UnsettledDeliveryForm eMenuForm;
-            eMenuForm = new App.From.Garage.Intake.UnsettledDeliveryForm();
+            App.From.Maintenance.Posted.UnsettledRepairForm eMenuForm;
+            eMenuForm = new App.From.Maintenance.Posted.UnsettledRepairForm();
             eMenuForm.StartPosition = FormStartPosition.CenterScreen;
             eMenuForm.ShowDialog();
         }
@@ -210,8 +211,8 @@ namespace evrenia.From
 
         private void af02_AllQ_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            App.From.Purchasing.GoodsReceipt.Af02_AllQ eMenuForm;
-            eMenuForm = new App.From.Purchasing.GoodsReceipt.Af02_AllQ();
+            App.From.PostedReceipts.Af02_AllQ eMenuForm;
+            eMenuForm = new App.From.PostedReceipts.Af02_AllQ();
             eMenuForm.StartPosition = FormStartPosition.CenterScreen;
             eMenuForm.ShowDialog();
         }
@@ -269,8 +270,8 @@ namespace evrenia.From
 
         private void dzd03_AllQ_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            From.yg.x04.Dzd03.Dzd03_AllQ eMenuForm;
-            eMenuForm = new From.yg.x04.Dzd03.Dzd03_AllQ();
+            From.xlc.x04.Dzd03.Dzd03_AllQ eMenuForm;
+            eMenuForm = new From.xlc.x04.Dzd03.Dzd03_AllQ();
             eMenuForm.StartPosition = FormStartPosition.CenterScreen;
             eMenuForm.ShowDialog();
         }

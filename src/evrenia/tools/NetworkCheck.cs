@@ -1,4 +1,4 @@
-using evrenia.Database;
+using static evrenia.Database;
 using System;
 using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;

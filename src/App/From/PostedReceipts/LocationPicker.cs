@@ -3,6 +3,8 @@ using System.Windows.Forms;
 
 namespace App.From.PostedReceipts
 {
+    public delegate void TransfDelegateAAD210(string AAD210);
+
     /// <summary>
     /// Dialog for editing a location of four parts (zone, bin, shelf, level). It hands the parts
     /// back through TransfEventAAD210 joined by dashes.

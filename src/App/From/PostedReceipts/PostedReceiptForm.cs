@@ -1,4 +1,4 @@
-using Database;
+using static evrenia.Database;
 using evrenia.From.xlc.x04.Dzd02;
 using evrenia.Report.StockInOrder;
 using evrenia.tools;

@@ -1,4 +1,4 @@
-using evrenia.DB;
+using static evrenia.Database;
 using evrenia.tools;
 using evrenia.WebApi.ad;
 using Newtonsoft.Json;
@@ -69,7 +69,7 @@ namespace App.From.PostedReceipts
         {
             string msg = JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, object>()
             {
-                { "AAA001",UserLogin.UserId },
+                { "AAA001",UserLogin.AAA001 },
                 {"AAF202",_AAF202 },
                 {"check",UserLogin.getCheck() }
             });

@@ -1,3 +1,4 @@
+using evrenia;
 using evrenia.tools;
 using evrenia.WebApi.sk;
 using System;

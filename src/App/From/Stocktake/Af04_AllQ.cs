@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static Database;
+using static evrenia.Database;
 using evrenia.Report.InventoryCount;
 using evrenia.tools;
 using evrenia.WebApi.aa;

@@ -1,4 +1,5 @@
 using evrenia;
+using App.From.Inventory.Stocktake.NewCount;
 using evrenia.Report.InventoryCount;
 using evrenia.tools;
 using evrenia.WebApi.aa;

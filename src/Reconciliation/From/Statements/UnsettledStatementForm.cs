@@ -1,4 +1,4 @@
-using Database;
+using static evrenia.Database;
 using evrenia.Report.jsd;
 using evrenia.tools;
 using evrenia.WebApi.jsd;

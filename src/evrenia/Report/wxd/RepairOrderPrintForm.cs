@@ -1,4 +1,4 @@
-using evrenia.Database;
+using static evrenia.Database;
 using evrenia.tools;
 using evrenia.WebApi.ab;
 using evrenia.WebApi.ad;

@@ -1,4 +1,4 @@
-using Database;
+using static evrenia.Database;
 using evrenia.From.Vehicle.Edit;
 using evrenia.tools;
 using System;

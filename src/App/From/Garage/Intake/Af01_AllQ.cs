@@ -1,3 +1,4 @@
+using evrenia;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -5,6 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using evrenia.WebApi.af;
+using evrenia.Report.wxd;
 using evrenia.tools;
 using System.Resources;
 

@@ -1,6 +1,5 @@
 using evrenia;
 using evrenia.WebApi.ay;
-using evrenia.WebApi.hr;
 using System;
 using System.Collections.Generic;
 using System.Data;

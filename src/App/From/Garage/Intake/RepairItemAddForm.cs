@@ -5,7 +5,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using evrenia.From.yg.x01.ab04;
-using static Database;
+using static evrenia.Database;
 using evrenia.tools;
 using evrenia.WebApi.ab;
 using evrenia.WebApi.aw;

@@ -2,7 +2,6 @@ using evrenia;
 using evrenia.Models;
 using evrenia.tools;
 using evrenia.WebApi.aw;
-using evrenia.WebApi.hr;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,6 +9,8 @@ using System.Windows.Forms;
 
 namespace App.From.Garage.Intake
 {
+    public delegate void TransfDelegateAw01(evrenia.Models.Aw01Model aw01);
+
     /// <summary>
     /// Lists the repair items of one repair order and hands back the one the user picks.
     /// </summary>

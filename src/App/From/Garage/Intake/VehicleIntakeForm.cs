@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using evrenia.WebApi.ab;
 using evrenia.WebApi.af;
 using evrenia.tools;
-using Database;
+using static evrenia.Database;
 
 namespace App.From.Garage.Intake
 {

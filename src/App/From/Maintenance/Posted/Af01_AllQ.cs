@@ -1,11 +1,11 @@
-using Database;
+using static evrenia.Database;
+using evrenia.Report.wxd;
 using evrenia.tools;
 using evrenia.WebApi.af;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using evrenia.WebApi.md;
 
 namespace App.From.Maintenance.Posted
 {

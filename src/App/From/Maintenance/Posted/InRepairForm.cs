@@ -6,7 +6,7 @@ using evrenia.WebApi.aw;
 using evrenia.WebApi.ay;
 using evrenia.Report.wxd;
 using evrenia.tools;
-using UserLogin = Database.UserLogin;
+using UserLogin = evrenia.Database.UserLogin;
 
 namespace App.From.Maintenance.Posted
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using evrenia.Database;
+using static evrenia.Database;
 using evrenia.tools;
 using evrenia.WebApi.af;
 using evrenia.WebApi.ab;

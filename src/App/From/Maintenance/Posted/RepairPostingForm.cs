@@ -1,3 +1,4 @@
+using evrenia;
 using evrenia.Report.wxd;
 using evrenia.tools;
 using System;

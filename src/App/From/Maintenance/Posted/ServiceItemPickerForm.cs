@@ -10,6 +10,8 @@ using UserLogin = evrenia.Database.UserLogin;
 
 namespace App.From.Maintenance.Posted
 {
+    public delegate void TransfDelegateAw01(evrenia.Models.Aw01Model aw01);
+
     /// <summary>
     /// Lookup window listing the repair items of one repair order; a click on the choose button
     /// passes the chosen item to the subscriber of transfDelegateAw01 and closes.

@@ -1,4 +1,4 @@
-using Database;
+using static evrenia.Database;
 using evrenia.From.xlc.x02.dzd01;
 using evrenia.Report.wxd;
 using evrenia.tools;

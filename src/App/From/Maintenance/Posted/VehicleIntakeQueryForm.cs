@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using Database;
+using static evrenia.Database;
 using evrenia.WebApi.af;
 using evrenia.tools;
 

@@ -10,7 +10,7 @@ using evrenia.WebApi.ab;
 using evrenia.tools;
 using evrenia.WebApi.aa;
 using evrenia.WebApi.af;
-using UserLogin = Database.UserLogin;
+using UserLogin = evrenia.Database.UserLogin;
 
 namespace App.From.Maintenance.Posted
 {

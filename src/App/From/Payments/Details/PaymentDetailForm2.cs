@@ -1,3 +1,4 @@
+using evrenia;
 using System;
 using System.Collections.Generic;
 using System.Data;

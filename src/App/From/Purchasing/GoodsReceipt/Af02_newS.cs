@@ -1,4 +1,4 @@
-using Database;
+using static evrenia.Database;
 using evrenia.From.Accessories.Query;
 using evrenia.Report.StockInOrder;
 using evrenia.tools;
@@ -453,7 +453,7 @@ namespace App.From.Purchasing.GoodsReceipt
             if (Ad02GridView.Columns[e.ColumnIndex].Name == "AAD210")   //库位维护
             {
 
-                Af02_AAD210 Af02_AAD210Form = new Af02_AAD210(Ad02GridView.CurrentRow.Cells["AAD210"].Value == null ? "" : Ad02GridView.CurrentRow.Cells["AAD210"].Value.ToString());
+                LocationPicker Af02_AAD210Form = new LocationPicker(Ad02GridView.CurrentRow.Cells["AAD210"].Value == null ? "" : Ad02GridView.CurrentRow.Cells["AAD210"].Value.ToString());
                 Af02_AAD210Form.StartPosition = FormStartPosition.CenterScreen;
                 // The dialog's callback writes the chosen location back into the row that is
                 // current when it fires. The dialog is modal, so that is still the row that was

@@ -3,6 +3,8 @@ using System.Windows.Forms;
 
 namespace App.From.Purchasing.GoodsReceipt
 {
+    public delegate void TransfDelegateAAD210(string AAD210);
+
     public partial class LocationPicker : Form
     {
         public event TransfDelegateAAD210 TransfEventAAD210;

@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Database;
+using static evrenia.Database;
 using evrenia.Report.StockInOrder;
 using evrenia.WebApi.ab;
 using evrenia.WebApi.af;

@@ -1,3 +1,4 @@
+using evrenia;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -5,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Linq;
 using evrenia.tools;
-using Database;
+using static evrenia.Database;
 using evrenia.WebApi.ab;
 using evrenia.WebApi.sk;
 

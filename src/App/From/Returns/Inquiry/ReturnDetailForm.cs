@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Database;
+using static evrenia.Database;
 using evrenia.tools;
 using evrenia.WebApi;
 using evrenia.WebApi.ad;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using evrenia.tools;
 using System.Data;
 using evrenia.WebApi.ab;
-using evrenia.DB;
+using static evrenia.Database;
 
 namespace App.From.Supplier.Edit
 {
@@ -29,7 +29,7 @@ namespace App.From.Supplier.Edit
             // Blank search boxes are sent as null rather than as empty strings.
             String json = JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, object>
             {
-                ["AAA001"] = UserLogin.UserId,
+                ["AAA001"] = UserLogin.AAA001,
                 ["AAB503"] = Q_AAB503.Text == "" ? null : Q_AAB503.Text,
                 ["AAB505"] = Q_AAB505.Text == "" ? null : Q_AAB505.Text,
                 ["AAB506"] = Q_AAB506.Text == "" ? null : Q_AAB506.Text,

@@ -1,4 +1,4 @@
-using evrenia.Database;
+using static evrenia.Database;
 using evrenia.From.xlc.BasicInformation.Accessories;
 using evrenia.tools;
 using evrenia.WebApi.aa;

@@ -1,10 +1,11 @@
+using evrenia;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using evrenia.tools;
-using Database;
+using static evrenia.Database;
 using evrenia.WebApi.sk;
 using evrenia.WebApi.ab;
 

@@ -3,7 +3,7 @@ namespace evrenia.From.Accessories.Query {
    using System.Collections.Generic;
    using System.Data;
    using System.Windows.Forms;
-   using global::Database;
+   using static evrenia.Database;
    using global::evrenia.WebApi.ab;
    using global::evrenia.tools;
    

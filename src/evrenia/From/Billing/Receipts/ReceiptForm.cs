@@ -1,4 +1,4 @@
-using evrenia.DB;
+using static evrenia.Database;
 using evrenia.tools;
 using evrenia.WebApi.aa;
 using evrenia.WebApi.ab;

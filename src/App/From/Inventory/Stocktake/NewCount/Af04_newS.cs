@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using App.From.Purchasing.GoodsReceipt;
 using evrenia.tools;
-using UserLogin = Database.UserLogin;
+using UserLogin = evrenia.Database.UserLogin;
 using evrenia.WebApi.ab;
 using evrenia.WebApi.af;
 using evrenia.WebApi.ad;
@@ -335,7 +335,7 @@ namespace App.From.Inventory.Stocktake.NewCount
                 // Clicking the location button opens a picker prefilled with the current location,
                 // or "" when the cell is empty; the callback writes the chosen value back into the
                 // same row.
-                Af02_AAD210 od = new Af02_AAD210((Ad04GridView.CurrentRow.Cells["AAD409"].Value) == null ? "" : Ad04GridView.CurrentRow.Cells["AAD409"].Value.ToString())
+                LocationPicker od = new LocationPicker((Ad04GridView.CurrentRow.Cells["AAD409"].Value) == null ? "" : Ad04GridView.CurrentRow.Cells["AAD409"].Value.ToString())
                 {
                     StartPosition = FormStartPosition.CenterScreen
                 };

@@ -1,4 +1,4 @@
-using Database;
+using static evrenia.Database;
 using evrenia.tools;
 using evrenia.WebApi.ad;
 using System;

@@ -2,7 +2,6 @@ using evrenia.tools;
 using evrenia.WebApi.aa;
 using evrenia.WebApi.ab;
 using evrenia.WebApi.af;
-using evrenia.WebApi.ag;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using evrenia.From.REPORT;
 using evrenia.tools;
 using evrenia.WebApi.adm;
 using Microsoft.Reporting.WinForms;

@@ -1,6 +1,6 @@
 namespace evrenia.From.admin.x01.cd03
 {
-    using evrenia.DB;
+    using static evrenia.Database;
     using evrenia.tools;
     using evrenia.WebApi.cd;
     using System;
@@ -37,7 +37,7 @@ namespace evrenia.From.admin.x01.cd03
         {
             this.but_Save.Enabled = false;
             Dictionary<string, object> reqmap = new Dictionary<string, object> {
-                {"ADM001",AdminLogin.AdminId },
+                {"ADM001",AdminLogin.ADM001 },
                 {"CCD302",this.CCD302.Text },
                 {"CCD311",this.CCD311.Text  },
                 {"checkAdm",AdminLogin.getCheck()}

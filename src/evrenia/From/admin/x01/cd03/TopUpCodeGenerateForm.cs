@@ -8,7 +8,7 @@ namespace evrenia.From.admin.x01.cd03
     using System.Linq;
     using System.Text;
     using System.Windows.Forms;
-    using evrenia.DB;
+    using static evrenia.Database;
     using evrenia.tools;
     using evrenia.WebApi.adm;
     using evrenia.WebApi.cd;
@@ -42,7 +42,7 @@ namespace evrenia.From.admin.x01.cd03
         public void adm02_queryByADM001()
         {
             Dictionary<string, object> reqmap = new Dictionary<string, object> {
-                {"ADM001",AdminLogin.AdminId },
+                {"ADM001",AdminLogin.ADM001 },
                 {"checkAdm",AdminLogin.getCheck()}
             };
             List<DataTable> getJDT = Adm02Api.adm02_queryByADM001(JsonDTB.SerializeDictionaryToJsonString(reqmap));
@@ -190,7 +190,7 @@ namespace evrenia.From.admin.x01.cd03
             }
             but_add.Enabled = false;
             Dictionary<string, object> reqmap = new Dictionary<string, object> {
-                {"ADM001",AdminLogin.AdminId },
+                {"ADM001",AdminLogin.ADM001 },
                 {"ADM202",this.ADM202 },
                 {"ADM203",this.ADM203 },
                 {"CCD303",this.CCD303.Text },

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using evrenia.Database;
+using static evrenia.Database;
 using evrenia.Report.wxd;
 using evrenia.tools;
 using evrenia.WebApi.aa;

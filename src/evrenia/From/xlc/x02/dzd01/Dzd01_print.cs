@@ -1,3 +1,5 @@
+using evrenia.Report.dzd1;
+using evrenia.Report.dzd2;
 using evrenia.tools;
 using evrenia.WebApi.af;
 using evrenia.WebApi.dzd;

@@ -1,4 +1,4 @@
-using Database;
+using static evrenia.Database;
 using App.From.Payments.Details;
 using evrenia.Report.PurchaseStatement;
 using evrenia.tools;

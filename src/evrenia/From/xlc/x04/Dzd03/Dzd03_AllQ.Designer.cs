@@ -532,7 +532,7 @@ namespace evrenia.From.xlc.x04.Dzd03
             if (dzd03DataGrid.Columns[e.ColumnIndex].Name == "Sk02_mxQ")
             {
                 
-                evrenia.From.Billing.Receipts.ReturnPaymentDetailForm sk03_MxQ = new evrenia.From.Billing.Receipts.ReturnPaymentDetailForm(dzd03DataGrid.CurrentRow.Cells["DZD302"].Value.ToString(), 
+                App.From.Receipts.ReturnReconciliationDetailForm sk03_MxQ = new App.From.Receipts.ReturnReconciliationDetailForm(dzd03DataGrid.CurrentRow.Cells["DZD302"].Value.ToString(), 
                                                                           dzd03DataGrid.CurrentRow.Cells["DZD304"].Value.ToString(), 
                                                                           dzd03DataGrid.CurrentRow.Cells["DZD305"].Value.ToString(),
                                                                           dzd03DataGrid.CurrentRow.Cells["DZD311"].Value.ToString()) { StartPosition = FormStartPosition.CenterScreen };

@@ -1,6 +1,6 @@
 using evrenia.tools;
 using evrenia.WebApi.ab;
-using Database;
+using static evrenia.Database;
 using evrenia.WebApi.dzd;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,14 @@
+// Placeholder, not yet written: issue 13 writes this window. It has only the constructor
+// and members that its callers use.
+using System.Windows.Forms;
+
+namespace App.From.PurchaseReturnDetail
+{
+    public class Af03_AllQ : Form
+    {
+        public Af03_AllQ()
+        {
+            Text = "Af03_AllQ";
+        }
+    }
+}

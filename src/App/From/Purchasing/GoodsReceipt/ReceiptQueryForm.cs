@@ -1,0 +1,14 @@
+// Placeholder, not yet written: issue 7 writes this window. It has only the constructor
+// and members that its callers use.
+using System.Windows.Forms;
+
+namespace App.From.Purchasing.GoodsReceipt
+{
+    public class ReceiptQueryForm : Form
+    {
+        public ReceiptQueryForm()
+        {
+            Text = "ReceiptQueryForm";
+        }
+    }
+}

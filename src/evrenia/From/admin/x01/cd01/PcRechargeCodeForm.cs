@@ -1,0 +1,14 @@
+// Placeholder, not yet written: issue 15 writes this window. It has only the constructor
+// and members that its callers use.
+using System.Windows.Forms;
+
+namespace evrenia.From.admin.x01.cd01
+{
+    public class PcRechargeCodeForm : Form
+    {
+        public PcRechargeCodeForm()
+        {
+            Text = "PcRechargeCodeForm";
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Placeholder, not yet written: issue 4 writes this window. It has only the constructor
+// and members that its callers use.
+using System.Windows.Forms;
+
+namespace evrenia.From.xlc.BasicInformation.aa01
+{
+    public class UserInfoForm : Form
+    {
+        public UserInfoForm()
+        {
+            Text = "UserInfoForm";
+        }
+    }
+}

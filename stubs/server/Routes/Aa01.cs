@@ -1,0 +1,39 @@
+// Stand-in for the missing web API server of the evrenia client: shop accounts (aa01).
+using System;
+using System.Collections.Generic;
+
+namespace Server.Routes
+{
+    public static class Aa01
+    {
+        /// <summary>Registers a shop {AAA002 phone, AAA004 shop name, AAA003 password}.</summary>
+        public static List<Table> aa01_Insert(Req r)
+        {
+            if (string.IsNullOrWhiteSpace(r["AAA002"]) || string.IsNullOrWhiteSpace(r["AAA003"]) || string.IsNullOrWhiteSpace(r["AAA004"]))
+            {
+                return r.Codes("ERROR", "手机号、店名和密码不能为空");
+            }
+            if (r.Scalar("SELECT 1 FROM aa01 WHERE AAA002 = $AAA002") != null)
+            {
+                return r.Codes("ERROR", "该手机号已注册");
+            }
+            long next = long.Parse(r.Scalar("SELECT IFNULL(MAX(CAST(SUBSTR(AAA001, 2) AS INTEGER)), 0) + 1 FROM aa01"));
+            string id = "A" + next.ToString("D6");
+            string today = DateTime.Now.ToString("yyyy-MM-dd");
+            r.Exec("INSERT INTO aa01 (AAA001, AAA002, AAA003, AAA004, AAA005, AAA006) VALUES ($1, $AAA002, $AAA003, $AAA004, $2, $2)", id, today);
+            return r.Codes("NOERROR", "注册成功", "AAA001", id);
+        }
+
+        /// <summary>Shop sign-in {AAA002, AAA003}; the validity date is returned, not enforced.</summary>
+        public static List<Table> aa01_Login(Req r)
+        {
+            Table t = r.Query("SELECT AAA001, AAA002, AAA004, AAA005 FROM aa01 WHERE AAA002 = $AAA002 AND AAA003 = $AAA003");
+            if (t.Rows.Count == 0)
+            {
+                return r.Codes("ERROR", "账号或密码错误");
+            }
+            Dictionary<string, string> row = t.Rows[0];
+            return r.Codes("NOERROR", "登录成功", row, "KEY", r.NewKey("shop", row["AAA001"]));
+        }
+    }
+}
