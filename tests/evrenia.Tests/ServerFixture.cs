@@ -20,7 +20,7 @@ namespace evrenia.Tests
 
         public ServerFixture()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
+            string root = Path.GetDirectoryName(typeof(ServerFixture).Assembly.Location);
             while (!Directory.Exists(Path.Combine(root, "stubs", "server")))
             {
                 root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));

@@ -56,11 +56,13 @@ namespace evrenia.Tests
                     error = ex;
                 }
                 timer.Stop();
-                // Dispose, not Close: a main window's closing ends the application.
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                // Dispose, not Close: a main window's closing ends the application. Every window
+                // is disposed here, on its own thread, and not later by the finalizer.
+                foreach (Form form in Application.OpenForms.Cast<Form>().Concat(seen).ToList())
                 {
                     form.Dispose();
                 }
+                seen.Clear();
                 awaited.Clear();
                 done.Set();
             });
