@@ -1,6 +1,7 @@
 // Stand-in for the missing web API server of the evrenia client: shop accounts (aa01).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Server.Routes
 {
@@ -34,6 +35,25 @@ namespace Server.Routes
             }
             Dictionary<string, string> row = t.Rows[0];
             return r.Codes("NOERROR", "登录成功", row, "KEY", r.NewKey("shop", row["AAA001"]));
+        }
+
+        /// <summary>
+        /// Redeems the unused PC recharge code CCD102 (cd01): the validity date AAA005 moves on by
+        /// the code's days; the code is marked used with the time, the date before and the phone.
+        /// </summary>
+        public static List<Table> aa01_PC_CZ(Req r)
+        {
+            string days = r.Scalar("SELECT CCD103 FROM cd01 WHERE CCD102 = $CCD102 AND CCD107 = '0'");
+            if (days == null)
+            {
+                return r.Codes("ERROR", "充值码无效或已使用");
+            }
+            Dictionary<string, string> account = r.Query("SELECT AAA002, AAA005 FROM aa01 WHERE AAA001 = $AAA001").Rows[0];
+            string after = DateTime.Parse(account["AAA005"], CultureInfo.InvariantCulture).AddDays(double.Parse(days, CultureInfo.InvariantCulture)).ToString("yyyy-MM-dd");
+            r.Exec("UPDATE aa01 SET AAA005 = $1 WHERE AAA001 = $AAA001", after);
+            r.Exec("UPDATE cd01 SET CCD107 = '1', CCD109 = $1, CCD110 = $2, AAA002 = $3 WHERE CCD102 = $CCD102",
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), account["AAA005"], account["AAA002"]);
+            return r.Codes("NOERROR", "充值成功", "AAA005", after);
         }
     }
 }

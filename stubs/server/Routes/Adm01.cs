@@ -16,5 +16,15 @@ namespace Server.Routes
             Dictionary<string, string> row = t.Rows[0];
             return r.Codes("NOERROR", "登录成功", row, "KEY", r.NewKey("adm", row["ADM001"]));
         }
+
+        /// <summary>Changes the admin's password from ADM002 (the present one) to NewADM002.</summary>
+        public static List<Table> adm01_UpdatePassword(Req r)
+        {
+            if (r.Exec("UPDATE adm01 SET ADM002 = $NewADM002 WHERE ADM001 = $ADM001 AND ADM002 = $ADM002") == 0)
+            {
+                return r.Codes("ERROR", "原密码错误");
+            }
+            return r.Codes("NOERROR", "密码修改成功");
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace evrenia.WebApi.adm
         {
             return CallApi.Post("/winfrom/Adm01/adm01_Login", data);
         }
+
+        public static List<DataTable> adm01_UpdatePassword(String data)
+        {
+            return CallApi.Post("/winfrom/Adm01/adm01_UpdatePassword", data);
+        }
     }
 }

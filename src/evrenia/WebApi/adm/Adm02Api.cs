@@ -19,5 +19,15 @@ namespace evrenia.WebApi.adm
         {
             return CallApi.Post("/winfrom/Adm02/adm02_queryByADM001", data);
         }
+
+        public static List<DataTable> adm02_Insert(String data)
+        {
+            return CallApi.Post("/winfrom/Adm02/adm02_Insert", data);
+        }
+
+        public static List<DataTable> adm02_Update(String data)
+        {
+            return CallApi.Post("/winfrom/Adm02/adm02_Update", data);
+        }
     }
 }

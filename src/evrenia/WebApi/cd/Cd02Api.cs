@@ -19,5 +19,10 @@ namespace evrenia.WebApi.cd
         {
             return CallApi.Post("/winfrom/Cd02/cd02_Query", data);
         }
+
+        public static List<DataTable> cd02_setCCD211(String data)
+        {
+            return CallApi.Post("/winfrom/Cd02/cd02_setCCD211", data);
+        }
     }
 }

@@ -14,5 +14,15 @@ namespace evrenia.WebApi.cd
         {
             return CallApi.Post("/winfrom/Cd04/cd04_Query", data);
         }
+
+        public static List<DataTable> cd04_Insert(String data)
+        {
+            return CallApi.Post("/winfrom/Cd04/cd04_Insert", data);
+        }
+
+        public static List<DataTable> cd04_setCCD411(String data)
+        {
+            return CallApi.Post("/winfrom/Cd04/cd04_setCCD411", data);
+        }
     }
 }
