@@ -35,5 +35,28 @@ namespace Server.Routes
             Dictionary<string, string> row = t.Rows[0];
             return r.Codes("NOERROR", "登录成功", row, "KEY", r.NewKey("shop", row["AAA001"]));
         }
+
+        /// <summary>The signed-in shop's own account (用户信息).</summary>
+        public static List<Table> aa01_query(Req r)
+        {
+            return r.Ok(r.Query("SELECT AAA001, AAA002, AAA004, AAA005, AAA006 FROM aa01 WHERE AAA001 = $AAA001"));
+        }
+
+        /// <summary>Renames the shop {AAA004}; the session keeps the old name until the next sign-in.</summary>
+        public static List<Table> aa01_update(Req r)
+        {
+            r.Exec("UPDATE aa01 SET AAA004 = $AAA004 WHERE AAA001 = $AAA001");
+            return r.Codes("NOERROR", "保存成功");
+        }
+
+        /// <summary>Password change {AAA003 the old password, New_AAA003}; refused when the old one does not match.</summary>
+        public static List<Table> Aa01_UpdatePasswor(Req r)
+        {
+            if (r.Exec("UPDATE aa01 SET AAA003 = $New_AAA003 WHERE AAA001 = $AAA001 AND AAA003 = $AAA003") == 0)
+            {
+                return r.Codes("ERROR", "原密码错误");
+            }
+            return r.Codes("NOERROR", "密码修改成功");
+        }
     }
 }
