@@ -4,6 +4,7 @@ using evrenia.From.admin.RechargeCard;
 using evrenia.From.admin.x01.adm01;
 using evrenia.From.admin.x01.cd01;
 using evrenia.From.admin.x01.cd03;
+using evrenia.From.xlc.BasicInformation.aa01;
 using Shop.From.admin.Agent.Query;
 using System;
 using System.Data;
@@ -157,6 +158,45 @@ namespace evrenia.Tests
         }
 
         [Fact]
+        public void ShopRedeemsAPcRechargeCode()
+        {
+            Ui.Run(() =>
+            {
+                Form admin = Admin();
+                string agent = "代理" + Session.NewPhone();
+                AddAgent(admin, agent);
+                string code = GenerateAndFind<PcRechargeCodeForm, PcRechargeCodeGenerateForm>(admin, "Cd01ToolStripMenuItem", agent, 1).Rows[0]["CCD102"].ToString();
+                // Each sign-in below finds only the window that it opens.
+                admin.Dispose();
+                string phone = Session.NewPhone();
+                Session.Login("rb_Shop", phone, "pw1", shopName: "充值车行", button: "but_Register");
+                Form main = Session.Login("rb_Shop", phone, "pw1");
+                string before = null, after = null;
+                Ui.When<UserInfoForm>(f =>
+                {
+                    before = Ui.Get<TextBox>(f, "AAA005").Text;
+                    Ui.Set(f, "CCD102", code);
+                    Ui.Click(f, "but_PC_CZ");
+                    after = Ui.Get<TextBox>(f, "AAA005").Text;
+                });
+                Ui.Menu(main, "aa01ToolStripMenuItem");
+                Assert.Equal(DateTime.Parse(before).AddDays(30).ToString("yyyy-MM-dd"), after);
+                main.Dispose();
+                DataTable rows = null;
+                Ui.When<PcRechargeCodeForm>(q =>
+                {
+                    Ui.Set(q, "Q_AAA002", phone);
+                    Ui.Get<CheckBox>(q, "Ycz").Checked = true;
+                    Ui.Click(q, "but_Query");
+                    rows = (DataTable)Ui.Get<DataGridView>(q, "Cd01GridView").DataSource;
+                });
+                Ui.Menu(Admin(), "Cd01ToolStripMenuItem");
+                DataRow row = rows.Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { code, "已充值", phone, before }, new[] { row["CCD102"], row["CCD107"], row["AAA002"], row["CCD110"] });
+            });
+        }
+
+        [Fact]
         public void RechargeCardsAreGeneratedAndTheirRemarkIsShownAgain()
         {
             Ui.Run(() =>
@@ -221,8 +261,8 @@ namespace evrenia.Tests
             Ui.When<PasswordChangeForm>(f =>
             {
                 Ui.Set(f, "ADM002", present);
-                Ui.Set(f, "NewADM002", changed);
-                Ui.Set(f, "NewADM002Again", changed);
+                Ui.Set(f, "New_ADM002", changed);
+                Ui.Set(f, "Confirm_ADM002", changed);
                 Ui.Click(f, "but_OK");
             });
             Ui.Menu(admin, "adm01PWD_ToolStripMenuItem");

@@ -22,9 +22,9 @@ namespace evrenia.From.admin.x01.adm01
             this.label1 = new System.Windows.Forms.Label();
             this.ADM002 = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.NewADM002 = new System.Windows.Forms.TextBox();
+            this.New_ADM002 = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.NewADM002Again = new System.Windows.Forms.TextBox();
+            this.Confirm_ADM002 = new System.Windows.Forms.TextBox();
             this.but_OK = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -34,9 +34,9 @@ namespace evrenia.From.admin.x01.adm01
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Controls.Add(this.ADM002);
             this.groupBox1.Controls.Add(this.label2);
-            this.groupBox1.Controls.Add(this.NewADM002);
+            this.groupBox1.Controls.Add(this.New_ADM002);
             this.groupBox1.Controls.Add(this.label3);
-            this.groupBox1.Controls.Add(this.NewADM002Again);
+            this.groupBox1.Controls.Add(this.Confirm_ADM002);
             this.groupBox1.Controls.Add(this.but_OK);
             this.groupBox1.Location = new System.Drawing.Point(15, 15);
             this.groupBox1.Name = "groupBox1";
@@ -69,13 +69,13 @@ namespace evrenia.From.admin.x01.adm01
             this.label2.TabIndex = 21;
             this.label2.Text = "新密码";
             // 
-            // NewADM002
+            // New_ADM002
             // 
-            this.NewADM002.Location = new System.Drawing.Point(110, 56);
-            this.NewADM002.Name = "NewADM002";
-            this.NewADM002.PasswordChar = '*';
-            this.NewADM002.Size = new System.Drawing.Size(260, 21);
-            this.NewADM002.TabIndex = 1;
+            this.New_ADM002.Location = new System.Drawing.Point(110, 56);
+            this.New_ADM002.Name = "New_ADM002";
+            this.New_ADM002.PasswordChar = '*';
+            this.New_ADM002.Size = new System.Drawing.Size(260, 21);
+            this.New_ADM002.TabIndex = 1;
             // 
             // label3
             // 
@@ -85,13 +85,13 @@ namespace evrenia.From.admin.x01.adm01
             this.label3.TabIndex = 22;
             this.label3.Text = "确认新密码";
             // 
-            // NewADM002Again
+            // Confirm_ADM002
             // 
-            this.NewADM002Again.Location = new System.Drawing.Point(110, 88);
-            this.NewADM002Again.Name = "NewADM002Again";
-            this.NewADM002Again.PasswordChar = '*';
-            this.NewADM002Again.Size = new System.Drawing.Size(260, 21);
-            this.NewADM002Again.TabIndex = 2;
+            this.Confirm_ADM002.Location = new System.Drawing.Point(110, 88);
+            this.Confirm_ADM002.Name = "Confirm_ADM002";
+            this.Confirm_ADM002.PasswordChar = '*';
+            this.Confirm_ADM002.Size = new System.Drawing.Size(260, 21);
+            this.Confirm_ADM002.TabIndex = 2;
             // 
             // but_OK
             // 
@@ -124,9 +124,9 @@ namespace evrenia.From.admin.x01.adm01
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox ADM002;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox NewADM002;
+        private System.Windows.Forms.TextBox New_ADM002;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox NewADM002Again;
+        private System.Windows.Forms.TextBox Confirm_ADM002;
         private System.Windows.Forms.Button but_OK;
     }
 }

@@ -25,12 +25,12 @@ namespace evrenia.From.admin.x01.adm01
                 MessageBox.Show("请输入原密码");
                 return;
             }
-            if (NewADM002.Text == "")
+            if (New_ADM002.Text == "")
             {
                 MessageBox.Show("请输入新密码");
                 return;
             }
-            if (NewADM002.Text != NewADM002Again.Text)
+            if (New_ADM002.Text != Confirm_ADM002.Text)
             {
                 MessageBox.Show("两次输入的新密码不一致");
                 return;
@@ -40,7 +40,7 @@ namespace evrenia.From.admin.x01.adm01
             {
                 { "ADM001", AdminLogin.ADM001 },
                 { "ADM002", ADM002.Text },
-                { "NewADM002", NewADM002.Text },
+                { "New_ADM002", New_ADM002.Text },
                 { "checkAdm", AdminLogin.getCheck() }
             };
             List<DataTable> dataTables = Adm01Api.adm01_UpdatePassword(JsonDTB.SerializeDictionaryToJsonString(dicParams));
