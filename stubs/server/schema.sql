@@ -36,3 +36,57 @@ CREATE TABLE IF NOT EXISTS sess (
 
 -- The only seeded row: the admin account.
 INSERT OR IGNORE INTO adm01 (ADM001, ADM002, ADM003) VALUES ('admin', 'admin123', '管理员');
+
+-- Issue 6: parts, repair items, suppliers, warehouses, payment kinds (one shop each, AAA001).
+-- Ids are numbered per shop: a letter and five digits.
+CREATE TABLE IF NOT EXISTS ab02 (
+    AAA001 TEXT NOT NULL,
+    AAB202 TEXT NOT NULL,         -- 编号 (P00001, ...)
+    AAB203 TEXT NOT NULL,         -- 配件名称
+    AAB204 TEXT,                  -- 配件编码
+    AAB205 REAL NOT NULL DEFAULT 0, -- 单价 (sale price)
+    AAB206 TEXT,                  -- 录入日期 (yyyy-MM-dd)
+    AAB207 TEXT,                  -- 单位
+    AAB208 TEXT,                  -- 规格
+    PRIMARY KEY (AAA001, AAB202)
+);
+
+CREATE TABLE IF NOT EXISTS ab04 (
+    AAA001 TEXT NOT NULL,
+    AAB402 TEXT NOT NULL,         -- 编号 (W00001, ...)
+    AAB403 TEXT NOT NULL,         -- 维修项目名称
+    AAB404 REAL NOT NULL DEFAULT 0, -- 工时
+    AAB405 REAL NOT NULL DEFAULT 0, -- 工时费
+    PRIMARY KEY (AAA001, AAB402)
+);
+
+CREATE TABLE IF NOT EXISTS ab05 (
+    AAA001 TEXT NOT NULL,
+    AAB502 TEXT NOT NULL,         -- 编号 (G00001, ...)
+    AAB503 TEXT NOT NULL,         -- 供货商名称
+    AAB504 TEXT,                  -- 地址
+    AAB505 TEXT,                  -- 联系人
+    AAB506 TEXT,                  -- 联系人电话
+    AAB507 TEXT,                  -- 录入日期 (yyyy-MM-dd)
+    PRIMARY KEY (AAA001, AAB502)
+);
+
+CREATE TABLE IF NOT EXISTS ab06 (
+    AAA001 TEXT NOT NULL,
+    AAB602 TEXT NOT NULL,         -- 库房编号 (K00001, ...)
+    AAB603 TEXT NOT NULL,         -- 库房名称
+    AAB604 TEXT NOT NULL DEFAULT '0', -- 盘库状态: '0' 正常, '1' 盘库中 (ab06_Start / ab06_End)
+    PRIMARY KEY (AAA001, AAB602)
+);
+
+CREATE TABLE IF NOT EXISTS ab07 (
+    AAA001 TEXT NOT NULL,
+    AAB702 TEXT NOT NULL,         -- 收支编号 (S00001, ...)
+    AAB703 TEXT NOT NULL,         -- 收支方式
+    AAB704 TEXT,                  -- 户名
+    AAB705 TEXT,                  -- 帐号
+    PRIMARY KEY (AAA001, AAB702)
+);
+
+-- Stock, written by the receipts issue (7); the part pickers of ab02 read it.
+CREATE TABLE IF NOT EXISTS kc01 (AAA001 TEXT NOT NULL, KKC002 TEXT NOT NULL, KKC003 TEXT NOT NULL, KKC004 REAL NOT NULL DEFAULT 0, KKC005 REAL NOT NULL DEFAULT 0, KKC006 TEXT, PRIMARY KEY (AAA001, KKC002, KKC003));

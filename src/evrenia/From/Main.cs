@@ -89,7 +89,7 @@ namespace evrenia.From
 
         private void ab04ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            From.xlc.BasicInformation.ab04.RepairItemForm Ab04Q = new From.xlc.BasicInformation.ab04.RepairItemForm() { StartPosition = FormStartPosition.CenterScreen };
+            From.yg.x01.ab04.RepairItemForm Ab04Q = new From.yg.x01.ab04.RepairItemForm() { StartPosition = FormStartPosition.CenterScreen };
             Ab04Q.ShowDialog();
         }
 
@@ -157,7 +157,7 @@ namespace evrenia.From
 
         private void ab06Q_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            From.xlc.BasicInformation.ab06.WarehouseInfoForm Ab06Q = new From.xlc.BasicInformation.ab06.WarehouseInfoForm() { StartPosition = FormStartPosition.CenterScreen };
+            From.yg.x01.ab06.WarehouseInfoForm Ab06Q = new From.yg.x01.ab06.WarehouseInfoForm() { StartPosition = FormStartPosition.CenterScreen };
             Ab06Q.ShowDialog();
         }
 

@@ -155,7 +155,7 @@ namespace App.From.Maintenance.Posted
         private void but_NewAb04_Click(object sender, EventArgs e)
         {
             //新建工时编号form
-            evrenia.From.xlc.BasicInformation.ab04.RepairItemAddForm t = new evrenia.From.xlc.BasicInformation.ab04.RepairItemAddForm();
+            evrenia.From.yg.x01.ab04.Ab04S t = new evrenia.From.yg.x01.ab04.Ab04S();
             t.StartPosition = FormStartPosition.CenterScreen;
             t.ShowDialog();
         }

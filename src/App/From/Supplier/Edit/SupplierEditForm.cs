@@ -1,14 +1,62 @@
-// Placeholder, not yet written: issue 6 writes this window. It has only the constructor
-// and members that its callers use.
+using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
+using evrenia.tools;
+using evrenia.WebApi.ab;
+using static evrenia.Database;
 
 namespace App.From.Supplier.Edit
 {
-    public class SupplierEditForm : Form
+    /// <summary>
+    /// 修改供货商: changes supplier AAB502 with ab05_Update, opened from the 修改 column of
+    /// SupplierInfoForm.
+    /// </summary>
+    public partial class SupplierEditForm : Form
     {
         public SupplierEditForm(string AAB502, string AAB503, string AAB504, string AAB505, string AAB506)
         {
-            Text = "SupplierEditForm";
+            InitializeComponent();
+            this.AAB502.Text = AAB502;
+            this.AAB503.Text = AAB503;
+            this.AAB504.Text = AAB504;
+            this.AAB505.Text = AAB505;
+            this.AAB506.Text = AAB506;
+        }
+
+        private void but_OK_Click(object sender, EventArgs e)
+        {
+            if (AAB503.Text == "")
+            {
+                MessageBox.Show("请输入供货商名称！");
+                return;
+            }
+            but_OK.Enabled = false;
+            String json = JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, object>
+            {
+                ["AAA001"] = UserLogin.AAA001,
+                ["AAB502"] = AAB502.Text,
+                ["AAB503"] = AAB503.Text,
+                ["AAB504"] = AAB504.Text == "" ? null : AAB504.Text,
+                ["AAB505"] = AAB505.Text == "" ? null : AAB505.Text,
+                ["AAB506"] = AAB506.Text == "" ? null : AAB506.Text,
+                ["check"] = UserLogin.getCheck()
+            });
+            List<DataTable> lit = Ab05Api.ab05_Update(json);
+            if (lit[0].Rows[0]["code"].ToString() != "0")
+            {
+                MessageBox.Show(lit[0].Rows[0]["message"].ToString());
+                this.Close();
+                return;
+            }
+            MessageBox.Show(lit[1].Rows[0]["message"].ToString());
+            if (lit[1].Rows[0]["codes"].ToString() == "NOERROR")
+            {
+                this.Close();
+                return;
+            }
+            Application.DoEvents();
+            but_OK.Enabled = true;
         }
     }
 }

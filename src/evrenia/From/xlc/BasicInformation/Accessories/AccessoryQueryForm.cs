@@ -1,5 +1,6 @@
 using evrenia.tools;
 using evrenia.WebApi.ab;
+using evrenia.From.Accessories.Query;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,14 +1,66 @@
-// Placeholder, not yet written: issue 6 writes this window. It has only the constructor
-// and members that its callers use.
+using evrenia.tools;
+using evrenia.WebApi.ab;
+using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
+using static evrenia.Database;
 
 namespace evrenia.From.yg.x01.ab04
 {
-    public class Ab04S : Form
+    /// <summary>
+    /// 新增维修项目: a new repair item saved with ab04_Insert. The repair-item lists of both menus
+    /// and the 新增维修项目 buttons of both repair-order trees open it.
+    /// </summary>
+    public partial class Ab04S : Form
     {
         public Ab04S()
         {
-            Text = "Ab04S";
+            InitializeComponent();
+        }
+
+        private void but_OK_Click(object sender, EventArgs e)
+        {
+            if (AAB403.Text == "")
+            {
+                MessageBox.Show("请输入维修项目名称！");
+                return;
+            }
+            if (!RegexCheck.IsDecimals(AAB404.Text))
+            {
+                MessageBox.Show("工时输入不正确！");
+                return;
+            }
+            if (!RegexCheck.IsDecimals(AAB405.Text))
+            {
+                MessageBox.Show("工时费输入不正确！");
+                return;
+            }
+            but_OK.Enabled = false;
+            string postJson = JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, object>
+            {
+                { "AAA001", UserLogin.AAA001 },
+                { "AAB403", AAB403.Text },//维修项目名称
+                { "AAB404", AAB404.Text },//工时
+                { "AAB405", AAB405.Text },//工时费
+                { "check", UserLogin.getCheck() }
+            });
+            List<DataTable> dataTables = Ab04Api.ab04_Insert(postJson);
+            if (dataTables[0].Rows[0]["code"].ToString() != "0")
+            {
+                MessageBox.Show(dataTables[0].Rows[0]["message"].ToString());
+                this.Close();
+                return;
+            }
+            // Only "NOERROR" closes the dialog; any other answer leaves it open for a correction.
+            MessageBox.Show(dataTables[1].Rows[0]["message"].ToString());
+            if (dataTables[1].Rows[0]["codes"].ToString() == "NOERROR")
+            {
+                this.Close();
+                return;
+            }
+            Application.DoEvents();
+            but_OK.Enabled = true;
         }
     }
 }
