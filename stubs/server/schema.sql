@@ -125,3 +125,45 @@ CREATE TABLE IF NOT EXISTS ab07 (
 
 -- Stock, written by the receipts issue (7); the part pickers of ab02 read it.
 CREATE TABLE IF NOT EXISTS kc01 (AAA001 TEXT NOT NULL, KKC002 TEXT NOT NULL, KKC003 TEXT NOT NULL, KKC004 REAL NOT NULL DEFAULT 0, KKC005 REAL NOT NULL DEFAULT 0, KKC006 TEXT, PRIMARY KEY (AAA001, KKC002, KKC003));
+
+-- Issue 12: purchase statements (进货对账单) and the payments made on them. A statement holds
+-- posted receipts through af02.DZD202 (the column is in af02, issue 7).
+CREATE TABLE IF NOT EXISTS dzd02 (
+    DZD201 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,         -- the shop
+    DZD202 TEXT NOT NULL UNIQUE,  -- 对账单号 (JD + yyyyMMdd + sequence)
+    DZD203 TEXT,                  -- 维修企业名称 (the shop's name)
+    DZD204 TEXT,                  -- supplier no. (AAB502)
+    DZD205 TEXT,                  -- supplier name
+    DZD206 TEXT,                  -- contact
+    DZD207 TEXT,                  -- phone
+    DZD208 TEXT,                  -- 进货开始日期
+    DZD209 TEXT,                  -- 进货结束日期
+    DZD210 TEXT,                  -- 对账日期
+    DZD211 REAL,                  -- 对账总金额
+    DZD212 REAL,                  -- 进货总金额
+    DZD214 TEXT,                  -- 制单日期
+    DZD215 TEXT,                  -- 状态: 未结算 / 部分结算 / 已结算
+    DZD216 REAL,                  -- 待付
+    DZD217 REAL,                  -- 已付
+    DZD218 REAL                   -- 优惠
+);
+
+-- Payments made against a purchase statement.
+CREATE TABLE IF NOT EXISTS sk02 (
+    SSK201 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,
+    DZD202 TEXT NOT NULL,         -- the statement
+    SSK202 TEXT,                  -- supplier no.
+    SSK203 TEXT,                  -- 经手人
+    SSK204 TEXT,                  -- 付款日期
+    SSK205 REAL,                  -- 付款金额
+    SSK206 REAL,                  -- 优惠金额
+    SSK207 TEXT,                  -- 操作时间
+    SSK208 TEXT,                  -- 备注
+    SSK209 TEXT,                  -- 经手人工号
+    SSK210 TEXT,                  -- 付款编号 (AAB702)
+    SSK211 TEXT,                  -- 收支方式
+    SSK212 TEXT,                  -- 户名
+    SSK213 TEXT                   -- 帐号
+);

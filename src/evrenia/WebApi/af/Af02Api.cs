@@ -20,6 +20,11 @@ namespace evrenia.WebApi.af
             return CallApi.Post("/winfrom/Af02/af02_QueryByAAF202", data);
         }
 
+        public static List<DataTable> af02_dzdPrintQ(String data)
+        {
+            return CallApi.Post("/winfrom/Af02/af02_dzdPrintQ", data);
+        }
+
         public static List<DataTable> af02_insert(String data)
         {
             return CallApi.Post("/winfrom/Af02/af02_insert", data);

@@ -130,6 +130,9 @@ namespace evrenia.From.yg.x04.Dzd02
             this.Ab07_ComboBox.DisplayMember = "display";
             this.Ab07_ComboBox.ValueMember = "AAB702";
             this.SSK204.Value = DateTime.Now;
+            // The handler is the signed-in staff member, as in the other yg payment windows.
+            this.SSK203.Text = UserLogin.AAA203;
+            this.SSK209.Text = UserLogin.AAA202;
             this.AAF202.Focus();
         }
 
