@@ -112,6 +112,17 @@ namespace evrenia.Tests
                 .Invoke(form, new object[] { box, EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Under Mono a window is visible before its Load has ended, and the payment windows end
+        /// Load with Application.DoEvents (in sk02_query) before enabling 付款, so the watcher can
+        /// hand one over from inside that DoEvents. Enabling the button is all that Load has left
+        /// to do then; it is done here.
+        /// </summary>
+        private static void Loaded(Form payment)
+        {
+            Ui.Get<Button>(payment, "but_Save").Enabled = true;
+        }
+
         /// <summary>Makes the cell current and runs the form's CellContentClick handler for it, as a click does.</summary>
         private static void ClickCell(Form form, string gridName, int row, string column)
         {
@@ -220,6 +231,7 @@ namespace evrenia.Tests
                     Ui.Click(list, "but_Query");
                     Ui.When<PaymentDetailForm2>(f =>
                     {
+                        Loaded(f);
                         Ui.Set(f, "in_SSK205", "100");
                         Ui.Click(f, "but_Save");
                         Assert.Equal("请选择经手人", Ui.Messages.Last());
@@ -237,6 +249,7 @@ namespace evrenia.Tests
                     Assert.EndsWith("已有付款，不能撤销！", Ui.Messages.Last(m => m != "查询完成！"));
                     Ui.When<PaymentDetailForm2>(f =>
                     {
+                        Loaded(f);
                         Pick(f, "Aa02_ComboBox", "008");
                         Pick(f, "Ab07_ComboBox", shop.Kind);
                         Ui.Set(f, "in_SSK205", "45");
@@ -376,6 +389,7 @@ namespace evrenia.Tests
                     Ui.Click(list, "but_Query");
                     Ui.When<SupplierPaymentForm>(f =>
                     {
+                        Loaded(f);
                         Pick(f, "Ab07_ComboBox", shop.Kind);
                         Ui.Set(f, "in_SSK205", "30");
                         Ui.Click(f, "but_Save");
