@@ -36,3 +36,33 @@ CREATE TABLE IF NOT EXISTS sess (
 
 -- The only seeded row: the admin account.
 INSERT OR IGNORE INTO adm01 (ADM001, ADM002, ADM003) VALUES ('admin', 'admin123', '管理员');
+
+-- Vehicles (issue 5). AAB302 is the owning customer, null while the vehicle is not linked.
+CREATE TABLE IF NOT EXISTS ab01 (
+    AAB002 TEXT PRIMARY KEY,      -- 编号 (V000001, ...)
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAB003 TEXT NOT NULL,         -- 车牌号码, unique within the shop
+    AAB004 TEXT,                  -- VIN码
+    AAB005 TEXT,                  -- 登记日期 (yyyy-MM-dd)
+    AAB008 TEXT,                  -- 车辆型号
+    AAB302 TEXT                   -- the customer (ab03)
+);
+
+-- Customers (issue 5).
+CREATE TABLE IF NOT EXISTS ab03 (
+    AAB302 TEXT PRIMARY KEY,      -- 编号 (C000001, ...)
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAB303 TEXT NOT NULL,         -- 客户名称
+    AAB304 TEXT,                  -- 联系人
+    AAB305 TEXT                   -- 联系电话
+);
+
+-- Vehicle reminders (issue 5): only added, never changed.
+CREATE TABLE IF NOT EXISTS ab08 (
+    AAB802 TEXT PRIMARY KEY,      -- 编号 (R000001, ...)
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAB002 TEXT NOT NULL,         -- the vehicle (ab01)
+    AAB803 TEXT,                  -- 提醒日期 (yyyy-MM-dd)
+    AAB804 TEXT NOT NULL,         -- 提醒内容
+    AAB805 TEXT                   -- 登记日期 (yyyy-MM-dd)
+);

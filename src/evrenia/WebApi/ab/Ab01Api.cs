@@ -20,6 +20,16 @@ namespace evrenia.WebApi.ab
             return CallApi.Post("/winfrom/Ab01/ab01_Query", data);
         }
 
+        public static List<DataTable> ab01_Insert(String data)
+        {
+            return CallApi.Post("/winfrom/Ab01/ab01_Insert", data);
+        }
+
+        public static List<DataTable> ab01_Update(String data)
+        {
+            return CallApi.Post("/winfrom/Ab01/ab01_Update", data);
+        }
+
         public static List<DataTable> ab01_addAAB302(String data)
         {
             return CallApi.Post("/winfrom/Ab01/ab01_addAAB302", data);

@@ -1,5 +1,5 @@
 using static evrenia.Database;
-using evrenia.From.Vehicle.Edit;
+using App.From.Fleet.BasicInformation.Vehicle;
 using evrenia.tools;
 using System;
 using System.Collections.Generic;
@@ -101,7 +101,7 @@ namespace App.From.Customers.Inquiry
 		/// </summary>
 		private void but_addab01_Click(object sender, EventArgs e)
 		{
-			new VehicleRegisterForm
+			new VehicleRegistrationForm
 			{
 				StartPosition = FormStartPosition.CenterScreen
 			}.ShowDialog();
