@@ -37,6 +37,42 @@ CREATE TABLE IF NOT EXISTS sess (
 -- The only seeded row: the admin account.
 INSERT OR IGNORE INTO adm01 (ADM001, ADM002, ADM003) VALUES ('admin', 'admin123', '管理员');
 
+-- Issue 15: agents and recharge codes of an admin.
+-- Agents (代理商) of an admin.
+CREATE TABLE IF NOT EXISTS adm02 (
+    ADM202 TEXT PRIMARY KEY,      -- agent number (D000001, ...)
+    ADM001 TEXT NOT NULL,         -- the admin
+    ADM203 TEXT,                  -- 代理商名称
+    ADM204 TEXT,                  -- 地址
+    ADM205 TEXT,                  -- 联系人
+    ADM206 TEXT,                  -- 联系人电话
+    ADM208 TEXT                   -- 登记日期 (yyyy-MM-dd HH:mm:ss)
+);
+
+-- Recharge codes: cd01 PC (redeemed by a shop with aa01_PC_CZ), cd02 WeChat, cd03 WeChat staff,
+-- cd04 PC staff. CCDx02 code, x03 面值（天数）, x04 定价, x05 代理商返点, x06 利润, x07 状态
+-- ('0' 未充值, '1' 已充值), x08 生成日期, x09 充值时间, x10 充值前有效日期, x11 备注 (not cd01), x12 工号.
+CREATE TABLE IF NOT EXISTS cd01 (
+    CCD102 TEXT PRIMARY KEY, ADM001 TEXT NOT NULL, ADM202 TEXT, ADM203 TEXT,
+    CCD103 REAL, CCD104 REAL, CCD105 REAL, CCD106 REAL, CCD107 TEXT NOT NULL DEFAULT '0',
+    CCD108 TEXT, CCD109 TEXT, CCD110 TEXT, AAA002 TEXT
+);
+CREATE TABLE IF NOT EXISTS cd02 (
+    CCD202 TEXT PRIMARY KEY, ADM001 TEXT NOT NULL, ADM202 TEXT, ADM203 TEXT,
+    CCD203 REAL, CCD204 REAL, CCD205 REAL, CCD206 REAL, CCD207 TEXT NOT NULL DEFAULT '0',
+    CCD208 TEXT, CCD209 TEXT, CCD210 TEXT, CCD211 TEXT, AAA002 TEXT
+);
+CREATE TABLE IF NOT EXISTS cd03 (
+    CCD302 TEXT PRIMARY KEY, ADM001 TEXT NOT NULL, ADM202 TEXT, ADM203 TEXT,
+    CCD303 REAL, CCD304 REAL, CCD305 REAL, CCD306 REAL, CCD307 TEXT NOT NULL DEFAULT '0',
+    CCD308 TEXT, CCD309 TEXT, CCD310 TEXT, CCD311 TEXT, CCD312 TEXT, AAA002 TEXT
+);
+CREATE TABLE IF NOT EXISTS cd04 (
+    CCD402 TEXT PRIMARY KEY, ADM001 TEXT NOT NULL, ADM202 TEXT, ADM203 TEXT,
+    CCD403 REAL, CCD404 REAL, CCD405 REAL, CCD406 REAL, CCD407 TEXT NOT NULL DEFAULT '0',
+    CCD408 TEXT, CCD409 TEXT, CCD410 TEXT, CCD411 TEXT, CCD412 TEXT, AAA002 TEXT
+);
+
 -- Vehicles (issue 5). AAB302 is the owning customer, null while the vehicle is not linked.
 CREATE TABLE IF NOT EXISTS ab01 (
     AAB002 TEXT PRIMARY KEY,      -- 编号 (V000001, ...)

@@ -2,6 +2,7 @@ using App.From.Fleet.BasicInformation.Maintenance;
 using App.From.Fleet.BasicInformation.Vehicle;
 using Client.From.Customer.BasicInformation.Customers;
 using evrenia.From;
+using evrenia.From.xlc.BasicInformation.aa02;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -175,8 +176,7 @@ namespace evrenia.Tests
 
         /// <summary>
         /// YgMain's 客户信息 is its own window: it edits a customer, and its 关联车辆 window
-        /// registers vehicles through the one registration window. YgMain is opened on the shop's
-        /// session, since staff sign-in needs the staff of another issue.
+        /// registers vehicles through the one registration window.
         /// </summary>
         [Fact]
         public void YgCustomerIsEditedAndRegistersAVehicleForLinking()
@@ -184,9 +184,24 @@ namespace evrenia.Tests
             string[] names = null, unlinked = null;
             Ui.Run(() =>
             {
-                Session.NewShop();
-                YgMain yg = new YgMain();
-                Ui.Show(yg);
+                string phone = Session.NewPhone();
+                Session.Login("rb_Shop", phone, "pw1", shopName: "测试车行", button: "but_Register");
+                Form main = Session.Login("rb_Shop", phone, "pw1");
+                Ui.When<StaffInfoForm>(list =>
+                {
+                    Ui.When<StaffEditForm>(f =>
+                    {
+                        Ui.Set(f, "AAA202", "001");
+                        Ui.Set(f, "AAA203", "小刘");
+                        Ui.Set(f, "AAA204", "s1");
+                        Ui.Click(f, "but_OK");
+                    });
+                    Ui.Click(list, "but_AddAa02");
+                });
+                Ui.Menu(main, "aa02ToolStripMenuItem");
+                main.Dispose();
+                Form yg = Session.Login("rb_Staff", phone, "s1", staff: "001");
+                Assert.IsType<YgMain>(yg);
                 Ui.When<App.From.Customers.Inquiry.CustomerInquiryForm>(f =>
                 {
                     Ui.When<CustomerEditForm>(c => { Ui.Set(c, "AAB303", "李四"); Ui.Click(c, "but_OK"); });
@@ -211,39 +226,47 @@ namespace evrenia.Tests
         }
 
         /// <summary>
-        /// The intake's picker: a customer added there, a vehicle registered and linked there, and
-        /// the pick hands the vehicle's AAB002 to the event. Its caller, VehicleReceptionForm, also
-        /// loads the staff lookup of another issue, so the picker is opened here as that form
-        /// opens it.
+        /// The intake's picker (接车登记, 新增, 新增车辆/客户): a customer added there, a vehicle
+        /// registered and linked there, and the pick hands the vehicle's AAB002 to the intake form,
+        /// which fills the vehicle and customer fields from it.
         /// </summary>
         [Fact]
-        public void PickerHandsBackThePickedVehicle()
+        public void PickerHandsThePickedVehicleToTheIntakeForm()
         {
-            string picked = null, shown = null;
+            string shown = null, vehicle = null, customer = null;
             bool closed = false;
             Ui.Run(() =>
             {
-                Session.NewShop();
-                VehiclePicker picker = new VehiclePicker { StartPosition = FormStartPosition.CenterParent };
-                picker.transfDelegateAb01Ab03 += new App.From.Maintenance.Posted.VehicleSelectedDelegate(delegate (string AAB002) { picked = AAB002; });
-                Ui.When<VehiclePicker>(p =>
+                Form main = Session.NewShop();
+                Ui.When<App.From.Maintenance.Posted.VehicleIntakeQueryForm>(q =>
                 {
-                    Ui.When<CustomerEditForm>(c => { Ui.Set(c, "AAB303", "王五"); Ui.Click(c, "but_OK"); });
-                    Ui.Click(p, "but_addab03");
-                    ComboBox customers = Ui.Get<ComboBox>(p, "Ab03_ComboBox");
-                    customers.SelectedIndex = customers.FindStringExact("王五");
-                    p.GetType().GetMethod("Ab03_ComboBox_SelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p, new object[] { customers, System.EventArgs.Empty });
-                    Register(p, "but_addab01", "鲁H99999");
-                    Ui.Click(p, "but_ab01wQuery");
-                    ClickCell(p, "ab01wDataGrid", 0, "add");
-                    shown = Column(p, "ab01yDataGrid", "YAAB002").Single();
-                    ClickCell(p, "ab01yDataGrid", 0, "select");
-                    closed = !p.Visible;
+                    Ui.When<App.From.Maintenance.Posted.VehicleReceptionForm>(intake =>
+                    {
+                        Ui.When<VehiclePicker>(p =>
+                        {
+                            Ui.When<CustomerEditForm>(c => { Ui.Set(c, "AAB303", "王五"); Ui.Click(c, "but_OK"); });
+                            Ui.Click(p, "but_addab03");
+                            ComboBox customers = Ui.Get<ComboBox>(p, "Ab03_ComboBox");
+                            customers.SelectedIndex = customers.FindStringExact("王五");
+                            p.GetType().GetMethod("Ab03_ComboBox_SelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p, new object[] { customers, System.EventArgs.Empty });
+                            Register(p, "but_addab01", "鲁H99999");
+                            Ui.Click(p, "but_ab01wQuery");
+                            ClickCell(p, "ab01wDataGrid", 0, "add");
+                            shown = Column(p, "ab01yDataGrid", "YAAB002").Single();
+                            ClickCell(p, "ab01yDataGrid", 0, "select");
+                            closed = !p.Visible;
+                        });
+                        Ui.Click(intake, "but_ab03Ab01");
+                        vehicle = Ui.Get<TextBox>(intake, "AAF003").Text;
+                        customer = Ui.Get<TextBox>(intake, "AAF012").Text;
+                    });
+                    Ui.Click(q, "but_JcdjS");
                 });
-                picker.ShowDialog();
+                Ui.Menu(main, "af01_JsdjToolStripMenuItem");
             });
             Assert.StartsWith("V", shown);
-            Assert.Equal(shown, picked);
+            Assert.Equal(shown, vehicle);
+            Assert.Equal("王五", customer);
             Assert.True(closed);
         }
     }
