@@ -157,7 +157,9 @@ namespace evrenia.Tests
                     Ui.When<CustomerVehicleForm>(v =>
                     {
                         Register(v, "but_addab01", "苏F77777");
-                        Ui.Click(v, "but_ab01wQuery");
+                        // What 查询 runs: the window's Load pumps messages inside its own query, so
+                        // it can be handed over while that button is still disabled.
+                        v.ab01_wQuery();
                         ClickCell(v, "ab01wDataGrid", 0, "add");
                         linked = Column(v, "ab01yDataGrid", "YAAB003");
                         ClickCell(v, "ab01yDataGrid", 0, "remove");
@@ -214,7 +216,9 @@ namespace evrenia.Tests
                     Ui.When<App.From.Customers.Inquiry.CustomerVehicleForm>(v =>
                     {
                         Register(v, "but_addab01", "闽G88888");
-                        Ui.Click(v, "but_ab01wQuery");
+                        // What 查询 runs: the window's Load pumps messages inside its own query, so
+                        // it can be handed over while that button is still disabled.
+                        v.ab01_wQuery();
                         unlinked = Column(v, "ab01wDataGrid", "WAAB003");
                     });
                     ClickCell(f, "ab03DataGrid", 0, "Ab01QS");
