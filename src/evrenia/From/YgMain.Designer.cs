@@ -50,6 +50,7 @@ namespace evrenia.From
             this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
             this.Kc01Q_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.af02_AllQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.Af02_yrkQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dzd02_WjsQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dzd02_AllQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.af03_yckQ_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -245,6 +246,7 @@ namespace evrenia.From
             // 
             this.库存管理ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Af02_wrkQ_ToolStripMenuItem,
+            this.Af02_yrkQ_ToolStripMenuItem,
             this.af02_AllQ_ToolStripMenuItem,
             this.toolStripSeparator5,
             this.dzd02_WjsQ_ToolStripMenuItem,
@@ -318,6 +320,13 @@ namespace evrenia.From
             this.Kc01Q_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
             this.Kc01Q_ToolStripMenuItem.Text = "库存信息";
             this.Kc01Q_ToolStripMenuItem.Click += new System.EventHandler(this.Kc01Q_ToolStripMenuItem_Click);
+            // 
+            // Af02_yrkQ_ToolStripMenuItem
+            // 
+            this.Af02_yrkQ_ToolStripMenuItem.Name = "Af02_yrkQ_ToolStripMenuItem";
+            this.Af02_yrkQ_ToolStripMenuItem.Size = new System.Drawing.Size(184, 32);
+            this.Af02_yrkQ_ToolStripMenuItem.Text = "过账未结进货单";
+            this.Af02_yrkQ_ToolStripMenuItem.Click += new System.EventHandler(this.Af02_yrkQ_ToolStripMenuItem_Click);
             // 
             // af02_AllQ_ToolStripMenuItem
             // 
@@ -451,6 +460,7 @@ namespace evrenia.From
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.ToolStripMenuItem af02_AllQ_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem Af02_yrkQ_ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dzd02_WjsQ_ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dzd02_AllQ_ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem af03_yckQ_ToolStripMenuItem;

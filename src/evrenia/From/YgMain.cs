@@ -209,6 +209,17 @@ namespace evrenia.From
             eMenuForm.ShowDialog();
         }
 
+        /// <summary>
+        /// This opens the posted receipts that no statement holds yet.
+        /// </summary>
+        private void Af02_yrkQ_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            App.From.Purchasing.GoodsReceipt.PostedReceiptsForm eMenuForm;
+            eMenuForm = new App.From.Purchasing.GoodsReceipt.PostedReceiptsForm();
+            eMenuForm.StartPosition = FormStartPosition.CenterScreen;
+            eMenuForm.ShowDialog();
+        }
+
         private void af02_AllQ_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             App.From.PostedReceipts.Af02_AllQ eMenuForm;

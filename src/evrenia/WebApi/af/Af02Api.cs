@@ -34,5 +34,10 @@ namespace evrenia.WebApi.af
         {
             return CallApi.Post("/winfrom/Af02/af02_yrkQ", data);
         }
+
+        public static List<DataTable> af02_wrkQ(String data)
+        {
+            return CallApi.Post("/winfrom/Af02/af02_wrkQ", data);
+        }
     }
 }
