@@ -343,6 +343,10 @@ namespace App.From.PostedReceipts
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";
             Ad02GridView.RowHeadersVisible = false;//隐藏明细前端切换按钮
+            // The trailing entry slot is a real row: values written into the grid's new-row
+            // placeholder do not stay under Mono, so the lines would be lost.
+            Ad02GridView.AllowUserToAddRows = false;
+            Ad02GridView.Rows.Add();
             // The date picker defaults to today. An existing order later shows the date loaded
             // from the server in AAF208.Text.
             this.AAF208.Value = DateTime.Now;

@@ -287,6 +287,10 @@ namespace App.From.Purchasing.GoodsReceipt
             AAF210.Text = UserLogin.AAA202;
             AAF211.Text = UserLogin.AAA203;
             Ad02GridView.RowHeadersVisible = false;
+            // The trailing entry slot is a real row: values written into the grid's new-row
+            // placeholder do not stay under Mono, so the lines would be lost.
+            Ad02GridView.AllowUserToAddRows = false;
+            Ad02GridView.Rows.Add();
             AAF208.Value = System.DateTime.Now;   //进货日期
 
             // The parts search reads AAF212, and on a new order it is still null at this point.
