@@ -198,7 +198,18 @@ namespace evrenia.Tests
                 Assert.Contains("过账成功！", Ui.Messages);
                 Assert.Equal(new[] { "机油 一号库 3 10.00 A-1-2-3", "滤芯 一号库 2 12.50 " }, Stock(main));
 
-                Ui.When<PurchaseReceiptListForm>(list => Receive(list, "机油", "2", "13"));
+                Ui.When<PurchaseReceiptListForm>(list =>
+                {
+                    Ui.When<Sheet>(sheet =>
+                    {
+                        Fill(sheet, "机油", "2", "13");
+                        // The part picker shows the stock of the chosen warehouse.
+                        Assert.Equal("3", Cell(sheet, "Ab02GridView", 0, "KKC004"));
+                        Ui.Click(sheet, "but_Save");
+                    });
+                    Ui.Click(list, "but_new");
+                    Reopen(list, new[] { "机油", "2", "13" }, sheet => Ui.Click(sheet, "but_rkgzS"));
+                });
                 Ui.Menu(main, "Af02_wrkQ_ToolStripMenuItem");
                 Assert.Equal(new[] { "机油 一号库 5 11.20 A-1-2-3", "滤芯 一号库 2 12.50 " }, Stock(main));
             });
