@@ -86,6 +86,12 @@ namespace evrenia.Tests
             awaited.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
         }
 
+        /// <summary>Drops the windows still awaited.</summary>
+        public static void Cancel()
+        {
+            awaited.Clear();
+        }
+
         /// <summary>
         /// A new timer at each tick, so that a window opened by a handler (a nested modal loop) is
         /// watched as well.
@@ -108,8 +114,10 @@ namespace evrenia.Tests
                         form.Close();
                         continue;
                     }
+                    // Only once Shown is raised, which is after Load has run to its end.
+                    bool shown = (bool)typeof(Form).GetField("shown_raised", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                     int index = awaited.FindIndex(p => p.Key.IsInstanceOfType(form));
-                    if (index < 0)
+                    if (!shown || index < 0)
                     {
                         continue;
                     }
