@@ -273,6 +273,9 @@ namespace App.From.Warehouse.TransferDetail {
             Aa02_ComboBox.ValueMember = "AAA202";
 
                 Ad05GridView.RowHeadersVisible = false;
+            // Mono's grid hides the values of its new row, so the blank entry row is an ordinary row.
+            Ad05GridView.AllowUserToAddRows = false;
+            Ad05GridView.Rows.Add();
             AAF503.Value = DateTime.Now;
 
             ab02_QueryByAAB203ForAd05();

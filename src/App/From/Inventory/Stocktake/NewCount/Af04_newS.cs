@@ -225,6 +225,9 @@ namespace App.From.Inventory.Stocktake.NewCount
             AAF404.Text = UserLogin.AAA202;
             AAF405.Text = UserLogin.AAA203;
             AAF403.Value = DateTime.Now; 
+            // Mono's grid hides the values of its new row, so the blank entry row is an ordinary row.
+            Ad04GridView.AllowUserToAddRows = false;
+            Ad04GridView.Rows.Add();
             // Loading an existing count overwrites the warehouse and date and locks the combo box;
             // when AAF402 is empty it returns at once and the form stays in new-count mode.
             af04_QueryByAAF402();

@@ -275,6 +275,9 @@ namespace App.From.Inventory.Transfers.Detail
             this.AAF505.Text = UserLogin.AAA203;
 
             Ad05GridView.RowHeadersVisible = false;
+            // Mono's grid hides the values of its new row, so the blank entry row is an ordinary row.
+            Ad05GridView.AllowUserToAddRows = false;
+            Ad05GridView.Rows.Add();
             AAF503.Value = DateTime.Now; // 移库日期
 
             this.ab02_QueryByAAB203ForAd05();
