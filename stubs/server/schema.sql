@@ -197,6 +197,7 @@ CREATE TABLE IF NOT EXISTS ad02 (
     AAD212 REAL,                  -- stock quantity before posting
     AAD213 REAL,                  -- stock cost after posting
     AAD214 REAL                   -- stock quantity after posting
+);
 
 -- Issue 14: stocktakes and transfers.
 -- Stocktakes (盘库单): header af04, lines ad04. A sheet stays 盘库中 while it may be edited; the
