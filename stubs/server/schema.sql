@@ -279,3 +279,48 @@ CREATE TABLE IF NOT EXISTS ad05 (
     AAD519 TEXT,                  -- 移出库位
     PRIMARY KEY (AAA001, AAF502, AAD501)
 );
+
+-- Issue 10: customer statements (对账单) and the receipts taken on them. A statement holds
+-- repair orders through af01.DZD002 (the column is in af01, issue 8). DZD013 (进度): 未结算 /
+-- 部分结算 / 已结算; when nothing is left to receive (DZD016 <= 0) the statement and its orders
+-- are 已结算.
+CREATE TABLE IF NOT EXISTS dzd01 (
+    DZD001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,         -- the shop
+    DZD002 TEXT NOT NULL UNIQUE,  -- 对账单号 (DZ + yyyyMMdd + sequence)
+    DZD003 TEXT,                  -- 维修企业名称 (the shop's name)
+    DZD004 TEXT,                  -- 客户编号 (AAB302)
+    DZD005 TEXT,                  -- 客户名称
+    DZD006 TEXT,                  -- 联系人
+    DZD007 TEXT,                  -- 联系电话
+    DZD008 TEXT,                  -- 送修开始日期 (the earliest AAF007)
+    DZD009 TEXT,                  -- 送修结束日期 (the latest AAF007)
+    DZD010 TEXT,                  -- 对账日期
+    DZD011 REAL,                  -- 对账总金额 = sum of AAF015
+    DZD012 TEXT,                  -- 制单日期
+    DZD013 TEXT,                  -- 进度
+    DZD014 REAL,                  -- 配件费 = sum of AAF022
+    DZD015 REAL,                  -- 工时费 = sum of AAF023
+    DZD016 REAL,                  -- 待收金额 = DZD011 - DZD017 - DZD018
+    DZD017 REAL,                  -- 已收金额
+    DZD018 REAL                   -- 优惠金额
+);
+
+-- Receipts taken on a customer statement.
+CREATE TABLE IF NOT EXISTS sk01 (
+    SSK001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,
+    DZD002 TEXT NOT NULL,         -- the statement
+    SSK002 TEXT,                  -- 客户编号
+    SSK003 TEXT,                  -- 经手人
+    SSK004 TEXT,                  -- 收款日期
+    SSK005 REAL,                  -- 收款金额
+    SSK006 REAL,                  -- 优惠金额
+    SSK007 TEXT,                  -- 操作时间
+    SSK008 TEXT,                  -- 支付备注
+    SSK009 TEXT,                  -- 经手人工号
+    SSK010 TEXT,                  -- 收款编码 (AAB702)
+    SSK011 TEXT,                  -- 收支方式
+    SSK012 TEXT,                  -- 户名
+    SSK013 TEXT                   -- 帐号
+);
