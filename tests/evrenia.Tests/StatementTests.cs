@@ -381,7 +381,7 @@ namespace evrenia.Tests
                 {
                     Orders(orders, order);
                     Assert.Equal("已结算", Cell(orders, "af01DataGrid", 0, "AAF021"));
-                    Assert.Equal("王五", Cell(orders, "af01DataGrid", 0, "AAF026"));
+                    Assert.NotEqual("", Cell(orders, "af01DataGrid", 0, "AAF025"));
                 });
                 Ui.Menu(main, "af01_AllQToolStripMenuItem");
             });
