@@ -36,3 +36,92 @@ CREATE TABLE IF NOT EXISTS sess (
 
 -- The only seeded row: the admin account.
 INSERT OR IGNORE INTO adm01 (ADM001, ADM002, ADM003) VALUES ('admin', 'admin123', '管理员');
+
+-- Repair orders (issue 8). AAF021 (进度) is the state the lists filter on: 接车登记, 维修中,
+-- 完成修理, then the later states of pickup and settlement. AAF002 = WX + yyyyMMdd + sequence.
+-- Money columns hold text with two decimals; AAF015 = AAF022 (parts) + AAF023 (labour).
+CREATE TABLE IF NOT EXISTS af01 (
+    AAF001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAF002 TEXT NOT NULL,         -- 维修单号
+    AAF003 TEXT,                  -- 车辆编号 (ab01.AAB002)
+    AAF004 TEXT,                  -- 车牌号码
+    AAF005 TEXT,                  -- VIN码
+    AAF006 TEXT,                  -- 维修企业名称
+    AAF007 TEXT,                  -- 送修日期 (yyyy-MM-dd)
+    AAF008 TEXT,                  -- 送修里程
+    AAF009 TEXT,                  -- (unused)
+    AAF010 TEXT,                  -- 故障描述
+    AAF011 TEXT,                  -- 客户编号
+    AAF012 TEXT,                  -- 客户名称
+    AAF013 TEXT,                  -- 联系人
+    AAF014 TEXT,                  -- 联系电话
+    AAF015 TEXT,                  -- 总金额
+    AAF016 TEXT,                  -- 制单人工号
+    AAF017 TEXT,                  -- 制单人
+    AAF018 TEXT,                  -- 送修人
+    AAF019 TEXT,                  -- 备注
+    AAF020 TEXT,                  -- 制单日期 (yyyy-MM-dd HH:mm:ss)
+    AAF021 TEXT,                  -- 进度 (state)
+    AAF022 TEXT,                  -- 配件费
+    AAF023 TEXT,                  -- 工时费
+    AAF024 TEXT,                  -- 车辆型号
+    AAF025 TEXT,                  -- 提车日期
+    AAF026 TEXT,                  -- 提车人
+    AAF027 TEXT,                  -- 库房编号
+    AAF028 TEXT,                  -- 库房名称
+    AAF029 TEXT,                  -- (unused)
+    AAF030 TEXT,                  -- 过账时间
+    AAF031 TEXT,                  -- 配件利润
+    DZD002 TEXT,                  -- 对账单号
+    UNIQUE (AAA001, AAF002)
+);
+
+-- Repair items of an order; AAW006-AAW008 are worked out from the item's parts.
+CREATE TABLE IF NOT EXISTS aw01 (
+    AAW001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,
+    AAF002 TEXT NOT NULL,
+    AAW002 TEXT,                  -- 编号 (ab04.AAB402)
+    AAW003 TEXT,                  -- 维修项目名称
+    AAW004 TEXT,                  -- 工时
+    AAW005 TEXT,                  -- 工时费
+    AAW006 TEXT,                  -- 配件数量
+    AAW007 TEXT,                  -- 配件种类
+    AAW008 TEXT                   -- 配件金额
+);
+
+-- Parts of one repair item; AAD011-AAD015 are filled when the order is posted to stock.
+CREATE TABLE IF NOT EXISTS ad01 (
+    AAD001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,
+    AAF002 TEXT NOT NULL,
+    AAW002 TEXT NOT NULL,         -- the repair item
+    AAD002 TEXT,                  -- 编号 (ab02.AAB202)
+    AAD003 TEXT,                  -- 配件名称
+    AAD004 TEXT,                  -- 配件编码
+    AAD005 TEXT,                  -- 单价
+    AAD006 TEXT,                  -- 数量
+    AAD007 TEXT,                  -- 单位
+    AAD008 TEXT,                  -- 总价 = 单价 × 数量
+    AAD009 TEXT,                  -- 规格
+    AAD010 TEXT,                  -- 库位
+    AAD011 TEXT,                  -- 原库存数量
+    AAD012 TEXT,                  -- 原库存价格
+    AAD013 TEXT,                  -- 现库存数量
+    AAD014 TEXT,                  -- 现库存价格
+    AAD015 TEXT                   -- 利润
+);
+
+-- Technicians of an order; JSD009 links a line to a labour statement (jsd01).
+CREATE TABLE IF NOT EXISTS ay01 (
+    AAY001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,
+    AAF002 TEXT NOT NULL,
+    AAY002 TEXT,                  -- 工号 (aa02.AAA202)
+    AAY003 TEXT,                  -- 员工姓名
+    AAY004 TEXT,                  -- 工时费
+    AAY005 TEXT,                  -- 备注
+    AAY006 TEXT,                  -- 职务
+    JSD009 TEXT                   -- 对账单号
+);
