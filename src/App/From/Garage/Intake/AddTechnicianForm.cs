@@ -116,13 +116,13 @@ namespace App.From.Garage.Intake
             int nowIndex = this.Ay01GridView.RowCount - 1;
             foreach (DataRow row in dt.Rows)
             {
+                this.addNewRow();
                 this.Ay01GridView.Rows[nowIndex].Cells["AAY002"].Value = row["AAY002"].ToString();
                 this.Ay01GridView.Rows[nowIndex].Cells["AAY003"].Value = row["AAY003"].ToString();
                 this.Ay01GridView.Rows[nowIndex].Cells["AAY004"].Value = row["AAY004"].ToString();
                 this.Ay01GridView.Rows[nowIndex].Cells["AAY005"].Value = row["AAY005"].ToString();
                 this.Ay01GridView.Rows[nowIndex].Cells["AAY006"].Value = row["AAY006"].ToString();
                 nowIndex++;
-                this.addNewRow();
             }
         }
         /// <summary>
@@ -186,7 +186,7 @@ namespace App.From.Garage.Intake
         private void addAy01()
         {
             MessageBox.Show(Aa02GridView.CurrentRow.Cells["AAA203"].Value.ToString());
-            // The index of the blank last row, which is filled before addNewRow pushes it up.
+            // The index of the blank last row; addNewRow inserts an empty row there, which is filled.
             int indexCount = Ay01GridView.RowCount - 1;
             foreach (DataGridViewRow dr in Ay01GridView.Rows)
             {
@@ -196,10 +196,10 @@ namespace App.From.Garage.Intake
                     return;
                 }
             }
+            this.addNewRow();
             Ay01GridView.Rows[indexCount].Cells["AAY002"].Value = Aa02GridView.CurrentRow.Cells["AAA202"].Value.ToString();
             Ay01GridView.Rows[indexCount].Cells["AAY003"].Value = Aa02GridView.CurrentRow.Cells["AAA203"].Value.ToString();
             Ay01GridView.Rows[indexCount].Cells["AAY006"].Value = Aa02GridView.CurrentRow.Cells["AAA205"].Value.ToString();
-            this.addNewRow();
 
         }
 

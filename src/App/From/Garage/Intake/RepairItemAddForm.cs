@@ -107,17 +107,17 @@ namespace App.From.Garage.Intake
                 return;
             }
             DataTable dt = dtb[1];
-            // Each item is written into the trailing placeholder row and then moved up by
-            // addNewRow, so i stays on the placeholder after every pass.
+            // Each item is written into the empty row inserted by addNewRow above the placeholder,
+            // so i is the placeholder's index before every pass.
             int i = Aw01GridView.RowCount - 1;
             foreach (DataRow dr in dt.Rows)
             {
+                addNewRow(Aw01GridView);
                 Aw01GridView.Rows[i].Cells["AAW002"].Value = dr["AAW002"].ToString();
                 Aw01GridView.Rows[i].Cells["AAW003"].Value = dr["AAW003"].ToString();
                 Aw01GridView.Rows[i].Cells["AAW004"].Value = dr["AAW004"].ToString();
                 Aw01GridView.Rows[i].Cells["AAW005"].Value = dr["AAW005"].ToString();
                 i++;
-                addNewRow(Aw01GridView);
             }
         }
 
@@ -365,8 +365,8 @@ namespace App.From.Garage.Intake
         private void addAw01()
         {
             MessageBox.Show(Ab04GridView.CurrentRow.Cells["AAB403"].Value.ToString());
-            // The new item is written into the placeholder row, the last row, and then moved above
-            // it by addNewRow.
+            // The new item is written into the empty row inserted by addNewRow above the placeholder,
+            // the last row.
             int i = Aw01GridView.RowCount - 1;
             // An item is already listed when its AAW002 equals the catalogue row's AAB402. Rows
             // with a null AAW002, such as the placeholder, are skipped in this comparison.
@@ -382,11 +382,11 @@ namespace App.From.Garage.Intake
                     }
                 }
             }
+            addNewRow(Aw01GridView);
             Aw01GridView.Rows[i].Cells["AAW002"].Value = Ab04GridView.CurrentRow.Cells["AAB402"].Value.ToString();
             Aw01GridView.Rows[i].Cells["AAW003"].Value = Ab04GridView.CurrentRow.Cells["AAB403"].Value.ToString();
             Aw01GridView.Rows[i].Cells["AAW004"].Value = Ab04GridView.CurrentRow.Cells["AAB404"].Value.ToString();
             Aw01GridView.Rows[i].Cells["AAW005"].Value = Ab04GridView.CurrentRow.Cells["AAB405"].Value.ToString();
-            addNewRow(Aw01GridView);
         }
 
         /// <summary>

@@ -183,8 +183,8 @@ namespace App.From.Garage.Intake
             int j = 0;
 
             // Copies the values of the last row into a new row, clears the last row, and inserts
-            // the new row just above it. The net effect is that the row just filled moves up and
-            // an empty row stays at the bottom. This needs at least one row in the grid.
+            // the new row just above it. Callers call it first and fill the inserted row, so an
+            // empty row stays at the bottom. This needs at least one row in the grid.
             int i1 = Ad01GridView.RowCount;
             foreach (DataGridViewColumn col in Ad01GridView.Columns)
             {
@@ -231,11 +231,11 @@ namespace App.From.Garage.Intake
             {
                 Ad01GridView.Rows.Clear();
             }
-            // Each saved part is written into the bottom empty row, and then addNewRow pushes it
-            // up. That keeps the filled rows in server order with an empty row last.
+            // Each saved part is written into the empty row inserted by addNewRow above the placeholder. That keeps the filled rows in server order with an empty row last.
             i = Ad01GridView.RowCount - 1;
             foreach (DataRow row in dt.Rows)
             {
+                addNewRow();
                 Ad01GridView.Rows[i].Cells["AAD002"].Value = row["AAD002"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD003"].Value = row["AAD003"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD004"].Value = row["AAD004"].ToString();
@@ -246,7 +246,6 @@ namespace App.From.Garage.Intake
                 Ad01GridView.Rows[i].Cells["AAD009"].Value = row["AAD009"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD010"].Value = row["AAD010"].ToString();
                 i++;
-                addNewRow();
             }
 
             
@@ -538,7 +537,7 @@ namespace App.From.Garage.Intake
         /// </summary>
         void addAd01()
         {
-            // Adds the selected stock row to the bottom empty row of the Ad01 grid. Quantity and
+            // Adds the selected stock row to the empty row inserted by addNewRow above the placeholder of the Ad01 grid. Quantity and
             // amount are left for the user to enter.
             MessageBox.Show(Ab02GridView.CurrentRow.Cells["AAB203"].Value.ToString());
             int i = Ad01GridView.RowCount - 1;
@@ -553,6 +552,7 @@ namespace App.From.Garage.Intake
                 }
             }
 
+            addNewRow();
             Ad01GridView.Rows[i].Cells["AAD002"].Value = Ab02GridView.CurrentRow.Cells["AAB202"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD003"].Value = Ab02GridView.CurrentRow.Cells["AAB203"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD004"].Value = Ab02GridView.CurrentRow.Cells["AAB204"].Value.ToString();
@@ -561,7 +561,6 @@ namespace App.From.Garage.Intake
             Ad01GridView.Rows[i].Cells["AAD007"].Value = Ab02GridView.CurrentRow.Cells["AAB207"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD009"].Value = Ab02GridView.CurrentRow.Cells["AAB208"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD010"].Value = Ab02GridView.CurrentRow.Cells["KKC006"].Value.ToString();
-            addNewRow();
             
 
         }

@@ -144,9 +144,8 @@ namespace App.From.Maintenance.Posted
             {
                 dataGridViewRow.Cells.Add((DataGridViewCell)column.CellTemplate.Clone());
                 // Shifts the grid's trailing blank row down: copies each cell of the last row into
-                // a new row, clears the last row, then inserts the copy above it. Callers fill the
-                // last row first, so the filled data moves up and a fresh blank row stays at the
-                // bottom. Needs at least one row, which AllowUserToAddRows supplies.
+                // a new row, clears the last row, then inserts the copy above it. Callers call it
+                // first and then fill the inserted row, so a fresh blank row stays at the bottom. Needs at least one row, which AllowUserToAddRows supplies.
                 dataGridViewRow.Cells[num].Value = Ay01GridView.Rows[count - 1].Cells[num].Value;
                 Ay01GridView.Rows[count - 1].Cells[num++].Value = null;
             }
@@ -178,19 +177,18 @@ namespace App.From.Maintenance.Posted
                 return;
             }
             DataTable dataTable = list[1];
-            // Writes each server row into the current last (blank) row, then addNewRow pushes it
-            // up. With 2 server rows and an empty grid of 1 blank row, the grid ends with 3 rows:
+            // Writes each server row into the empty row inserted by addNewRow above the placeholder. With 2 server rows and an empty grid of 1 blank row, the grid ends with 3 rows:
             // the 2 loaded rows and a blank one.
             int num = Ay01GridView.RowCount - 1;
             foreach (DataRow item in dataTable.Rows)
             {
+                addNewRow();
                 Ay01GridView.Rows[num].Cells["AAY002"].Value = item["AAY002"].ToString();
                 Ay01GridView.Rows[num].Cells["AAY003"].Value = item["AAY003"].ToString();
                 Ay01GridView.Rows[num].Cells["AAY004"].Value = item["AAY004"].ToString();
                 Ay01GridView.Rows[num].Cells["AAY005"].Value = item["AAY005"].ToString();
                 Ay01GridView.Rows[num].Cells["AAY006"].Value = item["AAY006"].ToString();
                 num++;
-                addNewRow();
             }
         }
 
@@ -253,8 +251,8 @@ namespace App.From.Maintenance.Posted
         private void addAy01()
         {
             MessageBox.Show(Aa02GridView.CurrentRow.Cells["AAA203"].Value.ToString());
-            // The last row is the blank entry row; the picked staff member is written into it and
-            // then moved up by addNewRow.
+            // The last row is the blank entry row; the picked staff member is written into the
+            // empty row inserted by addNewRow above the placeholder.
             int index = Ay01GridView.RowCount - 1;
             // A staff member already in the list is rejected by comparing the staff number
             // (AAA202) with each row's AAY002; the blank row has a null AAY002 and is skipped.
@@ -266,10 +264,10 @@ namespace App.From.Maintenance.Posted
                     return;
                 }
             }
+            addNewRow();
             Ay01GridView.Rows[index].Cells["AAY002"].Value = Aa02GridView.CurrentRow.Cells["AAA202"].Value.ToString();
             Ay01GridView.Rows[index].Cells["AAY003"].Value = Aa02GridView.CurrentRow.Cells["AAA203"].Value.ToString();
             Ay01GridView.Rows[index].Cells["AAY006"].Value = Aa02GridView.CurrentRow.Cells["AAA205"].Value.ToString();
-            addNewRow();
         }
 
         private void Aa02GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -91,17 +91,18 @@ namespace App.From.Maintenance.Posted
                 return;
             }
             DataTable resultDTB = resultString[1];
-            // Starts filling at the placeholder row. Each item fills it, and addNewRow then pushes
-            // it down again, so the items keep their server order.
+            // addNewRow first inserts an empty row above the placeholder, at the placeholder's
+            // index, and each item fills that row, so the items keep their server order. (Values
+            // written into the placeholder itself are not kept by Mono's DataGridView.)
             int rowCoulist =  Aw01GridView.RowCount-1;
             foreach (DataRow row in resultDTB.Rows)
             {
+                addNewRow(Aw01GridView);
                 Aw01GridView.Rows[rowCoulist].Cells["AAW002"].Value = row["AAW002"].ToString();
                 Aw01GridView.Rows[rowCoulist].Cells["AAW003"].Value = row["AAW003"].ToString();
                 Aw01GridView.Rows[rowCoulist].Cells["AAW004"].Value = row["AAW004"].ToString();
                 Aw01GridView.Rows[rowCoulist].Cells["AAW005"].Value = row["AAW005"].ToString();
                 rowCoulist++;
-                addNewRow(Aw01GridView);
             }
         }
         /// <summary>
@@ -314,16 +315,17 @@ namespace App.From.Maintenance.Posted
         }
 
         /// <summary>
-        /// Copies the selected catalogue row into the blank last row of the detail grid, then moves
-        /// that blank row down by one. Items are matched on the catalogue code, so the same code
+        /// Moves the blank last row of the detail grid down by one, then copies the selected
+        /// catalogue row into the row it left. Items are matched on the catalogue code, so the same code
         /// can be added only once.
         /// </summary>
         private void addAw01()
         {
 
             MessageBox.Show( Ab04GridView.CurrentRow.Cells["AAB403"].Value.ToString());
-            // The last row of the detail grid is the user's new-row placeholder, and it is always
-            // the row that gets filled. Adding into any other index would overwrite a saved item.
+            // The last row of the detail grid is the user's new-row placeholder, and the row filled
+            // is the one addNewRow inserts at its index. Adding into any other index would overwrite
+            // a saved item.
             int rowCoulist = Aw01GridView.RowCount - 1;
             //判断增加项目是否存在
             foreach (DataGridViewRow dgr in Aw01GridView.Rows)
@@ -340,11 +342,11 @@ namespace App.From.Maintenance.Posted
 
                 }
             }
+            addNewRow(Aw01GridView);
             Aw01GridView.Rows[rowCoulist].Cells["AAW002"].Value = Ab04GridView.CurrentRow.Cells["AAB402"].Value.ToString();
             Aw01GridView.Rows[rowCoulist].Cells["AAW003"].Value = Ab04GridView.CurrentRow.Cells["AAB403"].Value.ToString();
             Aw01GridView.Rows[rowCoulist].Cells["AAW004"].Value = Ab04GridView.CurrentRow.Cells["AAB404"].Value.ToString();
             Aw01GridView.Rows[rowCoulist].Cells["AAW005"].Value = Ab04GridView.CurrentRow.Cells["AAB405"].Value.ToString();
-            addNewRow(Aw01GridView);
         }
 
         private void Ab04GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -197,11 +197,12 @@ namespace App.From.Maintenance.Posted
             {
                 Ad01GridView.Rows.Clear();
             }
-            // Each record is written into the placeholder row and then moved up by addNewRow. That
+            // Each record is written into the empty row inserted by addNewRow above the placeholder. That
             // is why i advances together with the row count.
             i = Ad01GridView.RowCount - 1;
             foreach (DataRow dr in dt.Rows)
             {
+                addNewRow();
                 Ad01GridView.Rows[i].Cells["AAD002"].Value = dr["AAD002"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD003"].Value = dr["AAD003"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD004"].Value = dr["AAD004"].ToString();
@@ -212,7 +213,6 @@ namespace App.From.Maintenance.Posted
                 Ad01GridView.Rows[i].Cells["AAD009"].Value = dr["AAD009"].ToString();
                 Ad01GridView.Rows[i].Cells["AAD010"].Value = dr["AAD010"].ToString();
                 i++;
-                addNewRow();
             }
         }
         #endregion
@@ -487,8 +487,8 @@ namespace App.From.Maintenance.Posted
         }
 
         /// <summary>
-        /// Appends the selected part from Ab02GridView into the placeholder row of Ad01GridView,
-        /// then moves it up with addNewRow.
+        /// Appends the selected part from Ab02GridView into the empty row inserted by addNewRow above the placeholder
+        /// of Ad01GridView.
         /// </summary>
         private void addAd01()
         {
@@ -504,6 +504,7 @@ namespace App.From.Maintenance.Posted
                     return;
                 }
             }
+            addNewRow();
             Ad01GridView.Rows[i].Cells["AAD002"].Value = Ab02GridView.CurrentRow.Cells["AAB202"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD003"].Value = Ab02GridView.CurrentRow.Cells["AAB203"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD004"].Value = Ab02GridView.CurrentRow.Cells["AAB204"].Value.ToString();
@@ -513,7 +514,6 @@ namespace App.From.Maintenance.Posted
             Ad01GridView.Rows[i].Cells["AAD007"].Value = Ab02GridView.CurrentRow.Cells["AAB207"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD009"].Value = Ab02GridView.CurrentRow.Cells["AAB208"].Value.ToString();
             Ad01GridView.Rows[i].Cells["AAD010"].Value = Ab02GridView.CurrentRow.Cells["KKC006"].Value.ToString();
-            addNewRow();
         }
 
         private void Ab02GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
