@@ -214,3 +214,157 @@ CREATE TABLE IF NOT EXISTS ab07 (
 
 -- Stock, written by the receipts issue (7); the part pickers of ab02 read it.
 CREATE TABLE IF NOT EXISTS kc01 (AAA001 TEXT NOT NULL, KKC002 TEXT NOT NULL, KKC003 TEXT NOT NULL, KKC004 REAL NOT NULL DEFAULT 0, KKC005 REAL NOT NULL DEFAULT 0, KKC006 TEXT, PRIMARY KEY (AAA001, KKC002, KKC003));
+
+-- Vehicles (issue 5). AAB302 is the owning customer, null while the vehicle is not linked.
+CREATE TABLE IF NOT EXISTS ab01 (
+    AAB002 TEXT PRIMARY KEY,      -- 编号 (V000001, ...)
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAB003 TEXT NOT NULL,         -- 车牌号码, unique within the shop
+    AAB004 TEXT,                  -- VIN码
+    AAB005 TEXT,                  -- 登记日期 (yyyy-MM-dd)
+    AAB008 TEXT,                  -- 车辆型号
+    AAB302 TEXT                   -- the customer (ab03)
+);
+
+-- Customers (issue 5).
+CREATE TABLE IF NOT EXISTS ab03 (
+    AAB302 TEXT PRIMARY KEY,      -- 编号 (C000001, ...)
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAB303 TEXT NOT NULL,         -- 客户名称
+    AAB304 TEXT,                  -- 联系人
+    AAB305 TEXT                   -- 联系电话
+);
+
+-- Vehicle reminders (issue 5): only added, never changed.
+CREATE TABLE IF NOT EXISTS ab08 (
+    AAB802 TEXT PRIMARY KEY,      -- 编号 (R000001, ...)
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAB002 TEXT NOT NULL,         -- the vehicle (ab01)
+    AAB803 TEXT,                  -- 提醒日期 (yyyy-MM-dd)
+    AAB804 TEXT NOT NULL,         -- 提醒内容
+    AAB805 TEXT                   -- 登记日期 (yyyy-MM-dd)
+);
+
+-- Purchase receipts (进货单/入库单): header af02, lines ad02.
+CREATE TABLE IF NOT EXISTS af02 (
+    AAF201 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAF202 TEXT NOT NULL UNIQUE,  -- 入库单号 (RK + yyyyMMdd + sequence)
+    AAF203 TEXT,                  -- supplier no. (AAB502)
+    AAF204 TEXT,                  -- supplier name
+    AAF205 TEXT,                  -- address
+    AAF206 TEXT,                  -- contact
+    AAF207 TEXT,                  -- phone
+    AAF208 TEXT,                  -- 进货日期 (yyyy-MM-dd)
+    AAF209 TEXT,                  -- operator (shop name AAA004)
+    AAF210 TEXT,                  -- 工号
+    AAF211 TEXT,                  -- 员工姓名
+    AAF212 TEXT,                  -- warehouse no. (AAB602)
+    AAF213 TEXT,                  -- warehouse name
+    AAF214 REAL,                  -- 总金额 = sum of AAD208
+    AAF215 TEXT,                  -- 操作时间 (yyyy-MM-dd HH:mm:ss)
+    AAF216 TEXT,                  -- 状态: 未入库 / 已入库
+    AAF217 TEXT,                  -- 进货单号 (the user's reference)
+    AAF218 TEXT,                  -- 过账时间
+    DZD202 TEXT                   -- purchase statement no., null while not settled
+);
+
+CREATE TABLE IF NOT EXISTS ad02 (
+    AAD201 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,
+    AAF202 TEXT NOT NULL,         -- the receipt
+    AAD202 TEXT,                  -- part no. (AAB202)
+    AAD203 TEXT,                  -- name
+    AAD204 TEXT,                  -- part code
+    AAD205 REAL,                  -- unit price
+    AAD206 REAL,                  -- quantity (integer)
+    AAD207 TEXT,                  -- unit
+    AAD208 REAL,                  -- amount = quantity * price
+    AAD209 TEXT,                  -- spec
+    AAD210 TEXT,                  -- location 库区-库位-货架-层
+    AAD211 REAL,                  -- stock cost before posting
+    AAD212 REAL,                  -- stock quantity before posting
+    AAD213 REAL,                  -- stock cost after posting
+    AAD214 REAL                   -- stock quantity after posting
+);
+
+-- Issue 14: stocktakes and transfers.
+-- Stocktakes (盘库单): header af04, lines ad04. A sheet stays 盘库中 while it may be edited; the
+-- warehouse's 结束盘库 (ab06_End) applies its counts to kc01 and marks it 已完成.
+CREATE TABLE IF NOT EXISTS af04 (
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAF402 TEXT NOT NULL,         -- 盘库单号 (PK + yyyyMMdd + sequence)
+    AAF403 TEXT,                  -- 盘库日期 (yyyy-MM-dd)
+    AAF404 TEXT,                  -- 工号
+    AAF405 TEXT,                  -- 员工姓名
+    AAF406 TEXT,                  -- 库房编号 (AAB602)
+    AAF407 TEXT,                  -- 库房名称
+    AAF408 TEXT,                  -- 操作时间 (last save)
+    AAF409 TEXT,                  -- 状态: 盘库中 / 已完成
+    AAF410 TEXT,                  -- 完成时间 (when the counts reached stock)
+    AAF411 TEXT,                  -- operator (AAA004)
+    PRIMARY KEY (AAA001, AAF402)
+);
+
+CREATE TABLE IF NOT EXISTS ad04 (
+    AAA001 TEXT NOT NULL,
+    AAF402 TEXT NOT NULL,
+    AAD401 INTEGER NOT NULL,      -- line number
+    AAD402 TEXT,                  -- 配件编号 (AAB202)
+    AAD403 TEXT,                  -- 配件名称
+    AAD404 TEXT,                  -- 配件编码
+    AAD405 TEXT,                  -- 成本价
+    AAD406 TEXT,                  -- 系统数 (KKC004 when the part was added)
+    AAD407 TEXT,                  -- 单位
+    AAD408 TEXT,                  -- 规格
+    AAD409 TEXT,                  -- 库位
+    AAD410 TEXT,                  -- 实盘数
+    AAD411 TEXT,                  -- 盘亏数
+    AAD412 TEXT,                  -- 盘盈数
+    AAD413 TEXT,                  -- 差异原因
+    PRIMARY KEY (AAA001, AAF402, AAD401)
+);
+
+-- Transfers between warehouses (移库单): header af05, lines ad05. 未过账 until af05_ykgzS moves
+-- the stock (已过账).
+CREATE TABLE IF NOT EXISTS af05 (
+    AAA001 TEXT NOT NULL,
+    AAF502 TEXT NOT NULL,         -- 移库单号 (YK + yyyyMMdd + sequence)
+    AAF503 TEXT,                  -- 移库日期 (yyyy-MM-dd)
+    AAF504 TEXT,                  -- 工号
+    AAF505 TEXT,                  -- 员工姓名
+    AAF506 TEXT,                  -- 移入库房编号
+    AAF507 TEXT,                  -- 移入库房名称
+    AAF508 TEXT,                  -- 移出库房编号
+    AAF509 TEXT,                  -- 移出库房名称
+    AAF510 TEXT,                  -- 操作时间 (last save)
+    AAF511 TEXT,                  -- 状态: 未过账 / 已过账
+    AAF512 TEXT,                  -- 过账时间
+    AAF513 TEXT,                  -- operator (AAA004)
+    PRIMARY KEY (AAA001, AAF502)
+);
+
+CREATE TABLE IF NOT EXISTS ad05 (
+    AAA001 TEXT NOT NULL,
+    AAF502 TEXT NOT NULL,
+    AAD501 INTEGER NOT NULL,      -- line number
+    AAD502 TEXT,                  -- 配件编号
+    AAD503 TEXT,                  -- 配件名称
+    AAD504 TEXT,                  -- 配件编码
+    AAD505 TEXT,                  -- 移出价格 (cost)
+    AAD506 TEXT,                  -- 数量
+    AAD507 TEXT,                  -- 单位
+    AAD508 TEXT,                  -- 金额
+    AAD509 TEXT,                  -- 规格
+    AAD510 TEXT,                  -- 移入库位
+    AAD511 TEXT,                  -- 移入 原价格 (before posting)
+    AAD512 TEXT,                  -- 移入 原数量
+    AAD513 TEXT,                  -- 移入 现价格 (after posting)
+    AAD514 TEXT,                  -- 移入 现数量
+    AAD515 TEXT,                  -- 移出 原价格
+    AAD516 TEXT,                  -- 移出 原数量
+    AAD517 TEXT,                  -- 移出 现价格
+    AAD518 TEXT,                  -- 移出 现数量
+    AAD519 TEXT,                  -- 移出库位
+    PRIMARY KEY (AAA001, AAF502, AAD501)
+);
