@@ -12,7 +12,7 @@ namespace Server.Routes
     /// or sent back) → 完成修理 (completed). Order numbers are WX + yyyyMMdd + a four-digit
     /// sequence per shop and day. The money columns are kept as text with two decimals.
     /// </summary>
-    public static class Af01
+    public static partial class Af01
     {
         public const string Intake = "接车登记";
         public const string InRepair = "维修中";

@@ -16,8 +16,7 @@ namespace Server.Routes
         public const string PartlySettled = "部分结算";
         public const string Settled = "已结算";
 
-        /// <summary>The order states of af01.AAF021 that settling reads and sets.</summary>
-        public const string OrderCompleted = "完成修理";
+        /// <summary>The order states of af01.AAF021 that settling reads and sets (完成修理 is Af01.Completed).</summary>
         public const string OrderPickedUp = "已提车未结算";
         public const string OrderSettled = "已结算";
 
@@ -95,7 +94,7 @@ namespace Server.Routes
                 return r.Codes("ERROR", "维修单" + r["AAF002"] + "已在对账单" + order.Rows[0]["DZD002"] + "中！");
             }
             string state = order.Rows[0]["AAF021"];
-            if (state != OrderCompleted && state != OrderPickedUp)
+            if (state != Af01.Completed && state != OrderPickedUp)
             {
                 return r.Codes("ERROR", "维修单" + r["AAF002"] + "是" + state + "，不能结算！");
             }
@@ -162,22 +161,6 @@ namespace Server.Routes
         private static double Number(string text)
         {
             return string.IsNullOrEmpty(text) ? 0 : double.Parse(text, CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>Null cells become "": the windows read cells with .Value.ToString().</summary>
-        internal static Table NoNulls(Table t)
-        {
-            foreach (Dictionary<string, string> row in t.Rows)
-            {
-                foreach (string column in t.Columns)
-                {
-                    if (row[column] == null)
-                    {
-                        row[column] = "";
-                    }
-                }
-            }
-            return t;
         }
     }
 }
