@@ -25,6 +25,11 @@ namespace evrenia.WebApi.af
             return CallApi.Post("/winfrom/Af01/af01_3WcxlS", data);
         }
 
+        public static List<DataTable> af01_4JcgzS(String data)
+        {
+            return CallApi.Post("/winfrom/Af01/af01_4JcgzS", data);
+        }
+
         public static List<DataTable> af01_4YjcWjsQ(String data)
         {
             return CallApi.Post("/winfrom/Af01/af01_4YjcWjsQ", data);
