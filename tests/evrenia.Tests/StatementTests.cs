@@ -104,7 +104,7 @@ namespace evrenia.Tests
                 Ui.When<VehiclePickupForm>(pickup =>
                 {
                     Ui.Set(pickup, "AAF026", "王五");
-                    Ui.Click(pickup, "but_OK");
+                    Ui.Click(pickup, "but_gz");
                 });
                 ClickCell(Orders(list, number), "af01DataGrid", 0, "af01_4JcgzS");
             });

@@ -16,8 +16,7 @@ namespace Server.Routes
         public const string PartlySettled = "部分结算";
         public const string Settled = "已结算";
 
-        /// <summary>The order states of af01.AAF021 that settling reads and sets (完成修理 is Af01.Completed).</summary>
-        public const string OrderPickedUp = "已提车未结算";
+        /// <summary>The state of af01.AAF021 that settling sets; it reads Af01.Completed and Af01.PickedUp.</summary>
         public const string OrderSettled = "已结算";
 
         private const string Columns = @"SELECT DZD002, IFNULL(DZD003, '') AS DZD003, DZD004, IFNULL(DZD005, '') AS DZD005,
@@ -58,7 +57,7 @@ namespace Server.Routes
         {
             const string Open = @"WHERE AAA001 = $AAA001 AND AAF011 = $DZD004 AND AAF021 = $1 AND IFNULL(DZD002, '') = ''
                 AND ($DZD010 IS NULL OR SUBSTR(AAF007, 1, 10) <= $DZD010)";
-            if (r.Scalar("SELECT COUNT(*) FROM af01 " + Open, OrderPickedUp) == "0")
+            if (r.Scalar("SELECT COUNT(*) FROM af01 " + Open, Af01.PickedUp) == "0")
             {
                 return r.Codes("ERROR", "该客户没有已提车未结算的维修单！");
             }
@@ -71,8 +70,8 @@ namespace Server.Routes
                 IFNULL((SELECT AAB305 FROM ab03 WHERE AAA001 = $AAA001 AND AAB302 = $DZD004), MAX(AAF014)),
                 MIN(AAF007), MAX(AAF007), $DZD010, ROUND(SUM(CAST(AAF015 AS REAL)), 2), $2, $3,
                 ROUND(SUM(CAST(AAF022 AS REAL)), 2), ROUND(SUM(CAST(AAF023 AS REAL)), 2), ROUND(SUM(CAST(AAF015 AS REAL)), 2), 0, 0
-                FROM af01 " + Open, OrderPickedUp, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Unsettled);
-            r.Exec("UPDATE af01 SET DZD002 = $DZD002 " + Open, OrderPickedUp);
+                FROM af01 " + Open, Af01.PickedUp, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Unsettled);
+            r.Exec("UPDATE af01 SET DZD002 = $DZD002 " + Open, Af01.PickedUp);
             return r.Codes("NOERROR", "对账单" + r["DZD002"] + "生成成功！", "DZD002", r["DZD002"]);
         }
 
@@ -94,7 +93,7 @@ namespace Server.Routes
                 return r.Codes("ERROR", "维修单" + r["AAF002"] + "已在对账单" + order.Rows[0]["DZD002"] + "中！");
             }
             string state = order.Rows[0]["AAF021"];
-            if (state != Af01.Completed && state != OrderPickedUp)
+            if (state != Af01.Completed && state != Af01.PickedUp)
             {
                 return r.Codes("ERROR", "维修单" + r["AAF002"] + "是" + state + "，不能结算！");
             }
@@ -108,7 +107,7 @@ namespace Server.Routes
                 FROM af01 WHERE AAA001 = $AAA001 AND AAF002 = $AAF002", now, Unsettled);
             r.Exec(@"UPDATE af01 SET DZD002 = $DZD002, AAF026 = $AAF026, AAF021 = $1,
                 AAF025 = CASE WHEN IFNULL(AAF025, '') = '' THEN $2 ELSE AAF025 END
-                WHERE AAA001 = $AAA001 AND AAF002 = $AAF002", OrderPickedUp, now);
+                WHERE AAA001 = $AAA001 AND AAF002 = $AAF002", Af01.PickedUp, now);
             r["SSK002"] = r["DZD004"];
             Receive(r);
             return r.Codes("NOERROR", "结算成功！对账单号：" + r["DZD002"], "DZD002", r["DZD002"]);
