@@ -125,3 +125,22 @@ CREATE TABLE IF NOT EXISTS ab07 (
 
 -- Stock, written by the receipts issue (7); the part pickers of ab02 read it.
 CREATE TABLE IF NOT EXISTS kc01 (AAA001 TEXT NOT NULL, KKC002 TEXT NOT NULL, KKC003 TEXT NOT NULL, KKC004 REAL NOT NULL DEFAULT 0, KKC005 REAL NOT NULL DEFAULT 0, KKC006 TEXT, PRIMARY KEY (AAA001, KKC002, KKC003));
+
+-- Technician labour statements (工时对账单). A statement takes a technician's ay01 lines of
+-- completed orders that no other statement holds and marks them with its number (ay01.JSD009).
+-- JSD010 结算状态: '未结算' until jsd01_JS settles it ('已结算').
+CREATE TABLE IF NOT EXISTS jsd01 (
+    JSD001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,         -- the shop
+    JSD002 TEXT,                  -- 工号
+    JSD003 TEXT,                  -- 员工姓名
+    JSD004 TEXT,                  -- 工时费 (Σ AAY004 of its lines)
+    JSD005 TEXT,                  -- 结算备注
+    JSD006 TEXT,                  -- 职务
+    JSD007 TEXT,                  -- 对账时间 (yyyy-MM-dd)
+    JSD008 TEXT,                  -- 操作时间 (yyyy-MM-dd HH:mm:ss)
+    JSD009 TEXT NOT NULL,         -- 对账单号 (JSD + yyyyMMdd + sequence)
+    JSD010 TEXT,                  -- 结算状态
+    JSD011 TEXT,                  -- 支付时间 (yyyy-MM-dd)
+    UNIQUE (AAA001, JSD009)
+);
