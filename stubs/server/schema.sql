@@ -367,6 +367,7 @@ CREATE TABLE IF NOT EXISTS ad05 (
     AAD518 TEXT,                  -- 移出 现数量
     AAD519 TEXT,                  -- 移出库位
     PRIMARY KEY (AAA001, AAF502, AAD501)
+);
 
 -- Technician labour statements (工时对账单). A statement takes a technician's ay01 lines of
 -- completed orders that no other statement holds and marks them with its number (ay01.JSD009).
