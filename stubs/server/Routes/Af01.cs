@@ -226,5 +226,16 @@ namespace Server.Routes
             }
             return t;
         }
+
+        /// <summary>
+        /// The orders behind labour statement JSD009 (员工对账单, DataSetAf01): each order with the
+        /// technician's fee on it (AAY004) and the statement number.
+        /// </summary>
+        public static List<Table> af01_JSDprint(Req r)
+        {
+            return r.Ok(NoNulls(r.Query(@"SELECT f.*, y.AAY004, y.JSD009 FROM ay01 y
+                JOIN af01 f ON f.AAA001 = y.AAA001 AND f.AAF002 = y.AAF002
+                WHERE y.AAA001 = $AAA001 AND y.JSD009 = $JSD009 ORDER BY f.AAF002, y.AAY001")));
+        }
     }
 }

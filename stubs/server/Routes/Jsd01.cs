@@ -48,7 +48,7 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "员工不存在：" + r["JSD002"]);
             }
-            string total = r.Scalar("SELECT printf('%.2f', SUM(CAST(y.AAY004 AS REAL))) " + OpenLines, Af01.Intake, Af01.InRepair);
+            string total = r.Scalar("SELECT CASE WHEN COUNT(*) > 0 THEN printf('%.2f', SUM(CAST(y.AAY004 AS REAL))) END " + OpenLines, Af01.Intake, Af01.InRepair);
             if (total == null)
             {
                 return r.Codes("ERROR", "该员工在对账日期之前没有未对账的工时");
