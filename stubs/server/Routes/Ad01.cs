@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Server.Routes
 {
-    public static class Ad01
+    public static partial class Ad01
     {
         /// <summary>The parts of one repair item (AAW002) of an order.</summary>
         public static List<Table> ad01_Query(Req r)
