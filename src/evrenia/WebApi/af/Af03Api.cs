@@ -24,5 +24,25 @@ namespace evrenia.WebApi.af
         {
             return CallApi.Post("/winfrom/Af03/af03_insert", data);
         }
+
+        public static List<DataTable> af03_wckQ(String data)
+        {
+            return CallApi.Post("/winfrom/Af03/af03_wckQ", data);
+        }
+
+        public static List<DataTable> af03_yckQ(String data)
+        {
+            return CallApi.Post("/winfrom/Af03/af03_yckQ", data);
+        }
+
+        public static List<DataTable> af03_AllQ(String data)
+        {
+            return CallApi.Post("/winfrom/Af03/af03_AllQ", data);
+        }
+
+        public static List<DataTable> af03_dzdPrintQ(String data)
+        {
+            return CallApi.Post("/winfrom/Af03/af03_dzdPrintQ", data);
+        }
     }
 }
