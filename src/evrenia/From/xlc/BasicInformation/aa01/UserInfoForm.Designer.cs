@@ -28,6 +28,9 @@ namespace evrenia.From.xlc.BasicInformation.aa01
             this.label5 = new System.Windows.Forms.Label();
             this.AAA006 = new System.Windows.Forms.TextBox();
             this.but_OK = new System.Windows.Forms.Button();
+            this.label6 = new System.Windows.Forms.Label();
+            this.CCD102 = new System.Windows.Forms.TextBox();
+            this.but_PC_CZ = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // label1
@@ -119,11 +122,36 @@ namespace evrenia.From.xlc.BasicInformation.aa01
             this.but_OK.UseVisualStyleBackColor = true;
             this.but_OK.Click += new System.EventHandler(this.but_OK_Click);
             // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(30, 232);
+            this.label6.Name = "label6";
+            this.label6.TabIndex = 15;
+            this.label6.Text = "电脑端充值码";
+            // 
+            // CCD102
+            // 
+            this.CCD102.Location = new System.Drawing.Point(120, 228);
+            this.CCD102.Name = "CCD102";
+            this.CCD102.Size = new System.Drawing.Size(119, 21);
+            this.CCD102.TabIndex = 6;
+            // 
+            // but_PC_CZ
+            // 
+            this.but_PC_CZ.Location = new System.Drawing.Point(245, 227);
+            this.but_PC_CZ.Name = "but_PC_CZ";
+            this.but_PC_CZ.Size = new System.Drawing.Size(75, 23);
+            this.but_PC_CZ.TabIndex = 7;
+            this.but_PC_CZ.Text = "充值";
+            this.but_PC_CZ.UseVisualStyleBackColor = true;
+            this.but_PC_CZ.Click += new System.EventHandler(this.but_PC_CZ_Click);
+            // 
             // UserInfoForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(360, 230);
+            this.ClientSize = new System.Drawing.Size(360, 268);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.AAA001);
             this.Controls.Add(this.label2);
@@ -135,6 +163,9 @@ namespace evrenia.From.xlc.BasicInformation.aa01
             this.Controls.Add(this.label5);
             this.Controls.Add(this.AAA006);
             this.Controls.Add(this.but_OK);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.CCD102);
+            this.Controls.Add(this.but_PC_CZ);
             this.Name = "UserInfoForm";
             this.Text = "用户信息";
             this.Load += new System.EventHandler(this.UserInfoForm_Load);
@@ -156,5 +187,8 @@ namespace evrenia.From.xlc.BasicInformation.aa01
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox AAA006;
         private System.Windows.Forms.Button but_OK;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox CCD102;
+        private System.Windows.Forms.Button but_PC_CZ;
     }
 }

@@ -69,5 +69,31 @@ namespace evrenia.From.xlc.BasicInformation.aa01
             Application.DoEvents();
             this.but_OK.Enabled = true;
         }
+
+        /// <summary>
+        /// 电脑端充值: redeems a PC recharge code (cd01); the window stays open and shows the new
+        /// validity date.
+        /// </summary>
+        private void but_PC_CZ_Click(object sender, EventArgs e)
+        {
+            List<DataTable> dataTables = Aa01Api.aa01_PC_CZ(JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, object>()
+            {
+                { "AAA001", UserLogin.AAA001 },
+                { "CCD102", this.CCD102.Text },
+                { "check", UserLogin.getCheck() }
+            }));
+            if (dataTables[0].Rows[0]["code"].ToString() != "0")
+            {
+                MessageBox.Show(dataTables[0].Rows[0]["message"].ToString());
+                this.Close();
+                return;
+            }
+            DataRow row = dataTables[1].Rows[0];
+            MessageBox.Show(row["message"].ToString());
+            if (row["codes"].ToString() == "NOERROR")
+            {
+                this.AAA005.Text = row["AAA005"].ToString();
+            }
+        }
     }
 }
