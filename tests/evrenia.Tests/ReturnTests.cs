@@ -1,5 +1,6 @@
 using App.From.PurchaseReturnDetail;
 using App.From.Receipts;
+using evrenia.From;
 using evrenia.From.Billing.Receipts;
 using evrenia.From.xlc.x04.Dzd03;
 using evrenia.Report.ReturnOrder;
@@ -375,7 +376,9 @@ namespace evrenia.Tests
             Ui.Run(() =>
             {
                 Shop s = NewShop();
+                s.Main.Dispose();
                 Form yg = Session.Login("rb_Staff", s.Phone, "s1", staff: "001");
+                Assert.IsType<YgMain>(yg);
                 string number = null;
                 Ui.When<Inquiry.ReturnQueryForm>(list =>
                 {
@@ -383,13 +386,16 @@ namespace evrenia.Tests
                     {
                         FillAndSave(f, s, "1", "20");
                         number = Ui.Get<TextBox>(f, "AAF302").Text;
-                        Ui.Click(f, "but_ckgzS");
                     });
                     Ui.Click(list, "but_new");
+                    Ui.Click(list, "but_Query");
+                    Assert.Equal(new[] { number }, Column(list, "af03DataGrid", "AAF302"));
+                    Assert.Equal(new[] { "001" }, Column(list, "af03DataGrid", "AAF310"));
                 });
                 Ui.Menu(yg, "af03_wckQ_ToolStripMenuItem");
+                // The staff window has no visible 过账 button; the shop posts the return.
+                Assert.Equal("NOERROR", Call(Af03Api.af03_ckgzS, "AAF302", number, "AAF312", s.Warehouse).Rows[0]["codes"]);
                 Assert.Equal("9", Stock(s));
-                Assert.Equal("001", Call(Af03Api.af03_QueryByAAF302, "AAF302", number).Rows[0]["AAF310"]);
 
                 Ui.When<Inquiry.ReturnOrderQueryForm>(list =>
                 {

@@ -309,6 +309,10 @@ namespace App.From.PurchaseReturnDetail
             this.Aa02_ComboBox.ValueMember = "AAA202";
 
             this.Ad03GridView.RowHeadersVisible = false;
+            // The trailing entry slot is a real row: values written into the grid's new-row
+            // placeholder do not stay under Mono, so the lines would be lost.
+            this.Ad03GridView.AllowUserToAddRows = false;
+            this.Ad03GridView.Rows.Add();
             AAF308.Value = DateTime.Now;
 
 

@@ -272,6 +272,10 @@ namespace App.From.Returns.Inquiry
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";
             Ad03GridView.RowHeadersVisible = false;
+            // The trailing entry slot is a real row: values written into the grid's new-row
+            // placeholder do not stay under Mono, so the lines would be lost.
+            Ad03GridView.AllowUserToAddRows = false;
+            Ad03GridView.Rows.Add();
             AAF310.Text = evrenia.Database.UserLogin.AAA202;//工号
             AAF311.Text = evrenia.Database.UserLogin.AAA203;//操作员
             AAF308.Value = DateTime.Now;
