@@ -37,6 +37,95 @@ CREATE TABLE IF NOT EXISTS sess (
 -- The only seeded row: the admin account.
 INSERT OR IGNORE INTO adm01 (ADM001, ADM002, ADM003) VALUES ('admin', 'admin123', '管理员');
 
+-- Repair orders (issue 8). AAF021 (进度) is the state the lists filter on: 接车登记, 维修中,
+-- 完成修理, then the later states of pickup and settlement. AAF002 = WX + yyyyMMdd + sequence.
+-- Money columns hold text with two decimals; AAF015 = AAF022 (parts) + AAF023 (labour).
+CREATE TABLE IF NOT EXISTS af01 (
+    AAF001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAF002 TEXT NOT NULL,         -- 维修单号
+    AAF003 TEXT,                  -- 车辆编号 (ab01.AAB002)
+    AAF004 TEXT,                  -- 车牌号码
+    AAF005 TEXT,                  -- VIN码
+    AAF006 TEXT,                  -- 维修企业名称
+    AAF007 TEXT,                  -- 送修日期 (yyyy-MM-dd)
+    AAF008 TEXT,                  -- 送修里程
+    AAF009 TEXT,                  -- (unused)
+    AAF010 TEXT,                  -- 故障描述
+    AAF011 TEXT,                  -- 客户编号
+    AAF012 TEXT,                  -- 客户名称
+    AAF013 TEXT,                  -- 联系人
+    AAF014 TEXT,                  -- 联系电话
+    AAF015 TEXT,                  -- 总金额
+    AAF016 TEXT,                  -- 制单人工号
+    AAF017 TEXT,                  -- 制单人
+    AAF018 TEXT,                  -- 送修人
+    AAF019 TEXT,                  -- 备注
+    AAF020 TEXT,                  -- 制单日期 (yyyy-MM-dd HH:mm:ss)
+    AAF021 TEXT,                  -- 进度 (state)
+    AAF022 TEXT,                  -- 配件费
+    AAF023 TEXT,                  -- 工时费
+    AAF024 TEXT,                  -- 车辆型号
+    AAF025 TEXT,                  -- 提车日期
+    AAF026 TEXT,                  -- 提车人
+    AAF027 TEXT,                  -- 库房编号
+    AAF028 TEXT,                  -- 库房名称
+    AAF029 TEXT,                  -- (unused)
+    AAF030 TEXT,                  -- 过账时间
+    AAF031 TEXT,                  -- 配件利润
+    DZD002 TEXT,                  -- 对账单号
+    UNIQUE (AAA001, AAF002)
+);
+
+-- Repair items of an order; AAW006-AAW008 are worked out from the item's parts.
+CREATE TABLE IF NOT EXISTS aw01 (
+    AAW001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,
+    AAF002 TEXT NOT NULL,
+    AAW002 TEXT,                  -- 编号 (ab04.AAB402)
+    AAW003 TEXT,                  -- 维修项目名称
+    AAW004 TEXT,                  -- 工时
+    AAW005 TEXT,                  -- 工时费
+    AAW006 TEXT,                  -- 配件数量
+    AAW007 TEXT,                  -- 配件种类
+    AAW008 TEXT                   -- 配件金额
+);
+
+-- Parts of one repair item; AAD011-AAD015 are filled when the order is posted to stock.
+CREATE TABLE IF NOT EXISTS ad01 (
+    AAD001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,
+    AAF002 TEXT NOT NULL,
+    AAW002 TEXT NOT NULL,         -- the repair item
+    AAD002 TEXT,                  -- 编号 (ab02.AAB202)
+    AAD003 TEXT,                  -- 配件名称
+    AAD004 TEXT,                  -- 配件编码
+    AAD005 TEXT,                  -- 单价
+    AAD006 TEXT,                  -- 数量
+    AAD007 TEXT,                  -- 单位
+    AAD008 TEXT,                  -- 总价 = 单价 × 数量
+    AAD009 TEXT,                  -- 规格
+    AAD010 TEXT,                  -- 库位
+    AAD011 TEXT,                  -- 原库存数量
+    AAD012 TEXT,                  -- 原库存价格
+    AAD013 TEXT,                  -- 现库存数量
+    AAD014 TEXT,                  -- 现库存价格
+    AAD015 TEXT                   -- 利润
+);
+
+-- Technicians of an order; JSD009 links a line to a labour statement (jsd01).
+CREATE TABLE IF NOT EXISTS ay01 (
+    AAY001 INTEGER PRIMARY KEY AUTOINCREMENT,
+    AAA001 TEXT NOT NULL,
+    AAF002 TEXT NOT NULL,
+    AAY002 TEXT,                  -- 工号 (aa02.AAA202)
+    AAY003 TEXT,                  -- 员工姓名
+    AAY004 TEXT,                  -- 工时费
+    AAY005 TEXT,                  -- 备注
+    AAY006 TEXT,                  -- 职务
+    JSD009 TEXT                   -- 对账单号
+);
+
 -- Issue 15: agents and recharge codes of an admin.
 -- Agents (代理商) of an admin.
 CREATE TABLE IF NOT EXISTS adm02 (
@@ -197,6 +286,87 @@ CREATE TABLE IF NOT EXISTS ad02 (
     AAD212 REAL,                  -- stock quantity before posting
     AAD213 REAL,                  -- stock cost after posting
     AAD214 REAL                   -- stock quantity after posting
+);
+
+-- Issue 14: stocktakes and transfers.
+-- Stocktakes (盘库单): header af04, lines ad04. A sheet stays 盘库中 while it may be edited; the
+-- warehouse's 结束盘库 (ab06_End) applies its counts to kc01 and marks it 已完成.
+CREATE TABLE IF NOT EXISTS af04 (
+    AAA001 TEXT NOT NULL,         -- the shop
+    AAF402 TEXT NOT NULL,         -- 盘库单号 (PK + yyyyMMdd + sequence)
+    AAF403 TEXT,                  -- 盘库日期 (yyyy-MM-dd)
+    AAF404 TEXT,                  -- 工号
+    AAF405 TEXT,                  -- 员工姓名
+    AAF406 TEXT,                  -- 库房编号 (AAB602)
+    AAF407 TEXT,                  -- 库房名称
+    AAF408 TEXT,                  -- 操作时间 (last save)
+    AAF409 TEXT,                  -- 状态: 盘库中 / 已完成
+    AAF410 TEXT,                  -- 完成时间 (when the counts reached stock)
+    AAF411 TEXT,                  -- operator (AAA004)
+    PRIMARY KEY (AAA001, AAF402)
+);
+
+CREATE TABLE IF NOT EXISTS ad04 (
+    AAA001 TEXT NOT NULL,
+    AAF402 TEXT NOT NULL,
+    AAD401 INTEGER NOT NULL,      -- line number
+    AAD402 TEXT,                  -- 配件编号 (AAB202)
+    AAD403 TEXT,                  -- 配件名称
+    AAD404 TEXT,                  -- 配件编码
+    AAD405 TEXT,                  -- 成本价
+    AAD406 TEXT,                  -- 系统数 (KKC004 when the part was added)
+    AAD407 TEXT,                  -- 单位
+    AAD408 TEXT,                  -- 规格
+    AAD409 TEXT,                  -- 库位
+    AAD410 TEXT,                  -- 实盘数
+    AAD411 TEXT,                  -- 盘亏数
+    AAD412 TEXT,                  -- 盘盈数
+    AAD413 TEXT,                  -- 差异原因
+    PRIMARY KEY (AAA001, AAF402, AAD401)
+);
+
+-- Transfers between warehouses (移库单): header af05, lines ad05. 未过账 until af05_ykgzS moves
+-- the stock (已过账).
+CREATE TABLE IF NOT EXISTS af05 (
+    AAA001 TEXT NOT NULL,
+    AAF502 TEXT NOT NULL,         -- 移库单号 (YK + yyyyMMdd + sequence)
+    AAF503 TEXT,                  -- 移库日期 (yyyy-MM-dd)
+    AAF504 TEXT,                  -- 工号
+    AAF505 TEXT,                  -- 员工姓名
+    AAF506 TEXT,                  -- 移入库房编号
+    AAF507 TEXT,                  -- 移入库房名称
+    AAF508 TEXT,                  -- 移出库房编号
+    AAF509 TEXT,                  -- 移出库房名称
+    AAF510 TEXT,                  -- 操作时间 (last save)
+    AAF511 TEXT,                  -- 状态: 未过账 / 已过账
+    AAF512 TEXT,                  -- 过账时间
+    AAF513 TEXT,                  -- operator (AAA004)
+    PRIMARY KEY (AAA001, AAF502)
+);
+
+CREATE TABLE IF NOT EXISTS ad05 (
+    AAA001 TEXT NOT NULL,
+    AAF502 TEXT NOT NULL,
+    AAD501 INTEGER NOT NULL,      -- line number
+    AAD502 TEXT,                  -- 配件编号
+    AAD503 TEXT,                  -- 配件名称
+    AAD504 TEXT,                  -- 配件编码
+    AAD505 TEXT,                  -- 移出价格 (cost)
+    AAD506 TEXT,                  -- 数量
+    AAD507 TEXT,                  -- 单位
+    AAD508 TEXT,                  -- 金额
+    AAD509 TEXT,                  -- 规格
+    AAD510 TEXT,                  -- 移入库位
+    AAD511 TEXT,                  -- 移入 原价格 (before posting)
+    AAD512 TEXT,                  -- 移入 原数量
+    AAD513 TEXT,                  -- 移入 现价格 (after posting)
+    AAD514 TEXT,                  -- 移入 现数量
+    AAD515 TEXT,                  -- 移出 原价格
+    AAD516 TEXT,                  -- 移出 原数量
+    AAD517 TEXT,                  -- 移出 现价格
+    AAD518 TEXT,                  -- 移出 现数量
+    AAD519 TEXT,                  -- 移出库位
+    PRIMARY KEY (AAA001, AAF502, AAD501)
 );
 
 -- Purchase returns (退货单/出库单): header af03, lines ad03.
