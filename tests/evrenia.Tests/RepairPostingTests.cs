@@ -272,7 +272,7 @@ namespace evrenia.Tests
                 Form yg = Session.Login("rb_Staff", phone, "pw", staff: "001");
                 Ui.When<Garage.RepairCompletionForm>(list =>
                 {
-                    Ui.When<Garage.PickupChargeForm>(f =>
+                    Ui.When<VehiclePickupForm>(f =>
                     {
                         Ui.Click(f, "but_gz");
                         Assert.True(f.Visible);

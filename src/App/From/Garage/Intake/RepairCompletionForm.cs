@@ -168,7 +168,7 @@ namespace App.From.Garage.Intake
             {
                 // The arguments go in this order: order number, customer number, customer name,
                 // VIN, plate, vehicle number, sender, repair date, total, parts fee, labour fee.
-                // PickupChargeForm below takes the same order, so keep the two calls in step.
+                // VehiclePickupForm below takes the same order, so keep the two calls in step.
                 new evrenia.From.yg.x02.dzd01.Dzd01_insertByAAF002(
                     af01DataGrid.CurrentRow.Cells["AAF002"].Value.ToString(),
                     af01DataGrid.CurrentRow.Cells["AAF011"].Value.ToString(),
@@ -189,7 +189,7 @@ namespace App.From.Garage.Intake
             }
             if (af01DataGrid.Columns[e.ColumnIndex].Name == "af01_4JcgzS")
             {
-                new App.From.Garage.Intake.PickupChargeForm(
+                new App.From.Maintenance.Posted.VehiclePickupForm(
                     af01DataGrid.CurrentRow.Cells["AAF002"].Value.ToString(),
                     af01DataGrid.CurrentRow.Cells["AAF011"].Value.ToString(),
                     af01DataGrid.CurrentRow.Cells["AAF012"].Value.ToString(),
