@@ -60,11 +60,11 @@ namespace Server.Routes
             return changed == 0 ? r.Codes("ERROR", "该库房已在盘库中") : r.Codes("NOERROR", "已开始盘库");
         }
 
-        /// <summary>Closes the stocktake of warehouse AAB602.</summary>
+        /// <summary>Closes the stocktake of warehouse AAB602; its count sheets still 盘库中 then reach stock (Af04.FinishCounts).</summary>
         public static List<Table> ab06_End(Req r)
         {
             int changed = r.Exec("UPDATE ab06 SET AAB604 = '0' WHERE AAA001 = $AAA001 AND AAB602 = $AAB602 AND AAB604 = '1'");
-            return changed == 0 ? r.Codes("ERROR", "该库房未在盘库中") : r.Codes("NOERROR", "已结束盘库");
+            return changed == 0 ? r.Codes("ERROR", "该库房未在盘库中") : r.Codes("NOERROR", "已结束盘库" + (Af04.FinishCounts(r, r["AAB602"]) > 0 ? "，盘库单已入库" : ""));
         }
     }
 }

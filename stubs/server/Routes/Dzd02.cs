@@ -11,9 +11,6 @@ namespace Server.Routes
         public const string PartlySettled = "部分结算";
         public const string Settled = "已结算";
 
-        /// <summary>The state af02_rkgzS (receipts) gives a posted receipt.</summary>
-        private const string ReceiptPosted = "已入库";
-
         private const string Columns = @"SELECT DZD202, DZD203, DZD204, DZD205, DZD206, DZD207, DZD208, DZD209, DZD210,
             printf('%.2f', DZD211) AS DZD211, printf('%.2f', DZD212) AS DZD212, DZD214, DZD215,
             printf('%.2f', DZD216) AS DZD216, printf('%.2f', DZD217) AS DZD217, printf('%.2f', DZD218) AS DZD218 FROM dzd02 ";
@@ -47,7 +44,7 @@ namespace Server.Routes
         {
             const string Open = @"WHERE AAA001 = $AAA001 AND AAF203 = $DZD204 AND AAF216 = $1 AND DZD202 IS NULL
                 AND ($DZD210 IS NULL OR AAF208 <= $DZD210)";
-            if (r.Scalar("SELECT COUNT(*) FROM af02 " + Open, ReceiptPosted) == "0")
+            if (r.Scalar("SELECT COUNT(*) FROM af02 " + Open, Af02.Posted) == "0")
             {
                 return r.Codes("ERROR", "该供货商没有过账未结的进货单！");
             }
@@ -59,8 +56,8 @@ namespace Server.Routes
                 IFNULL((SELECT AAB505 FROM ab05 WHERE AAA001 = $AAA001 AND AAB502 = $DZD204), MAX(AAF206)),
                 IFNULL((SELECT AAB506 FROM ab05 WHERE AAA001 = $AAA001 AND AAB502 = $DZD204), MAX(AAF207)),
                 MIN(AAF208), MAX(AAF208), $DZD210, ROUND(SUM(AAF214), 2), ROUND(SUM(AAF214), 2), $2, $3, ROUND(SUM(AAF214), 2), 0, 0 FROM af02 " + Open,
-                ReceiptPosted, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Unsettled);
-            r.Exec("UPDATE af02 SET DZD202 = $DZD202 " + Open, ReceiptPosted);
+                Af02.Posted, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Unsettled);
+            r.Exec("UPDATE af02 SET DZD202 = $DZD202 " + Open, Af02.Posted);
             return r.Codes("NOERROR", "对账单" + r["DZD202"] + "生成成功！", "DZD202", r["DZD202"]);
         }
 
@@ -75,7 +72,7 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "进货单" + r["AAF202"] + "不存在！");
             }
-            if (head.Rows[0]["AAF216"] != ReceiptPosted)
+            if (head.Rows[0]["AAF216"] != Af02.Posted)
             {
                 return r.Codes("ERROR", "进货单" + r["AAF202"] + "还没有过账！");
             }
