@@ -9,7 +9,7 @@ namespace Server.Routes
     public static class Af02
     {
         private const string Unposted = "未入库";
-        private const string Posted = "已入库";
+        public const string Posted = "已入库";
 
         private const string Columns = @"SELECT AAF202, AAF203, AAF204, AAF205, AAF206, AAF207, AAF208, AAF209, AAF210, AAF211,
             AAF212, AAF213, printf('%.2f', AAF214) AS AAF214, AAF215, AAF216, AAF217, AAF218, DZD202 FROM af02 ";
@@ -42,6 +42,12 @@ namespace Server.Routes
         public static List<Table> af02_AllQ(Req r)
         {
             return r.Ok(r.Query(Columns + Filters + "ORDER BY AAF201 DESC"));
+        }
+
+        /// <summary>The receipts that purchase statement DZD202 holds, for its printed form.</summary>
+        public static List<Table> af02_dzdPrintQ(Req r)
+        {
+            return r.Ok(r.Query(Columns + "WHERE AAA001 = $AAA001 AND DZD202 = $DZD202 ORDER BY AAF201"));
         }
 
         /// <summary>One receipt's header {AAF202}.</summary>
