@@ -70,7 +70,8 @@ namespace evrenia.Tests
             {
                 throw new TimeoutException("the UI thread did not finish");
             }
-            if (error == null && Errors.Count > 0)
+            // A failure inside a window's handler comes first: it is what made the rest fail.
+            if (Errors.Count > 0)
             {
                 error = Errors[0];
             }
@@ -128,6 +129,12 @@ namespace evrenia.Tests
                     try
                     {
                         act(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        // Kept for Run to throw: an exception leaving the tick would stop the
+                        // timer under Mono, and every later window would wait for ever.
+                        Errors.Add(ex);
                     }
                     finally
                     {
