@@ -75,7 +75,7 @@ namespace Server.Routes
             string after = DateTime.Parse(account["AAA005"], CultureInfo.InvariantCulture).AddDays(double.Parse(days, CultureInfo.InvariantCulture)).ToString("yyyy-MM-dd");
             r.Exec("UPDATE aa01 SET AAA005 = $1 WHERE AAA001 = $AAA001", after);
             r.Exec("UPDATE cd01 SET CCD107 = '1', CCD109 = $1, CCD110 = $2, AAA002 = $3 WHERE CCD102 = $CCD102",
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), account["AAA005"], account["AAA002"]);
+                Docs.Now(), account["AAA005"], account["AAA002"]);
             return r.Codes("NOERROR", "充值成功", "AAA005", after);
         }
     }

@@ -11,7 +11,7 @@ namespace Server.Routes
         /// </summary>
         public static List<Table> ad01_print(Req r)
         {
-            return r.Ok(Af01.NoNulls(r.Query(@"SELECT w.AAF002, w.AAW002, w.AAW003, w.AAW004, w.AAW005,
+            return r.Ok(Docs.NoNulls(r.Query(@"SELECT w.AAF002, w.AAW002, w.AAW003, w.AAW004, w.AAW005,
                 d.AAD002, d.AAD003, d.AAD004, d.AAD005, d.AAD006, d.AAD007, d.AAD008, d.AAD009, d.AAD010
                 FROM aw01 w LEFT JOIN ad01 d ON d.AAA001 = w.AAA001 AND d.AAF002 = w.AAF002 AND d.AAW002 = w.AAW002
                 WHERE w.AAA001 = $AAA001 AND w.AAF002 = $AAF002

@@ -1,5 +1,4 @@
 // Stand-in for the missing web API server of the evrenia client: agents (adm02) of the signed-in admin.
-using System;
 using System.Collections.Generic;
 
 namespace Server.Routes
@@ -28,7 +27,7 @@ namespace Server.Routes
             long next = long.Parse(r.Scalar("SELECT IFNULL(MAX(CAST(SUBSTR(ADM202, 2) AS INTEGER)), 0) + 1 FROM adm02"));
             string id = "D" + next.ToString("D6");
             r.Exec(@"INSERT INTO adm02 (ADM202, ADM001, ADM203, ADM204, ADM205, ADM206, ADM208)
-                VALUES ($1, $ADM001, $ADM203, $ADM204, $ADM205, $ADM206, $2)", id, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                VALUES ($1, $ADM001, $ADM203, $ADM204, $ADM205, $ADM206, $2)", id, Docs.Now());
             return r.Codes("NOERROR", "新增成功", "ADM202", id);
         }
 

@@ -2,7 +2,7 @@
 // intake, repair work (items, parts, technicians) and completion.
 using System;
 using System.Collections.Generic;
-using System.Text.Json;
+using static Server.Docs;
 
 namespace Server.Routes
 {
@@ -63,12 +63,10 @@ namespace Server.Routes
             const string columns = "AAF003, AAF004, AAF005, AAF006, AAF007, AAF008, AAF010, AAF011, AAF012, AAF013, AAF014, AAF016, AAF017, AAF018, AAF019, AAF024";
             if (r["AAF002"] == null)
             {
-                string prefix = "WX" + DateTime.Now.ToString("yyyyMMdd");
-                long next = long.Parse(r.Scalar("SELECT IFNULL(MAX(CAST(SUBSTR(AAF002, 11) AS INTEGER)), 0) + 1 FROM af01 WHERE AAA001 = $AAA001 AND AAF002 LIKE $1 || '%'", prefix));
-                r["AAF002"] = prefix + next.ToString("D4");
+                r["AAF002"] = NewNumber(r, "af01", "AAF002", "WX", perShop: true);
                 r.Exec("INSERT INTO af01 (AAA001, AAF002, " + columns + @", AAF015, AAF020, AAF021, AAF022, AAF023)
                     VALUES ($AAA001, $AAF002, " + columns.Replace("AAF", "$AAF") + ", '0.00', $1, $2, '0.00', '0.00')",
-                    DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Intake);
+                    Now(), Intake);
                 return r.Codes("NOERROR", "接车登记成功，维修单号：" + r["AAF002"], "AAF002", r["AAF002"]);
             }
             string set = string.Join(", ", Array.ConvertAll(columns.Split(", "), c => c + " = $" + c));
@@ -183,48 +181,6 @@ namespace Server.Routes
                 AAF021 = CASE WHEN AAF021 = $1 THEN $2 ELSE AAF021 END
                 WHERE AAA001 = $AAA001 AND AAF002 = $AAF002", Intake, InRepair);
             r.Exec("UPDATE af01 SET AAF015 = printf('%.2f', CAST(AAF022 AS REAL) + CAST(AAF023 AS REAL)) WHERE AAA001 = $AAA001 AND AAF002 = $AAF002");
-        }
-
-        /// <summary>A JSON array of flat objects (a save's lines) as string values by key.</summary>
-        internal static List<Dictionary<string, string>> Lines(string json)
-        {
-            var lines = new List<Dictionary<string, string>>();
-            using (JsonDocument doc = JsonDocument.Parse(json ?? "[]"))
-            {
-                foreach (JsonElement item in doc.RootElement.EnumerateArray())
-                {
-                    var line = new Dictionary<string, string>();
-                    foreach (JsonProperty p in item.EnumerateObject())
-                    {
-                        line[p.Name] = p.Value.ValueKind == JsonValueKind.Null ? null
-                            : p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString()
-                            : p.Value.GetRawText();
-                    }
-                    lines.Add(line);
-                }
-            }
-            return lines;
-        }
-
-        private static string Value(Dictionary<string, string> line, string key)
-        {
-            return line.TryGetValue(key, out string value) ? value : null;
-        }
-
-        /// <summary>Null cells become "": the windows read cells with .Value.ToString().</summary>
-        internal static Table NoNulls(Table t)
-        {
-            foreach (Dictionary<string, string> row in t.Rows)
-            {
-                foreach (string column in t.Columns)
-                {
-                    if (row[column] == null)
-                    {
-                        row[column] = "";
-                    }
-                }
-            }
-            return t;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using static Server.Docs;
 
 namespace Server.Routes
 {
@@ -65,8 +66,8 @@ namespace Server.Routes
             }
             foreach (IGrouping<string, Dictionary<string, string>> part in lines.Rows.GroupBy(line => line["AAD002"]))
             {
-                double needed = part.Sum(line => Number(line["AAD006"]));
-                double held = Number(r.Scalar("SELECT KKC004 FROM kc01 WHERE AAA001 = $AAA001 AND KKC002 = $1 AND KKC003 = $AAF027", part.Key));
+                double needed = part.Sum(line => Number(line["AAD006"], blankIsZero: true));
+                double held = Number(r.Scalar("SELECT KKC004 FROM kc01 WHERE AAA001 = $AAA001 AND KKC002 = $1 AND KKC003 = $AAF027", part.Key), blankIsZero: true);
                 if (held < needed)
                 {
                     return r.Codes("ERROR", "配件“" + part.First()["AAD003"] + "”库存不足：库存 " + Quantity(held) + "，需要 " + Quantity(needed) + "！", "AAF030", "");
@@ -77,17 +78,17 @@ namespace Server.Routes
             foreach (Dictionary<string, string> line in lines.Rows)
             {
                 Table stock = r.Query("SELECT KKC004, KKC005 FROM kc01 WHERE AAA001 = $AAA001 AND KKC002 = $1 AND KKC003 = $AAF027", line["AAD002"]);
-                double before = Number(stock.Rows[0]["KKC004"]);
-                double cost = Number(stock.Rows[0]["KKC005"]);
-                double quantity = Number(line["AAD006"]);
-                double lineProfit = Math.Round((Number(line["AAD005"]) - cost) * quantity, 2);
+                double before = Number(stock.Rows[0]["KKC004"], blankIsZero: true);
+                double cost = Number(stock.Rows[0]["KKC005"], blankIsZero: true);
+                double quantity = Number(line["AAD006"], blankIsZero: true);
+                double lineProfit = Math.Round((Number(line["AAD005"], blankIsZero: true) - cost) * quantity, 2);
                 profit += lineProfit;
                 r.Exec("UPDATE kc01 SET KKC004 = $2 WHERE AAA001 = $AAA001 AND KKC002 = $1 AND KKC003 = $AAF027", line["AAD002"], before - quantity);
                 r.Exec("UPDATE ad01 SET AAD011 = $1, AAD012 = $2, AAD013 = $3, AAD014 = $2, AAD015 = $4 WHERE AAD001 = $5",
-                    Quantity(before), Money(cost), Quantity(before - quantity), Money(lineProfit), line["AAD001"]);
+                    Quantity(before), Money(cost, roundFirst: false), Quantity(before - quantity), Money(lineProfit, roundFirst: false), line["AAD001"]);
             }
-            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            r.Exec("UPDATE af01 SET AAF030 = $1, AAF031 = $2 WHERE AAA001 = $AAA001 AND AAF002 = $AAF002", now, Money(profit));
+            string now = Now();
+            r.Exec("UPDATE af01 SET AAF030 = $1, AAF031 = $2 WHERE AAA001 = $AAA001 AND AAF002 = $AAF002", now, Money(profit, roundFirst: false));
             return r.Codes("NOERROR", "过账成功！", "AAF030", now);
         }
 
@@ -132,19 +133,9 @@ namespace Server.Routes
             return r.Ok(NoNulls(t));
         }
 
-        private static double Number(string text)
-        {
-            return string.IsNullOrWhiteSpace(text) ? 0 : double.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture);
-        }
-
         private static string Quantity(double value)
         {
             return value.ToString("0.##", CultureInfo.InvariantCulture);
-        }
-
-        private static string Money(double value)
-        {
-            return value.ToString("0.00", CultureInfo.InvariantCulture);
         }
     }
 }

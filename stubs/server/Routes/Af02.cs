@@ -2,7 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Text.Json;
+using static Server.Docs;
 
 namespace Server.Routes
 {
@@ -63,23 +63,7 @@ namespace Server.Routes
         /// </summary>
         public static List<Table> af02_insert(Req r)
         {
-            var lines = new List<Dictionary<string, string>>();
-            if (r["ad02"] != null)
-            {
-                using (JsonDocument doc = JsonDocument.Parse(r["ad02"]))
-                {
-                    foreach (JsonElement item in doc.RootElement.EnumerateArray())
-                    {
-                        var line = new Dictionary<string, string>();
-                        foreach (JsonProperty p in item.EnumerateObject())
-                        {
-                            line[p.Name] = p.Value.ValueKind == JsonValueKind.Null ? null
-                                : p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString() : p.Value.GetRawText();
-                        }
-                        lines.Add(line);
-                    }
-                }
-            }
+            List<Dictionary<string, string>> lines = Lines(r["ad02"]);
             if (lines.Count == 0)
             {
                 return r.Codes("ERROR", "你还没有选择配件！");
@@ -98,9 +82,7 @@ namespace Server.Routes
 
             if (string.IsNullOrEmpty(r["AAF202"]))
             {
-                string prefix = "RK" + DateTime.Now.ToString("yyyyMMdd");
-                string next = r.Scalar("SELECT IFNULL(MAX(CAST(SUBSTR(AAF202, 11) AS INTEGER)), 0) + 1 FROM af02 WHERE AAF202 LIKE $1 || '%'", prefix);
-                r["AAF202"] = prefix + int.Parse(next).ToString("D4");
+                r["AAF202"] = NewNumber(r, "af02", "AAF202", "RK");
                 r.Exec("INSERT INTO af02 (AAA001, AAF202, AAF216) VALUES ($AAA001, $AAF202, $1)", Unposted);
             }
             else
@@ -132,7 +114,7 @@ namespace Server.Routes
             r.Exec(@"UPDATE af02 SET AAF203 = $AAF203, AAF204 = $AAF204, AAF205 = $AAF205, AAF206 = $AAF206, AAF207 = $AAF207,
                 AAF208 = $AAF208, AAF209 = $AAF209, AAF210 = $AAF210, AAF211 = $AAF211, AAF212 = $AAF212, AAF213 = $AAF213,
                 AAF214 = $1, AAF215 = $2, AAF217 = $AAF217 WHERE AAA001 = $AAA001 AND AAF202 = $AAF202",
-                Math.Round(total, 2), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                Math.Round(total, 2), Now());
             return r.Codes("NOERROR", "保存成功！", "AAF202", r["AAF202"]);
         }
 
@@ -178,18 +160,8 @@ namespace Server.Routes
                     oldCost, oldQuantity, newCost, newQuantity, line["AAD201"]);
             }
             r.Exec("UPDATE af02 SET AAF216 = $1, AAF218 = $2 WHERE AAA001 = $AAA001 AND AAF202 = $AAF202",
-                Posted, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                Posted, Now());
             return r.Codes("NOERROR", "过账成功！");
-        }
-
-        private static string Value(Dictionary<string, string> line, string key)
-        {
-            return line.TryGetValue(key, out string value) ? value : null;
-        }
-
-        private static double Number(string text)
-        {
-            return string.IsNullOrEmpty(text) ? 0 : double.Parse(text, CultureInfo.InvariantCulture);
         }
     }
 }

@@ -2,7 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Text.Json;
+using static Server.Docs;
 
 namespace Server.Routes
 {
@@ -68,23 +68,7 @@ namespace Server.Routes
         /// </summary>
         public static List<Table> af03_insert(Req r)
         {
-            var lines = new List<Dictionary<string, string>>();
-            if (r["ad03"] != null)
-            {
-                using (JsonDocument doc = JsonDocument.Parse(r["ad03"]))
-                {
-                    foreach (JsonElement item in doc.RootElement.EnumerateArray())
-                    {
-                        var line = new Dictionary<string, string>();
-                        foreach (JsonProperty p in item.EnumerateObject())
-                        {
-                            line[p.Name] = p.Value.ValueKind == JsonValueKind.Null ? null
-                                : p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString() : p.Value.GetRawText();
-                        }
-                        lines.Add(line);
-                    }
-                }
-            }
+            List<Dictionary<string, string>> lines = Lines(r["ad03"]);
             if (lines.Count == 0)
             {
                 return r.Codes("ERROR", "你还没有选择配件！");
@@ -135,7 +119,7 @@ namespace Server.Routes
             r.Exec(@"UPDATE af03 SET AAF303 = $AAF303, AAF304 = $AAF304, AAF305 = $AAF305, AAF306 = $AAF306, AAF307 = $AAF307,
                 AAF308 = $AAF308, AAF309 = $AAF309, AAF310 = $AAF310, AAF311 = $AAF311, AAF312 = $AAF312, AAF313 = $AAF313,
                 AAF314 = $1, AAF315 = $2, AAF317 = $AAF317 WHERE AAA001 = $AAA001 AND AAF302 = $AAF302",
-                Math.Round(total, 2), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                Math.Round(total, 2), Now());
             return r.Codes("NOERROR", "保存成功！", "AAF302", r["AAF302"]);
         }
 
@@ -177,27 +161,8 @@ namespace Server.Routes
                     Number(line["KKC005"]), oldQuantity, newQuantity, line["AAD301"]);
             }
             r.Exec("UPDATE af03 SET AAF316 = $1, AAF318 = $2 WHERE AAA001 = $AAA001 AND AAF302 = $AAF302",
-                Posted, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                Posted, Now());
             return r.Codes("NOERROR", "过账成功！");
-        }
-
-        /// <summary>A new document number: prefix + today + a four-digit sequence, e.g. CK202401310001.</summary>
-        public static string NewNumber(Req r, string table, string column, string prefix)
-        {
-            prefix += DateTime.Now.ToString("yyyyMMdd");
-            string next = r.Scalar("SELECT IFNULL(MAX(CAST(SUBSTR(" + column + ", " + (prefix.Length + 1) + ") AS INTEGER)), 0) + 1 FROM "
-                + table + " WHERE " + column + " LIKE $1 || '%'", prefix);
-            return prefix + int.Parse(next).ToString("D4");
-        }
-
-        private static string Value(Dictionary<string, string> line, string key)
-        {
-            return line.TryGetValue(key, out string value) ? value : null;
-        }
-
-        public static double Number(string text)
-        {
-            return string.IsNullOrEmpty(text) ? 0 : double.Parse(text, CultureInfo.InvariantCulture);
         }
     }
 }

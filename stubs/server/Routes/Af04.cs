@@ -1,8 +1,7 @@
 // Stand-in for the missing web API server of the evrenia client: stocktakes (af04, lines ad04).
 using System;
 using System.Collections.Generic;
-using System.Globalization;
-using System.Text.Json;
+using static Server.Docs;
 
 namespace Server.Routes
 {
@@ -55,11 +54,11 @@ namespace Server.Routes
         /// </summary>
         public static List<Table> af04_insert(Req r)
         {
-            List<Dictionary<string, string>> lines = Lines(r, "ad04");
+            List<Dictionary<string, string>> lines = Lines(r["ad04"]);
             string now = Now();
             if (string.IsNullOrEmpty(r["AAF402"]))
             {
-                r["AAF402"] = NextNumber(r, "af04", "AAF402", "PK");
+                r["AAF402"] = NextNumber(r, "af04", "AAF402", "PK", 3);
                 r.Exec(@"INSERT INTO af04 (AAA001, AAF402, AAF403, AAF404, AAF405, AAF406, AAF407, AAF408, AAF409, AAF411)
                     VALUES ($AAA001, $AAF402, $AAF403, $AAF404, $AAF405, $AAF406, $AAF407, $1, $2, $AAF411)", now, InProgress);
             }
@@ -121,68 +120,6 @@ namespace Server.Routes
                 r.Exec("UPDATE af04 SET AAF409 = $1, AAF410 = $2 WHERE AAA001 = $AAA001 AND AAF402 = $3", Finished, now, sheet["AAF402"]);
             }
             return sheets.Rows.Count;
-        }
-
-        /// <summary>The lines of a document sent as a JSON list under key; every value as a string or null.</summary>
-        internal static List<Dictionary<string, string>> Lines(Req r, string key)
-        {
-            var lines = new List<Dictionary<string, string>>();
-            if (r[key] == null)
-            {
-                return lines;
-            }
-            using (JsonDocument doc = JsonDocument.Parse(r[key]))
-            {
-                foreach (JsonElement item in doc.RootElement.EnumerateArray())
-                {
-                    var line = new Dictionary<string, string>();
-                    foreach (JsonProperty p in item.EnumerateObject())
-                    {
-                        line[p.Name] = p.Value.ValueKind == JsonValueKind.Null ? null
-                            : p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString()
-                            : p.Value.GetRawText();
-                    }
-                    lines.Add(line);
-                }
-            }
-            return lines;
-        }
-
-        internal static string Value(Dictionary<string, string> line, string key)
-        {
-            return line.TryGetValue(key, out string value) ? value : null;
-        }
-
-        /// <summary>A number sent as text; 0 when empty or not a number.</summary>
-        internal static double Num(string text)
-        {
-            return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double value) ? value : 0;
-        }
-
-        /// <summary>A quantity as the windows parse it: an integer string.</summary>
-        internal static string Qty(double value)
-        {
-            return Math.Round(value).ToString("0", CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>A price or an amount with two decimals.</summary>
-        internal static string Money(double value)
-        {
-            return Math.Round(value, 2).ToString("0.00", CultureInfo.InvariantCulture);
-        }
-
-        internal static string Now()
-        {
-            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-        }
-
-        /// <summary>The next document number of the shop: prefix + today (yyyyMMdd) + a 3-digit sequence.</summary>
-        internal static string NextNumber(Req r, string table, string column, string prefix)
-        {
-            string stem = prefix + DateTime.Now.ToString("yyyyMMdd");
-            string last = r.Scalar("SELECT MAX(" + column + ") FROM " + table + " WHERE AAA001 = $AAA001 AND " + column + " LIKE $1 || '%'", stem);
-            int sequence = last == null ? 1 : int.Parse(last.Substring(stem.Length)) + 1;
-            return stem + sequence.ToString("D3");
         }
     }
 }

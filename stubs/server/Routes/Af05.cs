@@ -1,6 +1,6 @@
 // Stand-in for the missing web API server of the evrenia client: transfers between warehouses (af05, lines ad05).
 using System.Collections.Generic;
-using static Server.Routes.Af04;
+using static Server.Docs;
 
 namespace Server.Routes
 {
@@ -49,11 +49,11 @@ namespace Server.Routes
         /// </summary>
         public static List<Table> ad05_Insert(Req r)
         {
-            List<Dictionary<string, string>> lines = Lines(r, "ad05");
+            List<Dictionary<string, string>> lines = Lines(r["ad05"]);
             string now = Now();
             if (string.IsNullOrEmpty(r["AAF502"]))
             {
-                r["AAF502"] = NextNumber(r, "af05", "AAF502", "YK");
+                r["AAF502"] = NextNumber(r, "af05", "AAF502", "YK", 3);
                 r.Exec(@"INSERT INTO af05 (AAA001, AAF502, AAF503, AAF504, AAF505, AAF506, AAF507, AAF508, AAF509, AAF510, AAF511, AAF513)
                     VALUES ($AAA001, $AAF502, $AAF503, $AAF504, $AAF505, $AAF506, $AAF507, $AAF508, $AAF509, $1, $2, $AAF513)", now, Unposted);
             }

@@ -1,7 +1,6 @@
 // Stand-in for the missing web API server of the evrenia client: customer statements (dzd01), what customers owe for their repair orders.
-using System;
 using System.Collections.Generic;
-using System.Globalization;
+using static Server.Docs;
 
 namespace Server.Routes
 {
@@ -12,10 +11,6 @@ namespace Server.Routes
     /// </summary>
     public static class Dzd01
     {
-        public const string Unsettled = "未结算";
-        public const string PartlySettled = "部分结算";
-        public const string Settled = "已结算";
-
         /// <summary>The state of af01.AAF021 that settling sets; it reads Af01.Completed and Af01.PickedUp.</summary>
         public const string OrderSettled = "已结算";
 
@@ -61,7 +56,7 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "该客户没有已提车未结算的维修单！");
             }
-            r["DZD002"] = NewNumber(r);
+            r["DZD002"] = NewNumber(r, "dzd01", "DZD002", "DZ");
             r.Exec(@"INSERT INTO dzd01 (AAA001, DZD002, DZD003, DZD004, DZD005, DZD006, DZD007, DZD008, DZD009, DZD010,
                 DZD011, DZD012, DZD013, DZD014, DZD015, DZD016, DZD017, DZD018)
                 SELECT $AAA001, $DZD002, (SELECT AAA004 FROM aa01 WHERE AAA001 = $AAA001), $DZD004,
@@ -70,7 +65,7 @@ namespace Server.Routes
                 IFNULL((SELECT AAB305 FROM ab03 WHERE AAA001 = $AAA001 AND AAB302 = $DZD004), MAX(AAF014)),
                 MIN(AAF007), MAX(AAF007), $DZD010, ROUND(SUM(CAST(AAF015 AS REAL)), 2), $2, $3,
                 ROUND(SUM(CAST(AAF022 AS REAL)), 2), ROUND(SUM(CAST(AAF023 AS REAL)), 2), ROUND(SUM(CAST(AAF015 AS REAL)), 2), 0, 0
-                FROM af01 " + Open, Af01.PickedUp, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Unsettled);
+                FROM af01 " + Open, Af01.PickedUp, Now(), Unsettled);
             r.Exec("UPDATE af01 SET DZD002 = $DZD002 " + Open, Af01.PickedUp);
             return r.Codes("NOERROR", "对账单" + r["DZD002"] + "生成成功！", "DZD002", r["DZD002"]);
         }
@@ -97,8 +92,8 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "维修单" + r["AAF002"] + "是" + state + "，不能结算！");
             }
-            r["DZD002"] = NewNumber(r);
-            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            r["DZD002"] = NewNumber(r, "dzd01", "DZD002", "DZ");
+            string now = Now();
             r.Exec(@"INSERT INTO dzd01 (AAA001, DZD002, DZD003, DZD004, DZD005, DZD006, DZD007, DZD008, DZD009, DZD010,
                 DZD011, DZD012, DZD013, DZD014, DZD015, DZD016, DZD017, DZD018)
                 SELECT AAA001, $DZD002, (SELECT AAA004 FROM aa01 WHERE AAA001 = $AAA001), AAF011, AAF012, AAF013, AAF014,
@@ -140,26 +135,13 @@ namespace Server.Routes
             double discount = Number(r["SSK006"]);
             r.Exec(@"INSERT INTO sk01 (AAA001, DZD002, SSK002, SSK003, SSK004, SSK005, SSK006, SSK007, SSK008, SSK009, SSK010, SSK011, SSK012, SSK013)
                 VALUES ($AAA001, $DZD002, $SSK002, $SSK003, $SSK004, $1, $2, $3, $SSK008, $SSK009, $SSK010, $SSK011, $SSK012, $SSK013)",
-                received, discount, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                received, discount, Now());
             r.Exec(@"UPDATE dzd01 SET DZD017 = ROUND(DZD017 + $1, 2), DZD018 = ROUND(DZD018 + $2, 2),
                 DZD016 = ROUND(DZD011 - DZD017 - $1 - DZD018 - $2, 2) WHERE AAA001 = $AAA001 AND DZD002 = $DZD002", received, discount);
             r.Exec("UPDATE dzd01 SET DZD013 = CASE WHEN DZD016 <= 0 THEN $1 WHEN DZD017 + DZD018 > 0 THEN $2 ELSE $3 END WHERE AAA001 = $AAA001 AND DZD002 = $DZD002",
                 Settled, PartlySettled, Unsettled);
             r.Exec("UPDATE af01 SET AAF021 = $1 WHERE AAA001 = $AAA001 AND DZD002 = $DZD002 AND (SELECT DZD013 FROM dzd01 WHERE AAA001 = $AAA001 AND DZD002 = $DZD002) = $2",
                 OrderSettled, Settled);
-        }
-
-        /// <summary>A new statement number: DZ, today's date and a four-digit sequence.</summary>
-        private static string NewNumber(Req r)
-        {
-            string prefix = "DZ" + DateTime.Now.ToString("yyyyMMdd");
-            string next = r.Scalar("SELECT IFNULL(MAX(CAST(SUBSTR(DZD002, 11) AS INTEGER)), 0) + 1 FROM dzd01 WHERE DZD002 LIKE $1 || '%'", prefix);
-            return prefix + int.Parse(next).ToString("D4");
-        }
-
-        private static double Number(string text)
-        {
-            return string.IsNullOrEmpty(text) ? 0 : double.Parse(text, CultureInfo.InvariantCulture);
         }
     }
 }

@@ -1,16 +1,11 @@
 // Stand-in for the missing web API server of the evrenia client: purchase statements (dzd02), what the shop owes suppliers for posted receipts.
-using System;
 using System.Collections.Generic;
-using System.Globalization;
+using static Server.Docs;
 
 namespace Server.Routes
 {
     public static class Dzd02
     {
-        public const string Unsettled = "未结算";
-        public const string PartlySettled = "部分结算";
-        public const string Settled = "已结算";
-
         private const string Columns = @"SELECT DZD202, DZD203, DZD204, DZD205, DZD206, DZD207, DZD208, DZD209, DZD210,
             printf('%.2f', DZD211) AS DZD211, printf('%.2f', DZD212) AS DZD212, DZD214, DZD215,
             printf('%.2f', DZD216) AS DZD216, printf('%.2f', DZD217) AS DZD217, printf('%.2f', DZD218) AS DZD218 FROM dzd02 ";
@@ -48,7 +43,7 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "该供货商没有过账未结的进货单！");
             }
-            r["DZD202"] = NewNumber(r);
+            r["DZD202"] = NewNumber(r, "dzd02", "DZD202", "JD");
             r.Exec(@"INSERT INTO dzd02 (AAA001, DZD202, DZD203, DZD204, DZD205, DZD206, DZD207, DZD208, DZD209, DZD210,
                 DZD211, DZD212, DZD214, DZD215, DZD216, DZD217, DZD218)
                 SELECT $AAA001, $DZD202, (SELECT AAA004 FROM aa01 WHERE AAA001 = $AAA001), $DZD204,
@@ -56,7 +51,7 @@ namespace Server.Routes
                 IFNULL((SELECT AAB505 FROM ab05 WHERE AAA001 = $AAA001 AND AAB502 = $DZD204), MAX(AAF206)),
                 IFNULL((SELECT AAB506 FROM ab05 WHERE AAA001 = $AAA001 AND AAB502 = $DZD204), MAX(AAF207)),
                 MIN(AAF208), MAX(AAF208), $DZD210, ROUND(SUM(AAF214), 2), ROUND(SUM(AAF214), 2), $2, $3, ROUND(SUM(AAF214), 2), 0, 0 FROM af02 " + Open,
-                Af02.Posted, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Unsettled);
+                Af02.Posted, Now(), Unsettled);
             r.Exec("UPDATE af02 SET DZD202 = $DZD202 " + Open, Af02.Posted);
             return r.Codes("NOERROR", "对账单" + r["DZD202"] + "生成成功！", "DZD202", r["DZD202"]);
         }
@@ -80,12 +75,12 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "进货单" + r["AAF202"] + "已在对账单" + head.Rows[0]["DZD202"] + "中！");
             }
-            r["DZD202"] = NewNumber(r);
+            r["DZD202"] = NewNumber(r, "dzd02", "DZD202", "JD");
             r.Exec(@"INSERT INTO dzd02 (AAA001, DZD202, DZD203, DZD204, DZD205, DZD206, DZD207, DZD208, DZD209, DZD210,
                 DZD211, DZD212, DZD214, DZD215, DZD216, DZD217, DZD218)
                 SELECT AAA001, $DZD202, (SELECT AAA004 FROM aa01 WHERE AAA001 = $AAA001), AAF203, AAF204, AAF206, AAF207,
                 AAF208, AAF208, $SSK204, AAF214, AAF214, $1, $2, AAF214, 0, 0 FROM af02 WHERE AAA001 = $AAA001 AND AAF202 = $AAF202",
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Unsettled);
+                Now(), Unsettled);
             r.Exec("UPDATE af02 SET DZD202 = $DZD202 WHERE AAA001 = $AAA001 AND AAF202 = $AAF202");
             r["SSK202"] = r["DZD204"];
             Pay(r);
@@ -118,24 +113,11 @@ namespace Server.Routes
             double discount = Number(r["SSK206"]);
             r.Exec(@"INSERT INTO sk02 (AAA001, DZD202, SSK202, SSK203, SSK204, SSK205, SSK206, SSK207, SSK208, SSK209, SSK210, SSK211, SSK212, SSK213)
                 VALUES ($AAA001, $DZD202, $SSK202, $SSK203, $SSK204, $1, $2, $3, $SSK208, $SSK209, $SSK210, $SSK211, $SSK212, $SSK213)",
-                paid, discount, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                paid, discount, Now());
             r.Exec(@"UPDATE dzd02 SET DZD217 = ROUND(DZD217 + $1, 2), DZD218 = ROUND(DZD218 + $2, 2),
                 DZD216 = ROUND(DZD211 - DZD217 - $1 - DZD218 - $2, 2) WHERE AAA001 = $AAA001 AND DZD202 = $DZD202", paid, discount);
             r.Exec("UPDATE dzd02 SET DZD215 = CASE WHEN DZD216 <= 0 THEN $1 WHEN DZD217 + DZD218 > 0 THEN $2 ELSE $3 END WHERE AAA001 = $AAA001 AND DZD202 = $DZD202",
                 Settled, PartlySettled, Unsettled);
-        }
-
-        /// <summary>A new statement number: JD, today's date and a four-digit sequence.</summary>
-        private static string NewNumber(Req r)
-        {
-            string prefix = "JD" + DateTime.Now.ToString("yyyyMMdd");
-            string next = r.Scalar("SELECT IFNULL(MAX(CAST(SUBSTR(DZD202, 11) AS INTEGER)), 0) + 1 FROM dzd02 WHERE DZD202 LIKE $1 || '%'", prefix);
-            return prefix + int.Parse(next).ToString("D4");
-        }
-
-        private static double Number(string text)
-        {
-            return string.IsNullOrEmpty(text) ? 0 : double.Parse(text, CultureInfo.InvariantCulture);
         }
     }
 }

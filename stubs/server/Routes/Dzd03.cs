@@ -1,16 +1,11 @@
 // Stand-in for the missing web API server of the evrenia client: return statements (dzd03), the refunds suppliers owe for posted returns.
-using System;
 using System.Collections.Generic;
-using System.Globalization;
+using static Server.Docs;
 
 namespace Server.Routes
 {
     public static class Dzd03
     {
-        public const string Unsettled = "未结算";
-        public const string PartlySettled = "部分结算";
-        public const string Settled = "已结算";
-
         private const string Columns = @"SELECT DZD302, DZD303, DZD304, DZD305, DZD306, DZD307, DZD308, DZD309, DZD310,
             printf('%.2f', DZD311) AS DZD311, printf('%.2f', DZD312) AS DZD312, DZD314, DZD315,
             printf('%.2f', DZD316) AS DZD316, printf('%.2f', DZD317) AS DZD317, printf('%.2f', DZD318) AS DZD318 FROM dzd03 ";
@@ -47,12 +42,12 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "该供货商没有过账未结的退货单！");
             }
-            r["DZD302"] = Af03.NewNumber(r, "dzd03", "DZD302", "TD");
+            r["DZD302"] = NewNumber(r, "dzd03", "DZD302", "TD");
             r.Exec(@"INSERT INTO dzd03 (AAA001, DZD302, DZD303, DZD304, DZD305, DZD306, DZD307, DZD308, DZD309, DZD310,
                 DZD311, DZD312, DZD314, DZD315, DZD316, DZD317, DZD318)
                 SELECT $AAA001, $DZD302, (SELECT AAA004 FROM aa01 WHERE AAA001 = $AAA001), $DZD304, MAX(AAF304), MAX(AAF306), MAX(AAF307),
                 MIN(AAF308), MAX(AAF308), $DZD310, ROUND(SUM(AAF314), 2), ROUND(SUM(AAF314), 2), $2, $3, ROUND(SUM(AAF314), 2), 0, 0 " + Open,
-                Af03.Posted, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Unsettled);
+                Af03.Posted, Now(), Unsettled);
             r.Exec("UPDATE af03 SET DZD302 = $DZD302 WHERE AAA001 = $AAA001 AND AAF303 = $DZD304 AND AAF316 = $1 AND DZD302 IS NULL", Af03.Posted);
             return r.Codes("NOERROR", "对账单" + r["DZD302"] + "生成成功！", "DZD302", r["DZD302"]);
         }
@@ -76,12 +71,12 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "退货单" + r["AAF302"] + "已在对账单" + head.Rows[0]["DZD302"] + "中！");
             }
-            r["DZD302"] = Af03.NewNumber(r, "dzd03", "DZD302", "TD");
+            r["DZD302"] = NewNumber(r, "dzd03", "DZD302", "TD");
             r.Exec(@"INSERT INTO dzd03 (AAA001, DZD302, DZD303, DZD304, DZD305, DZD306, DZD307, DZD308, DZD309, DZD310,
                 DZD311, DZD312, DZD314, DZD315, DZD316, DZD317, DZD318)
                 SELECT AAA001, $DZD302, (SELECT AAA004 FROM aa01 WHERE AAA001 = $AAA001), AAF303, AAF304, AAF306, AAF307,
                 AAF308, AAF308, $SSK304, AAF314, AAF314, $1, $2, AAF314, 0, 0 FROM af03 WHERE AAA001 = $AAA001 AND AAF302 = $AAF302",
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Unsettled);
+                Now(), Unsettled);
             r.Exec("UPDATE af03 SET DZD302 = $DZD302 WHERE AAA001 = $AAA001 AND AAF302 = $AAF302");
             r["SSK302"] = r["DZD304"];
             Receive(r);
@@ -110,11 +105,11 @@ namespace Server.Routes
         /// </summary>
         public static void Receive(Req r)
         {
-            double received = Af03.Number(r["SSK305"]);
-            double discount = Af03.Number(r["SSK306"]);
+            double received = Number(r["SSK305"]);
+            double discount = Number(r["SSK306"]);
             r.Exec(@"INSERT INTO sk03 (AAA001, DZD302, SSK302, SSK303, SSK304, SSK305, SSK306, SSK307, SSK308, SSK309, SSK310, SSK311, SSK312, SSK313)
                 VALUES ($AAA001, $DZD302, $SSK302, $SSK303, $SSK304, $1, $2, $3, $SSK308, $SSK309, $SSK310, $SSK311, $SSK312, $SSK313)",
-                received, discount, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                received, discount, Now());
             r.Exec(@"UPDATE dzd03 SET DZD317 = ROUND(DZD317 + $1, 2), DZD318 = ROUND(DZD318 + $2, 2),
                 DZD316 = ROUND(DZD311 - DZD317 - $1 - DZD318 - $2, 2) WHERE AAA001 = $AAA001 AND DZD302 = $DZD302", received, discount);
             r.Exec("UPDATE dzd03 SET DZD315 = CASE WHEN DZD316 <= 0 THEN $1 WHEN DZD317 + DZD318 > 0 THEN $2 ELSE $3 END WHERE AAA001 = $AAA001 AND DZD302 = $DZD302",

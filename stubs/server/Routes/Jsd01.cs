@@ -1,6 +1,6 @@
 // Stand-in for the missing web API server of the evrenia client: technician labour statements (jsd01).
-using System;
 using System.Collections.Generic;
+using static Server.Docs;
 
 namespace Server.Routes
 {
@@ -12,9 +12,6 @@ namespace Server.Routes
     /// </summary>
     public static class Jsd01
     {
-        public const string Unsettled = "未结算";
-        public const string Settled = "已结算";
-
         private const string Columns = "JSD009, JSD002, JSD003, JSD004, JSD005, JSD006, JSD007, JSD008, JSD010, JSD011";
 
         /// <summary>The staff filters of both lists: null = no filter, otherwise a substring.</summary>
@@ -53,13 +50,10 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "该员工在对账日期之前没有未对账的工时");
             }
-            DateTime now = DateTime.Now;
-            string prefix = "JSD" + now.ToString("yyyyMMdd");
-            string last = r.Scalar("SELECT MAX(JSD009) FROM jsd01 WHERE AAA001 = $AAA001 AND JSD009 LIKE $1 || '%'", prefix);
-            string number = prefix + ((last == null ? 0 : int.Parse(last.Substring(prefix.Length))) + 1).ToString("D4");
+            string number = NextNumber(r, "jsd01", "JSD009", "JSD", 4);
             r.Exec(@"INSERT INTO jsd01 (AAA001, JSD002, JSD003, JSD004, JSD005, JSD006, JSD007, JSD008, JSD009, JSD010, JSD011)
                 VALUES ($AAA001, $JSD002, $1, $2, '', $3, $JSD007, $4, $5, $6, '')",
-                staff.Rows[0]["AAA203"] ?? "", total, staff.Rows[0]["AAA205"] ?? "", now.ToString("yyyy-MM-dd HH:mm:ss"), number, Unsettled);
+                staff.Rows[0]["AAA203"] ?? "", total, staff.Rows[0]["AAA205"] ?? "", Now(), number, Unsettled);
             r.Exec("UPDATE ay01 SET JSD009 = $3 WHERE AAY001 IN (SELECT y.AAY001 " + OpenLines + ")", Af01.Intake, Af01.InRepair, number);
             return r.Codes("NOERROR", "对账单生成成功，对账单号：" + number + "，工时费：" + total, "JSD009", number);
         }

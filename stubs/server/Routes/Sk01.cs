@@ -8,7 +8,7 @@ namespace Server.Routes
         /// <summary>The receipts of statement DZD002.</summary>
         public static List<Table> sk01_query(Req r)
         {
-            return r.Ok(Af01.NoNulls(r.Query(@"SELECT DZD002, SSK002, SSK003, SSK004, printf('%.2f', SSK005) AS SSK005, printf('%.2f', SSK006) AS SSK006,
+            return r.Ok(Docs.NoNulls(r.Query(@"SELECT DZD002, SSK002, SSK003, SSK004, printf('%.2f', SSK005) AS SSK005, printf('%.2f', SSK006) AS SSK006,
                 SSK007, SSK008, SSK009, SSK010, SSK011, SSK012, SSK013 FROM sk01
                 WHERE AAA001 = $AAA001 AND DZD002 = $DZD002 ORDER BY SSK001")));
         }
@@ -21,7 +21,7 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "对账单" + r["DZD002"] + "不存在！");
             }
-            if (state == Dzd01.Settled)
+            if (state == Docs.Settled)
             {
                 return r.Codes("ERROR", "对账单" + r["DZD002"] + "已结算！");
             }

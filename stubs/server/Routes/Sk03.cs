@@ -21,7 +21,7 @@ namespace Server.Routes
             {
                 return r.Codes("ERROR", "对账单" + r["DZD302"] + "不存在！");
             }
-            if (state == Dzd03.Settled)
+            if (state == Docs.Settled)
             {
                 return r.Codes("ERROR", "对账单" + r["DZD302"] + "已结算！");
             }
