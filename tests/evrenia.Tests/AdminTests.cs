@@ -1,5 +1,4 @@
 using App.From.admin.Voucher;
-using evrenia.From;
 using evrenia.From.admin.RechargeCard;
 using evrenia.From.admin.x01.adm01;
 using evrenia.From.admin.x01.cd01;
@@ -9,7 +8,6 @@ using Shop.From.admin.Agent.Query;
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -62,9 +60,7 @@ namespace evrenia.Tests
             {
                 Ui.When<TGen>(g =>
                 {
-                    ComboBox box = Ui.Get<ComboBox>(g, "adm02Box");
-                    box.SelectedIndex = box.FindStringExact(agent);
-                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+                    Ui.Pick(g, "adm02Box", agent);
                     Ui.Set(g, "CCD" + n + "03", "30");
                     Ui.Set(g, "CCD" + n + "04", "100");
                     Ui.Set(g, "CCD" + n + "05", "30");
@@ -87,16 +83,6 @@ namespace evrenia.Tests
             return rows;
         }
 
-        /// <summary>Clicks the button cell of the grid as a person does; the form's handler runs.</summary>
-        private static void ClickCell(Form f, string gridName, string handler, int row, string column)
-        {
-            DataGridView grid = Ui.Get<DataGridView>(f, gridName);
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(f, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-            Ui.Pump();
-        }
-
         /// <summary>Sets the remark of the first code in its remark window, queries again and returns it.</summary>
         private static string SetRemark<TRemark>(Form q, int n, string remark) where TRemark : Form
         {
@@ -106,7 +92,7 @@ namespace evrenia.Tests
                 Ui.Set(f, "CCD" + n + "11", remark);
                 Ui.Click(f, "but_Save");
             });
-            ClickCell(q, "Cd0" + n + "GridView", "Cd0" + n + "GridView_CellContentClick", 0, "Cd0" + n + "U");
+            Ui.ClickCell(q, "Cd0" + n + "GridView", 0, "Cd0" + n + "U");
             Ui.Click(q, "but_Query");
             DataTable rows = (DataTable)Ui.Get<DataGridView>(q, "Cd0" + n + "GridView").DataSource;
             return rows.Select("CCD" + n + "02 = '" + code + "'")[0]["CCD" + n + "11"].ToString();
@@ -132,7 +118,7 @@ namespace evrenia.Tests
                         Ui.Set(f, "ADM204", "北京路1号");
                         Ui.Click(f, "but_OK");
                     });
-                    ClickCell(q, "adm02DataGrid", "adm02DataGrid_CellContentClick", 0, "Adm02U");
+                    Ui.ClickCell(q, "adm02DataGrid", 0, "Adm02U");
                     Ui.Click(q, "but_Query");
                     rows = (DataTable)Ui.Get<DataGridView>(q, "adm02DataGrid").DataSource;
                 });
@@ -142,18 +128,6 @@ namespace evrenia.Tests
                 Assert.Equal("李四", row["ADM205"]);
                 Assert.Equal("北京路1号", row["ADM204"]);
                 Assert.Equal("13800000000", row["ADM206"]);
-            });
-        }
-
-        [Fact]
-        public void PcRechargeCodesAreGeneratedUnused()
-        {
-            Ui.Run(() =>
-            {
-                Form admin = Admin();
-                string agent = "代理" + Session.NewPhone();
-                AddAgent(admin, agent);
-                GenerateAndFind<PcRechargeCodeForm, PcRechargeCodeGenerateForm>(admin, "Cd01ToolStripMenuItem", agent, 1);
             });
         }
 
@@ -168,9 +142,7 @@ namespace evrenia.Tests
                 string code = GenerateAndFind<PcRechargeCodeForm, PcRechargeCodeGenerateForm>(admin, "Cd01ToolStripMenuItem", agent, 1).Rows[0]["CCD102"].ToString();
                 // Each sign-in below finds only the window that it opens.
                 admin.Dispose();
-                string phone = Session.NewPhone();
-                Session.Login("rb_Shop", phone, "pw1", shopName: "充值车行", button: "but_Register");
-                Form main = Session.Login("rb_Shop", phone, "pw1");
+                Form main = Session.NewShop(out string phone, "充值车行");
                 string before = null, after = null;
                 Ui.When<UserInfoForm>(f =>
                 {

@@ -4,7 +4,6 @@ using evrenia.From.xlc.BasicInformation.ab07;
 using evrenia.From.yg.x01.ab04;
 using evrenia.From.yg.x01.ab06;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using PartListForm = evrenia.From.xlc.BasicInformation.Accessories.AccessoryQueryForm;
@@ -16,14 +15,6 @@ namespace evrenia.Tests
     [Collection("server")]
     public class BasicInformationTests
     {
-        /// <summary>A new shop signed in to Main, with the registration's message left out.</summary>
-        private static Form Shop()
-        {
-            Form main = Session.NewShop();
-            Ui.Messages.Clear();
-            return main;
-        }
-
         /// <summary>Clicks the list's add button; the dialog of type T is filled (name, text, ...) and saved.</summary>
         private static void Add<T>(Form list, string addButton, params string[] namesAndTexts) where T : Form
         {
@@ -40,26 +31,12 @@ namespace evrenia.Tests
             Ui.Click(dialog, "but_OK");
         }
 
-        /// <summary>Makes the cell current and runs the form's CellContentClick handler for it, as a click does.</summary>
-        private static void ClickCell(Form form, string gridName, int row, string column)
-        {
-            DataGridView grid = Ui.Get<DataGridView>(form, gridName);
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            form.GetType().GetMethod(gridName + "_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
-        private static string Cell(Form form, string gridName, int row, string column)
-        {
-            return Ui.Get<DataGridView>(form, gridName).Rows[row].Cells[column].Value.ToString();
-        }
-
         [Fact]
         public void PartsAreAddedFoundByNameAndRepriced()
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Session.NewShop();
                 Ui.When<PartListForm>(list =>
                 {
                     Add<AccessoryAddForm>(list, "but_AddAb02", "AAB203", "机油", "AAB204", "JY-1", "AAB205", "35.5", "AAB207", "瓶");
@@ -67,12 +44,12 @@ namespace evrenia.Tests
                     Ui.Set(list, "Q_AAB203", "刹车");
                     Ui.Click(list, "but_ab02Query");
                     Assert.Equal(1, Ui.Get<DataGridView>(list, "ab02DataGrid").Rows.Count);
-                    Assert.Equal("80", Cell(list, "ab02DataGrid", 0, "AAB205"));
+                    Assert.Equal("80", Ui.Cell(list, "ab02DataGrid", 0, "AAB205"));
                     Ui.When<AccessoryEditForm>(edit => Fill(edit, new[] { "AAB205", "92.5" }));
-                    ClickCell(list, "ab02DataGrid", 0, "Ab02U");
+                    Ui.ClickCell(list, "ab02DataGrid", 0, "Ab02U");
                     Ui.Click(list, "but_ab02Query");
-                    Assert.Equal("刹车片", Cell(list, "ab02DataGrid", 0, "AAB203"));
-                    Assert.Equal("92.5", Cell(list, "ab02DataGrid", 0, "AAB205"));
+                    Assert.Equal("刹车片", Ui.Cell(list, "ab02DataGrid", 0, "AAB203"));
+                    Assert.Equal("92.5", Ui.Cell(list, "ab02DataGrid", 0, "AAB205"));
                 });
                 Ui.Menu(main, "ab02ToolStripMenuItem");
                 Assert.Equal(new[] { "保存成功", "保存成功", "查询完成！", "修改成功", "查询完成！" }, Ui.Messages);
@@ -84,7 +61,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Session.NewShop();
                 Ui.When<PartListForm>(list =>
                 {
                     Ui.When<AccessoryAddForm>(add =>
@@ -107,7 +84,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Session.NewShop();
                 Ui.When<PartListForm>(list =>
                 {
                     Add<AccessoryAddForm>(list, "but_AddAb02", "AAB203", "火花塞", "AAB205", "20");
@@ -134,17 +111,17 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Session.NewShop();
                 Ui.When<RepairItemForm>(list =>
                 {
                     Add<Ab04S>(list, "but_AddAb04", "AAB403", "更换机油", "AAB404", "1", "AAB405", "50");
                     Ui.Click(list, "but_ab04Query");
                     Ui.When<RepairItemEditForm>(edit => Fill(edit, new[] { "AAB404", "1.5", "AAB405", "75" }));
-                    ClickCell(list, "ab04DataGrid", 0, "Ab04U");
+                    Ui.ClickCell(list, "ab04DataGrid", 0, "Ab04U");
                     Ui.Click(list, "but_ab04Query");
-                    Assert.Equal("更换机油", Cell(list, "ab04DataGrid", 0, "AAB403"));
-                    Assert.Equal("1.5", Cell(list, "ab04DataGrid", 0, "AAB404"));
-                    Assert.Equal("75", Cell(list, "ab04DataGrid", 0, "AAB405"));
+                    Assert.Equal("更换机油", Ui.Cell(list, "ab04DataGrid", 0, "AAB403"));
+                    Assert.Equal("1.5", Ui.Cell(list, "ab04DataGrid", 0, "AAB404"));
+                    Assert.Equal("75", Ui.Cell(list, "ab04DataGrid", 0, "AAB405"));
                 });
                 Ui.Menu(main, "ab04ToolStripMenuItem");
                 Assert.Equal(new[] { "保存成功", "查询完成！", "修改成功", "查询完成！" }, Ui.Messages);
@@ -156,17 +133,17 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Session.NewShop();
                 Ui.When<SupplierInfoForm>(list =>
                 {
                     Add<Ab05S>(list, "but_New", "AAB503", "宏达配件", "AAB504", "北京路1号", "AAB505", "张三", "AAB506", "13800000000");
                     Ui.Click(list, "but_Query");
                     Ui.When<SupplierEditForm>(edit => Fill(edit, new[] { "AAB505", "李四" }));
-                    ClickCell(list, "ab05DataGrid", 0, "but_edit");
+                    Ui.ClickCell(list, "ab05DataGrid", 0, "but_edit");
                     Ui.Click(list, "but_Query");
-                    Assert.Equal("宏达配件", Cell(list, "ab05DataGrid", 0, "AAB503"));
-                    Assert.Equal("李四", Cell(list, "ab05DataGrid", 0, "AAB505"));
-                    Assert.Equal("13800000000", Cell(list, "ab05DataGrid", 0, "AAB506"));
+                    Assert.Equal("宏达配件", Ui.Cell(list, "ab05DataGrid", 0, "AAB503"));
+                    Assert.Equal("李四", Ui.Cell(list, "ab05DataGrid", 0, "AAB505"));
+                    Assert.Equal("13800000000", Ui.Cell(list, "ab05DataGrid", 0, "AAB506"));
                 });
                 Ui.Menu(main, "Ab05Q_ToolStripMenuItem");
                 Assert.Equal(new[] { "保存成功", "查询完成！", "修改成功", "查询完成！" }, Ui.Messages);
@@ -178,21 +155,21 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Session.NewShop();
                 Ui.When<WarehouseInfoForm>(list =>
                 {
                     Add<WarehouseAddForm>(list, "but_AddAb06", "AAB603", "一号库");
                     Ui.Click(list, "but_ab06Query");
                     Ui.When<WarehouseEditForm>(edit => Fill(edit, new[] { "AAB603", "总库" }));
-                    ClickCell(list, "ab06DataGrid", 0, "Ab06U");
+                    Ui.ClickCell(list, "ab06DataGrid", 0, "Ab06U");
                     Ui.Click(list, "but_ab06Query");
-                    Assert.Equal("总库", Cell(list, "ab06DataGrid", 0, "AAB603"));
-                    Assert.Equal("正常", Cell(list, "ab06DataGrid", 0, "AAB604"));
-                    ClickCell(list, "ab06DataGrid", 0, "Ab06Start");
-                    Assert.Equal("盘库中", Cell(list, "ab06DataGrid", 0, "AAB604"));
-                    ClickCell(list, "ab06DataGrid", 0, "Ab06Start");
-                    ClickCell(list, "ab06DataGrid", 0, "Ab06End");
-                    Assert.Equal("正常", Cell(list, "ab06DataGrid", 0, "AAB604"));
+                    Assert.Equal("总库", Ui.Cell(list, "ab06DataGrid", 0, "AAB603"));
+                    Assert.Equal("正常", Ui.Cell(list, "ab06DataGrid", 0, "AAB604"));
+                    Ui.ClickCell(list, "ab06DataGrid", 0, "Ab06Start");
+                    Assert.Equal("盘库中", Ui.Cell(list, "ab06DataGrid", 0, "AAB604"));
+                    Ui.ClickCell(list, "ab06DataGrid", 0, "Ab06Start");
+                    Ui.ClickCell(list, "ab06DataGrid", 0, "Ab06End");
+                    Assert.Equal("正常", Ui.Cell(list, "ab06DataGrid", 0, "AAB604"));
                 });
                 Ui.Menu(main, "ab06Q_ToolStripMenuItem");
                 Assert.Equal(new[] { "保存成功", "查询完成！", "修改成功", "查询完成！", "已开始盘库", "该库房已在盘库中", "已结束盘库" }, Ui.Messages);
@@ -204,13 +181,13 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Session.NewShop();
                 Ui.When<PaymentForm>(list =>
                 {
                     Add<PaymentAddForm>(list, "but_AddAb07", "AAB703", "工商银行", "AAB704", "阳光汽修", "AAB705", "6222000011112222");
                     Ui.Click(list, "but_ab07Query");
-                    Assert.Equal("工商银行", Cell(list, "ab07DataGrid", 0, "AAB703"));
-                    Assert.Equal("6222000011112222", Cell(list, "ab07DataGrid", 0, "AAB705"));
+                    Assert.Equal("工商银行", Ui.Cell(list, "ab07DataGrid", 0, "AAB703"));
+                    Assert.Equal("6222000011112222", Ui.Cell(list, "ab07DataGrid", 0, "AAB705"));
                 });
                 Ui.Menu(main, "ab07_Query_ToolStripMenuItem");
                 Assert.Equal(new[] { "保存成功", "查询完成！" }, Ui.Messages);

@@ -1,15 +1,10 @@
 using evrenia.Report.jsd;
-using evrenia.tools;
-using evrenia.WebApi.aa;
 using evrenia.WebApi.af;
 using Reconciliation.From.Statements;
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
-using static evrenia.Database;
 
 namespace evrenia.Tests
 {
@@ -20,50 +15,18 @@ namespace evrenia.Tests
     [Collection("server")]
     public class LabourStatementTests
     {
-        private static string Request(Dictionary<string, object> values)
-        {
-            values["AAA001"] = UserLogin.AAA001;
-            values["check"] = UserLogin.getCheck();
-            return JsonDTB.SerializeDictionaryToJsonString(values);
-        }
-
-        private static DataRow Saved(List<DataTable> answer)
-        {
-            Assert.Equal("0", answer[0].Rows[0]["code"].ToString());
-            DataRow row = answer[1].Rows[0];
-            Assert.Equal("NOERROR", row["codes"].ToString());
-            return row;
-        }
-
-        private static Dictionary<string, string> Technician(string number, string name, string fee)
-        {
-            return new Dictionary<string, string>
-            {
-                { "AAA001", UserLogin.AAA001 }, { "AAY002", number }, { "AAY003", name }, { "AAY004", fee }, { "AAY005", null }, { "AAY006", "技工" },
-            };
-        }
-
         /// <summary>
         /// A repair order brought in on that date with its technicians, saved through the API
         /// wrappers as the repair windows send them, and completed unless told otherwise.
         /// </summary>
         private static string Order(string date, bool complete, params Dictionary<string, string>[] technicians)
         {
-            string number = Saved(Af01Api.af01_Jcdj(Request(new Dictionary<string, object>
-            {
-                { "AAF002", null }, { "AAF004", "京A" + date.Substring(5, 2) + date.Substring(8, 2) }, { "AAF007", date }, { "AAF012", "王五" },
-            })))["AAF002"].ToString();
-            foreach (Dictionary<string, string> line in technicians)
-            {
-                line["AAF002"] = number;
-            }
-            Saved(Af01Api.af01_TjygS(Request(new Dictionary<string, object>
-            {
-                { "AAF002", number }, { "ay01", new List<Dictionary<string, string>>(technicians) },
-            })));
+            string number = Session.Write(Af01Api.af01_Jcdj, "AAF002", null, "AAF004", "京A" + date.Substring(5, 2) + date.Substring(8, 2),
+                "AAF007", date, "AAF012", "王五")["AAF002"].ToString();
+            Session.AddTechnicians(number, technicians);
             if (complete)
             {
-                Saved(Af01Api.af01_3WcxlS(Request(new Dictionary<string, object> { { "AAF002", number } })));
+                Session.Complete(number);
             }
             return number;
         }
@@ -76,26 +39,12 @@ namespace evrenia.Tests
         private static Form Shop(out string a, out string b)
         {
             Form main = Session.NewShop();
-            Saved(Aa02Api.ab02_Insert(Request(new Dictionary<string, object> { { "AAA202", "001" }, { "AAA203", "张三" }, { "AAA204", "pw" }, { "AAA205", "技工" } })));
-            Saved(Aa02Api.ab02_Insert(Request(new Dictionary<string, object> { { "AAA202", "002" }, { "AAA203", "李四" }, { "AAA204", "pw" }, { "AAA205", "学徒" } })));
-            a = Order("2025-03-01", true, Technician("001", "张三", "100"), Technician("002", "李四", "50"));
-            b = Order("2025-03-02", true, Technician("001", "张三", "30"));
-            Order("2025-03-02", false, Technician("001", "张三", "40"));
-            Ui.Messages.Clear();
+            Session.Staff("001", "张三", "pw", "技工");
+            Session.Staff("002", "李四", "pw", "学徒");
+            a = Order("2025-03-01", true, Session.Technician("001", "张三", "100"), Session.Technician("002", "李四", "50"));
+            b = Order("2025-03-02", true, Session.Technician("001", "张三", "30"));
+            Order("2025-03-02", false, Session.Technician("001", "张三", "40"));
             return main;
-        }
-
-        private static void Call(Form form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
-        /// <summary>Clicks a button cell of the grid: makes it current and runs the grid's CellContentClick handler.</summary>
-        private static void ClickCell(DataGridView grid, int row, string column)
-        {
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            Call(grid.FindForm(), grid.Name + "_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
-            Ui.Pump();
         }
 
         /// <summary>新增对账单 of the unsettled list: picks the technician (null: none) and the date, and clicks 生成对账单.</summary>
@@ -105,9 +54,7 @@ namespace evrenia.Tests
             {
                 if (staffNumber != null)
                 {
-                    ComboBox combo = Ui.Get<ComboBox>(f, "Aa02_ComboBox");
-                    combo.SelectedValue = staffNumber;
-                    Call(f, "Aa02_ComboBox_SelectionChangeCommitted", combo, EventArgs.Empty);
+                    Ui.PickValue(f, "Aa02_ComboBox", staffNumber);
                 }
                 Ui.Get<DateTimePicker>(f, "JSD007").Value = date;
                 Ui.Click(f, "but_scdz");
@@ -167,7 +114,7 @@ namespace evrenia.Tests
                 Unsettled(main, list =>
                 {
                     NewStatement(list, "002", DateTime.Now);
-                    ClickCell(Query(list), 0, "jsd01_Cancel");
+                    Ui.ClickCell(Query(list), 0, "jsd01_Cancel");
                     Assert.EndsWith("已撤销", Ui.Messages[1]);
                     Assert.Equal(0, Ui.Get<DataGridView>(list, "jsd01DataGrid").Rows.Count);
                     NewStatement(list, "002", DateTime.Now);
@@ -192,7 +139,7 @@ namespace evrenia.Tests
                         Ui.Set(f, "JSD005", "现金");
                         Ui.Click(f, "jsd01_JS");
                     });
-                    ClickCell(grid, 0, "jsd01_JS");
+                    Ui.ClickCell(grid, 0, "jsd01_JS");
                     Assert.EndsWith("结算成功", Ui.Messages[1]);
                     Assert.Equal(0, Query(list).Rows.Count);
                 });
@@ -213,7 +160,7 @@ namespace evrenia.Tests
                         Assert.Equal("30", orders.Rows[1].Cells["AAY004"].Value);
                         Assert.Equal("130.00", Ui.Get<DataGridView>(report, "DataSetJsd01").Rows[0].Cells["JSD004"].Value);
                     });
-                    ClickCell(grid, 0, "jsd01_PrintQ");
+                    Ui.ClickCell(grid, 0, "jsd01_PrintQ");
                 });
                 Ui.Menu(main, "jsd01_AllQToolStripMenuItem");
             });

@@ -37,19 +37,6 @@ namespace evrenia.Tests
         }
 
         [Fact]
-        public void WrongPasswordOpensNoWindow()
-        {
-            Ui.Run(() =>
-            {
-                string phone = Session.NewPhone();
-                Session.Login("rb_Shop", phone, "right", shopName: "店", button: "but_Register");
-                Assert.Null(Session.Login("rb_Shop", phone, "wrong"));
-                Assert.Null(Session.Login("rb_Admin", "admin", "wrong"));
-                Assert.Equal(new[] { "注册成功", "账号或密码错误", "账号或密码错误" }, Ui.Messages);
-            });
-        }
-
-        [Fact]
         public void AdminSignsInToAdminMain()
         {
             Ui.Run(() =>

@@ -4,20 +4,13 @@ using App.From.Purchasing.GoodsReceipt;
 using evrenia.From.xlc.x04.Dzd02;
 using evrenia.From.yg.x04.Dzd02;
 using evrenia.Report.PurchaseStatement;
-using evrenia.tools;
-using evrenia.WebApi.aa;
-using evrenia.WebApi.ab;
-using evrenia.WebApi.af;
 using evrenia.WebApi.dzd;
 using Finance.From.Supplier.Payments;
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
-using static evrenia.Database;
 using NewStatement = evrenia.From.xlc.x04.Dzd02.Dzd02_NewS;
 using AllStatements = evrenia.From.xlc.x04.Dzd02.Dzd02_AllQ;
 using SettleReceipt = evrenia.From.xlc.x04.Dzd02.Dzd02_insertByAAF202;
@@ -46,17 +39,16 @@ namespace evrenia.Tests
         /// </summary>
         private static Shop Open(bool staff)
         {
-            string phone = Session.NewPhone();
-            Session.Login("rb_Shop", phone, "pw1", shopName: "对账车行", button: "but_Register");
-            var shop = new Shop { Main = Session.Login("rb_Shop", phone, "pw1") };
-            Write(Aa02Api.ab02_Insert, "AAA202", "008", "AAA203", "李四", "AAA204", "s1", "AAA205", "采购");
-            shop.SupplierA = Write(Ab05Api.ab05_Insert, "AAB503", "甲配件行", "AAB505", "王五", "AAB506", "13800000001")["AAB502"].ToString();
-            shop.SupplierB = Write(Ab05Api.ab05_Insert, "AAB503", "乙配件行", "AAB505", "赵六", "AAB506", "13800000002")["AAB502"].ToString();
+            string phone;
+            var shop = new Shop { Main = Session.NewShop(out phone, "对账车行") };
+            Session.Staff("008", "李四", "s1", "采购");
+            shop.SupplierA = Session.Supplier("甲配件行", null, "王五", "13800000001");
+            shop.SupplierB = Session.Supplier("乙配件行", null, "赵六", "13800000002");
             shop.Names[shop.SupplierA] = "甲配件行";
             shop.Names[shop.SupplierB] = "乙配件行";
-            shop.Warehouse = Write(Ab06Api.ab06_Insert, "AAB603", "一号库")["AAB602"].ToString();
-            shop.Part = Write(Ab02Api.ab02_Insert, "AAB203", "机油", "AAB205", "60", "AAB207", "瓶")["AAB202"].ToString();
-            shop.Kind = Write(Ab07Api.ab07_Insert, "AAB703", "现金", "AAB704", "对账车行", "AAB705", "001")["AAB702"].ToString();
+            shop.Warehouse = Session.Warehouse("一号库");
+            shop.Part = Session.Part("机油", null, "60", "瓶");
+            shop.Kind = Session.PaymentKind("现金", "对账车行", "001");
             if (staff)
             {
                 shop.Main.Dispose();
@@ -66,50 +58,11 @@ namespace evrenia.Tests
             return shop;
         }
 
-        /// <summary>Calls a route of the signed-in shop; returns the first row of table 1, checked for NOERROR when it has codes.</summary>
-        private static DataRow Write(Func<string, List<DataTable>> route, params object[] namesAndValues)
-        {
-            var data = new Dictionary<string, object> { { "AAA001", UserLogin.AAA001 }, { "check", UserLogin.getCheck() } };
-            for (int i = 0; i + 1 < namesAndValues.Length; i += 2)
-            {
-                data[(string)namesAndValues[i]] = namesAndValues[i + 1];
-            }
-            List<DataTable> answer = route(JsonDTB.SerializeDictionaryToJsonString(data));
-            Assert.Equal("0", answer[0].Rows[0]["code"].ToString());
-            DataRow row = answer[1].Rows[0];
-            if (answer[1].Columns.Contains("codes"))
-            {
-                Assert.Equal("NOERROR", row["codes"].ToString());
-            }
-            return row;
-        }
-
         /// <summary>A receipt of the supplier for quantity × price of the part, dated days ago, posted unless told not to.</summary>
         private static string Receipt(Shop shop, string supplier, int quantity, string price, int daysAgo = 0, bool post = true)
         {
-            var line = new Dictionary<string, object>
-            {
-                { "AAA001", UserLogin.AAA001 }, { "AAF202", "" }, { "AAD202", shop.Part }, { "AAD203", "机油" }, { "AAD204", "" },
-                { "AAD205", price }, { "AAD206", quantity }, { "AAD207", "瓶" }, { "AAD208", quantity * decimal.Parse(price) },
-                { "AAD209", "" }, { "AAD210", "" },
-            };
-            string number = Write(Af02Api.af02_insert, "AAF202", "", "AAF203", supplier, "AAF204", shop.Names[supplier], "AAF205", "", "AAF206", "",
-                "AAF207", "", "AAF208", DateTime.Now.AddDays(-daysAgo).ToString("yyyy-MM-dd"), "AAF209", "对账车行", "AAF210", "008",
-                "AAF211", "李四", "AAF212", shop.Warehouse, "AAF213", "一号库", "AAF217", "", "ad02", new[] { line })["AAF202"].ToString();
-            if (post)
-            {
-                Write(Af02Api.af02_rkgzS, "AAF202", number, "AAF212", shop.Warehouse);
-            }
-            return number;
-        }
-
-        /// <summary>Picks the value in the combo box and commits it, as choosing from the list does.</summary>
-        private static void Pick(Form form, string combo, string value)
-        {
-            ComboBox box = Ui.Get<ComboBox>(form, combo);
-            box.SelectedValue = value;
-            form.GetType().GetMethod(combo + "_SelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { box, EventArgs.Empty });
+            return Session.Receipt(shop.Warehouse, "一号库", shop.Part, "机油", quantity.ToString(), price, supplier, shop.Names[supplier],
+                DateTime.Now.AddDays(-daysAgo).ToString("yyyy-MM-dd"), post);
         }
 
         /// <summary>
@@ -123,35 +76,9 @@ namespace evrenia.Tests
             Ui.Get<Button>(payment, "but_Save").Enabled = true;
         }
 
-        /// <summary>Makes the cell current and runs the form's CellContentClick handler for it, as a click does.</summary>
-        private static void ClickCell(Form form, string gridName, int row, string column)
-        {
-            DataGridView grid = Ui.Get<DataGridView>(form, gridName);
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            form.GetType().GetMethod(gridName + "_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
-        /// <summary>The index of the first grid row whose column holds the value.</summary>
-        private static int RowOf(Form form, string gridName, string column, string value)
-        {
-            DataGridView grid = Ui.Get<DataGridView>(form, gridName);
-            return grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value).Index;
-        }
-
-        private static string Cell(Form form, string gridName, int row, string column)
-        {
-            return Ui.Get<DataGridView>(form, gridName).Rows[row].Cells[column].Value.ToString();
-        }
-
-        private static List<string> Column(Form form, string gridName, string column)
-        {
-            return Ui.Get<DataGridView>(form, gridName).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToList();
-        }
-
         private static string NewStatementFor(string supplier)
         {
-            return Write(Dzd02Api.dzd02_insert, "DZD204", supplier, "DZD210", DateTime.Now.ToString("yyyy-MM-dd"))["DZD202"].ToString();
+            return Session.Write(Dzd02Api.dzd02_insert, "DZD204", supplier, "DZD210", DateTime.Now.ToString("yyyy-MM-dd"))["DZD202"].ToString();
         }
 
         [Fact]
@@ -168,7 +95,7 @@ namespace evrenia.Tests
                 {
                     Ui.When<NewStatement>(f =>
                     {
-                        Pick(f, "Ab05_ComboBox", shop.SupplierA);
+                        Ui.PickValue(f, "Ab05_ComboBox", shop.SupplierA);
                         Ui.Click(f, "but_scdz");
                         Assert.False(Ui.Get<Button>(f, "but_scdz").Enabled);
                     });
@@ -176,19 +103,19 @@ namespace evrenia.Tests
                     Ui.Pump();
                     Ui.Click(list, "but_Query");
                     Assert.Equal(1, Ui.Get<DataGridView>(list, "dzd02DataGrid").Rows.Count);
-                    Assert.Equal(shop.SupplierA, Cell(list, "dzd02DataGrid", 0, "DZD204"));
-                    Assert.Equal("甲配件行", Cell(list, "dzd02DataGrid", 0, "DZD205"));
-                    Assert.Equal("150.00", Cell(list, "dzd02DataGrid", 0, "DZD211"));
-                    Assert.Equal("150.00", Cell(list, "dzd02DataGrid", 0, "DZD216"));
-                    Assert.Equal("未结算", Cell(list, "dzd02DataGrid", 0, "DZD215"));
-                    Assert.Equal(DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd"), Cell(list, "dzd02DataGrid", 0, "DZD208"));
+                    Assert.Equal(shop.SupplierA, Ui.Cell(list, "dzd02DataGrid", 0, "DZD204"));
+                    Assert.Equal("甲配件行", Ui.Cell(list, "dzd02DataGrid", 0, "DZD205"));
+                    Assert.Equal("150.00", Ui.Cell(list, "dzd02DataGrid", 0, "DZD211"));
+                    Assert.Equal("150.00", Ui.Cell(list, "dzd02DataGrid", 0, "DZD216"));
+                    Assert.Equal("未结算", Ui.Cell(list, "dzd02DataGrid", 0, "DZD215"));
+                    Assert.Equal(DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd"), Ui.Cell(list, "dzd02DataGrid", 0, "DZD208"));
                 });
                 Ui.Menu(shop.Main, "dzd02_WjsQ_ToolStripMenuItem");
                 Assert.Contains(Ui.Messages, m => m.StartsWith("对账单JD") && m.EndsWith("生成成功！"));
                 Ui.When<PostedReceiptForm>(list =>
                 {
                     Ui.Click(list, "but_Query");
-                    Assert.Equal(new[] { other }, Column(list, "af02DataGrid", "AAF202"));
+                    Assert.Equal(new[] { other }, Ui.Column(list, "af02DataGrid", "AAF202"));
                 });
                 Ui.Menu(shop.Main, "Af02_yrkQ_ToolStripMenuItem");
             });
@@ -206,7 +133,7 @@ namespace evrenia.Tests
                     {
                         Ui.Click(f, "but_scdz");
                         Assert.Equal(new[] { "请选择供货商名称！" }, Ui.Messages);
-                        Pick(f, "Ab05_ComboBox", shop.SupplierB);
+                        Ui.PickValue(f, "Ab05_ComboBox", shop.SupplierB);
                         Ui.Click(f, "but_scdz");
                         Assert.Equal("该供货商没有过账未结的进货单！", Ui.Messages.Last());
                         Assert.True(Ui.Get<Button>(f, "but_scdz").Enabled);
@@ -235,29 +162,29 @@ namespace evrenia.Tests
                         Ui.Set(f, "in_SSK205", "100");
                         Ui.Click(f, "but_Save");
                         Assert.Equal("请选择经手人", Ui.Messages.Last());
-                        Pick(f, "Aa02_ComboBox", "008");
-                        Pick(f, "Ab07_ComboBox", shop.Kind);
+                        Ui.PickValue(f, "Aa02_ComboBox", "008");
+                        Ui.PickValue(f, "Ab07_ComboBox", shop.Kind);
                         Ui.Click(f, "but_Save");
                         Assert.Equal("付款成功！", Ui.Messages.Last());
-                        Assert.Equal("李四", Cell(f, "sk02DataGrid", 0, "SSK203"));
+                        Assert.Equal("李四", Ui.Cell(f, "sk02DataGrid", 0, "SSK203"));
                     });
-                    ClickCell(list, "dzd02DataGrid", 0, "Sk02_skS");
-                    Assert.Equal("50.00", Cell(list, "dzd02DataGrid", 0, "DZD216"));
-                    Assert.Equal("100.00", Cell(list, "dzd02DataGrid", 0, "DZD217"));
-                    Assert.Equal("部分结算", Cell(list, "dzd02DataGrid", 0, "DZD215"));
-                    ClickCell(list, "dzd02DataGrid", 0, "cancel");
+                    Ui.ClickCell(list, "dzd02DataGrid", 0, "Sk02_skS");
+                    Assert.Equal("50.00", Ui.Cell(list, "dzd02DataGrid", 0, "DZD216"));
+                    Assert.Equal("100.00", Ui.Cell(list, "dzd02DataGrid", 0, "DZD217"));
+                    Assert.Equal("部分结算", Ui.Cell(list, "dzd02DataGrid", 0, "DZD215"));
+                    Ui.ClickCell(list, "dzd02DataGrid", 0, "cancel");
                     Assert.EndsWith("已有付款，不能撤销！", Ui.Messages.Last(m => m != "查询完成！"));
                     Ui.When<PaymentDetailForm2>(f =>
                     {
                         Loaded(f);
-                        Pick(f, "Aa02_ComboBox", "008");
-                        Pick(f, "Ab07_ComboBox", shop.Kind);
+                        Ui.PickValue(f, "Aa02_ComboBox", "008");
+                        Ui.PickValue(f, "Ab07_ComboBox", shop.Kind);
                         Ui.Set(f, "in_SSK205", "45");
                         Ui.Set(f, "in_SSK206", "5");
                         Ui.Click(f, "but_Save");
                         Assert.Equal(2, Ui.Get<DataGridView>(f, "sk02DataGrid").Rows.Count);
                     });
-                    ClickCell(list, "dzd02DataGrid", 0, "Sk02_skS");
+                    Ui.ClickCell(list, "dzd02DataGrid", 0, "Sk02_skS");
                     Assert.Equal(0, Ui.Get<DataGridView>(list, "dzd02DataGrid").Rows.Count);
                 });
                 Ui.Menu(shop.Main, "dzd02_WjsQ_ToolStripMenuItem");
@@ -276,14 +203,14 @@ namespace evrenia.Tests
                 {
                     Ui.When<StaffNewStatement>(f =>
                     {
-                        Pick(f, "Ab05_ComboBox", shop.SupplierA);
+                        Ui.PickValue(f, "Ab05_ComboBox", shop.SupplierA);
                         Ui.Click(f, "but_scdz");
                     });
                     Ui.Click(list, "but_new");
                     Ui.Pump();
                     Ui.Click(list, "but_Query");
-                    Assert.Equal("100.00", Cell(list, "dzd02DataGrid", 0, "DZD211"));
-                    ClickCell(list, "dzd02DataGrid", 0, "cancel");
+                    Assert.Equal("100.00", Ui.Cell(list, "dzd02DataGrid", 0, "DZD211"));
+                    Ui.ClickCell(list, "dzd02DataGrid", 0, "cancel");
                     Assert.EndsWith("已撤销！", Ui.Messages.Last(m => m != "查询完成！"));
                     Assert.Equal(0, Ui.Get<DataGridView>(list, "dzd02DataGrid").Rows.Count);
                 });
@@ -291,7 +218,7 @@ namespace evrenia.Tests
                 Ui.When<PostedReceiptsForm>(list =>
                 {
                     Ui.Click(list, "but_Query");
-                    Assert.Equal(new[] { first, second }.OrderBy(n => n), Column(list, "af02DataGrid", "AAF202").OrderBy(n => n));
+                    Assert.Equal(new[] { first, second }.OrderBy(n => n), Ui.Column(list, "af02DataGrid", "AAF202").OrderBy(n => n));
                 });
                 Ui.Menu(shop.Main, "Af02_yrkQ_ToolStripMenuItem");
             });
@@ -311,29 +238,29 @@ namespace evrenia.Tests
                     Ui.When<SettleReceipt>(f =>
                     {
                         Assert.Equal("120.00", Ui.Get<TextBox>(f, "SSK205").Text);
-                        Pick(f, "Aa02_ComboBox", "008");
-                        Pick(f, "Ab07_ComboBox", shop.Kind);
+                        Ui.PickValue(f, "Aa02_ComboBox", "008");
+                        Ui.PickValue(f, "Ab07_ComboBox", shop.Kind);
                         Ui.Click(f, "but_Save");
                         Assert.StartsWith("结算成功！", Ui.Messages.Last());
                         Assert.False(Ui.Get<Button>(f, "but_Save").Enabled);
                     });
-                    ClickCell(list, "af02DataGrid", RowOf(list, "af02DataGrid", "AAF202", settled), "Dzd02_insertByAAF202");
+                    Ui.ClickCell(list, "af02DataGrid", Ui.RowOf(list, "af02DataGrid", "AAF202", settled), "Dzd02_insertByAAF202");
                     Ui.Click(list, "but_Query");
-                    Assert.Equal(new[] { open }, Column(list, "af02DataGrid", "AAF202"));
+                    Assert.Equal(new[] { open }, Ui.Column(list, "af02DataGrid", "AAF202"));
                 });
                 Ui.Menu(shop.Main, "Af02_yrkQ_ToolStripMenuItem");
                 Ui.When<AllStatements>(list =>
                 {
                     Ui.Click(list, "but_Query");
-                    Assert.Equal("120.00", Cell(list, "dzd02DataGrid", 0, "DZD211"));
-                    Assert.Equal("0.00", Cell(list, "dzd02DataGrid", 0, "DZD216"));
-                    Assert.Equal("已结算", Cell(list, "dzd02DataGrid", 0, "DZD215"));
+                    Assert.Equal("120.00", Ui.Cell(list, "dzd02DataGrid", 0, "DZD211"));
+                    Assert.Equal("0.00", Ui.Cell(list, "dzd02DataGrid", 0, "DZD216"));
+                    Assert.Equal("已结算", Ui.Cell(list, "dzd02DataGrid", 0, "DZD215"));
                     Ui.When<App.From.Payments.Details.PaymentDetailForm>(f =>
                     {
-                        Assert.Equal("120.00", Cell(f, "sk02DataGrid", 0, "SSK205"));
-                        Assert.Equal("李四", Cell(f, "sk02DataGrid", 0, "SSK203"));
+                        Assert.Equal("120.00", Ui.Cell(f, "sk02DataGrid", 0, "SSK205"));
+                        Assert.Equal("李四", Ui.Cell(f, "sk02DataGrid", 0, "SSK203"));
                     });
-                    ClickCell(list, "dzd02DataGrid", 0, "Sk02_mxQ");
+                    Ui.ClickCell(list, "dzd02DataGrid", 0, "Sk02_mxQ");
                 });
                 Ui.Menu(shop.Main, "dzd02_AllQ_ToolStripMenuItem");
             });
@@ -354,11 +281,11 @@ namespace evrenia.Tests
                         Assert.Equal("李四", Ui.Get<TextBox>(f, "SSK203").Text);
                         Ui.Click(f, "but_Save");
                         Assert.Equal("请选择付款方式！", Ui.Messages.Last());
-                        Pick(f, "Ab07_ComboBox", shop.Kind);
+                        Ui.PickValue(f, "Ab07_ComboBox", shop.Kind);
                         Ui.Click(f, "but_Save");
                         Assert.StartsWith("结算成功！", Ui.Messages.Last());
                     });
-                    ClickCell(list, "af02DataGrid", 0, "Dzd02_insertByAAF202");
+                    Ui.ClickCell(list, "af02DataGrid", 0, "Dzd02_insertByAAF202");
                 });
                 Ui.Menu(shop.Main, "Af02_yrkQ_ToolStripMenuItem");
                 Ui.When<StaffAllStatements>(list =>
@@ -366,10 +293,10 @@ namespace evrenia.Tests
                     Ui.Click(list, "but_Query");
                     Ui.When<StaffPaymentDetailForm>(f =>
                     {
-                        Assert.Equal("70.00", Cell(f, "sk02DataGrid", 0, "SSK205"));
-                        Assert.Equal("李四", Cell(f, "sk02DataGrid", 0, "SSK203"));
+                        Assert.Equal("70.00", Ui.Cell(f, "sk02DataGrid", 0, "SSK205"));
+                        Assert.Equal("李四", Ui.Cell(f, "sk02DataGrid", 0, "SSK203"));
                     });
-                    ClickCell(list, "dzd02DataGrid", 0, "Sk02_mxQ");
+                    Ui.ClickCell(list, "dzd02DataGrid", 0, "Sk02_mxQ");
                 });
                 Ui.Menu(shop.Main, "dzd02_AllQ_ToolStripMenuItem");
             });
@@ -390,13 +317,13 @@ namespace evrenia.Tests
                     Ui.When<SupplierPaymentForm>(f =>
                     {
                         Loaded(f);
-                        Pick(f, "Ab07_ComboBox", shop.Kind);
+                        Ui.PickValue(f, "Ab07_ComboBox", shop.Kind);
                         Ui.Set(f, "in_SSK205", "30");
                         Ui.Click(f, "but_Save");
                         Assert.Equal("付款成功！", Ui.Messages.Last());
                     });
-                    ClickCell(list, "dzd02DataGrid", 0, "Sk02_skS");
-                    Assert.Equal("70.00", Cell(list, "dzd02DataGrid", 0, "DZD216"));
+                    Ui.ClickCell(list, "dzd02DataGrid", 0, "Sk02_skS");
+                    Assert.Equal("70.00", Ui.Cell(list, "dzd02DataGrid", 0, "DZD216"));
                 });
                 Ui.Menu(shop.Main, "dzd02_WjsQ_ToolStripMenuItem");
                 Ui.When<StaffAllStatements>(list =>
@@ -405,12 +332,12 @@ namespace evrenia.Tests
                     Ui.When<ReconciliationReport>(report =>
                     {
                         Ui.Pump();
-                        Assert.Equal(new[] { first, second }.OrderBy(n => n), Column(report, "DataSetAf02", "AAF202").OrderBy(n => n));
-                        Assert.Equal(new[] { statement }, Column(report, "DataSetDzd02", "DZD202"));
-                        Assert.Equal(new[] { "30.00" }, Column(report, "DataSetSk02", "SSK205"));
-                        Assert.Equal(new[] { "李四" }, Column(report, "DataSetSk02", "SSK203"));
+                        Assert.Equal(new[] { first, second }.OrderBy(n => n), Ui.Column(report, "DataSetAf02", "AAF202").OrderBy(n => n));
+                        Assert.Equal(new[] { statement }, Ui.Column(report, "DataSetDzd02", "DZD202"));
+                        Assert.Equal(new[] { "30.00" }, Ui.Column(report, "DataSetSk02", "SSK205"));
+                        Assert.Equal(new[] { "李四" }, Ui.Column(report, "DataSetSk02", "SSK203"));
                     });
-                    ClickCell(list, "dzd02DataGrid", 0, "print");
+                    Ui.ClickCell(list, "dzd02DataGrid", 0, "print");
                 });
                 Ui.Menu(shop.Main, "dzd02_AllQ_ToolStripMenuItem");
             });

@@ -2,17 +2,11 @@ using App.From.PostedReceipts;
 using evrenia.From;
 using evrenia.From.Stock.Parts;
 using evrenia.Report.StockInOrder;
-using evrenia.tools;
-using evrenia.WebApi.aa;
-using evrenia.WebApi.ab;
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
-using static evrenia.Database;
 using Sheet = App.From.PostedReceipts.Af02_newS;
 using StaffSheet = App.From.Purchasing.GoodsReceipt.Af02_newS;
 using StaffList = App.From.Purchasing.GoodsReceipt.ReceiptQueryForm;
@@ -28,53 +22,15 @@ namespace evrenia.Tests
         /// Registers and signs in a shop with a supplier 宏达配件, a warehouse 一号库, a staff
         /// member 001 王五 (password pw2) and the parts 机油 and 滤芯; returns Main, no message yet.
         /// </summary>
-        private static Form Shop(string phone)
+        private static Form Shop(out string phone)
         {
-            Session.Login("rb_Shop", phone, "pw1", shopName: "测试车行", button: "but_Register");
-            Form main = Session.Login("rb_Shop", phone, "pw1");
-            Insert(Ab05Api.ab05_Insert, "AAB503", "宏达配件", "AAB504", "北京路1号", "AAB505", "张三", "AAB506", "13800000000");
-            Insert(Ab06Api.ab06_Insert, "AAB603", "一号库");
-            Insert(Aa02Api.ab02_Insert, "AAA202", "001", "AAA203", "王五", "AAA204", "pw2", "AAA205", "库管");
-            Insert(Ab02Api.ab02_Insert, "AAB203", "机油", "AAB204", "JY-1", "AAB205", "35", "AAB207", "瓶");
-            Insert(Ab02Api.ab02_Insert, "AAB203", "滤芯", "AAB204", "LX-1", "AAB205", "20", "AAB207", "个");
-            Ui.Messages.Clear();
+            Form main = Session.NewShop(out phone);
+            Session.Supplier("宏达配件", "北京路1号", "张三", "13800000000");
+            Session.Warehouse("一号库");
+            Session.Staff("001", "王五", "pw2", "库管");
+            Session.Part("机油", "JY-1", "35", "瓶");
+            Session.Part("滤芯", "LX-1", "20", "个");
             return main;
-        }
-
-        private static void Insert(Func<string, List<DataTable>> route, params string[] namesAndValues)
-        {
-            var data = new Dictionary<string, object> { { "AAA001", UserLogin.AAA001 }, { "check", UserLogin.getCheck() } };
-            for (int i = 0; i + 1 < namesAndValues.Length; i += 2)
-            {
-                data[namesAndValues[i]] = namesAndValues[i + 1];
-            }
-            Assert.Equal("NOERROR", route(JsonDTB.SerializeDictionaryToJsonString(data))[1].Rows[0]["codes"]);
-        }
-
-        private static void Invoke(Form form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
-        }
-
-        /// <summary>Makes the cell current and runs the form's CellContentClick handler for it, as a click does.</summary>
-        private static void ClickCell(Form form, string gridName, int row, string column)
-        {
-            DataGridView grid = Ui.Get<DataGridView>(form, gridName);
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            Invoke(form, gridName + "_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
-        }
-
-        /// <summary>Chooses the entry shown as display in the combo box, as a user's pick commits it.</summary>
-        private static void Pick(Form form, string comboName, string display)
-        {
-            ComboBox box = Ui.Get<ComboBox>(form, comboName);
-            box.SelectedIndex = box.FindStringExact(display);
-            Invoke(form, comboName + "_SelectionChangeCommitted", box, EventArgs.Empty);
-        }
-
-        private static string Cell(Form form, string gridName, int row, string column)
-        {
-            return Ui.Get<DataGridView>(form, gridName).Rows[row].Cells[column].Value.ToString();
         }
 
         /// <summary>
@@ -83,22 +39,21 @@ namespace evrenia.Tests
         /// </summary>
         private static void Fill(Form sheet, params string[] lines)
         {
-            Pick(sheet, "Ab05_ComboBox", "宏达配件");
-            Pick(sheet, "Ab06_ComboBox", "一号库");
+            Ui.Pick(sheet, "Ab05_ComboBox", "宏达配件");
+            Ui.Pick(sheet, "Ab06_ComboBox", "一号库");
             if (sheet is Sheet)
             {
-                Pick(sheet, "Aa02_ComboBox", "王五");
+                Ui.Pick(sheet, "Aa02_ComboBox", "王五");
             }
             Ui.Click(sheet, "but_Ab01_QueryByAAB003");
-            DataGridView parts = Ui.Get<DataGridView>(sheet, "Ab02GridView");
             DataGridView grid = Ui.Get<DataGridView>(sheet, "Ad02GridView");
             for (int i = 0; i + 2 < lines.Length; i += 3)
             {
-                ClickCell(sheet, "Ab02GridView", parts.Rows.Cast<DataGridViewRow>().First(r => r.Cells["AAB203"].Value.ToString() == lines[i]).Index, "add");
+                Ui.ClickCell(sheet, "Ab02GridView", Ui.RowOf(sheet, "Ab02GridView", "AAB203", lines[i]), "add");
                 int row = grid.Rows.Count - 2;
                 grid.Rows[row].Cells["AAD206"].Value = lines[i + 1];
                 grid.Rows[row].Cells["AAD205"].Value = lines[i + 2];
-                Invoke(sheet, "Ad02GridView_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["AAD206"].Index, row));
+                Ui.Call(sheet, "Ad02GridView_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["AAD206"].Index, row));
             }
         }
 
@@ -113,7 +68,7 @@ namespace evrenia.Tests
                 number = Ui.Get<TextBox>(sheet, "AAF202").Text;
             });
             Ui.Click(list, "but_new");
-            Assert.Equal(number, Cell(list, "af02DataGrid", 0, "AAF202"));
+            Assert.Equal(number, Ui.Cell(list, "af02DataGrid", 0, "AAF202"));
         }
 
         /// <summary>
@@ -133,7 +88,7 @@ namespace evrenia.Tests
                 }
                 act(sheet);
             });
-            ClickCell(list, "af02DataGrid", 0, "eidt");
+            Ui.ClickCell(list, "af02DataGrid", 0, "eidt");
         }
 
         /// <summary>Saves a receipt of the lines, reopens and posts it; the list no longer shows it.</summary>
@@ -165,7 +120,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop(Session.NewPhone());
+                Form main = Shop(out _);
                 Ui.When<PurchaseReceiptListForm>(list =>
                 {
                     Ui.When<LocationPicker>(picker =>
@@ -179,18 +134,18 @@ namespace evrenia.Tests
                     Ui.When<Sheet>(sheet =>
                     {
                         Fill(sheet, "机油", "3", "10", "滤芯", "2", "12.5");
-                        ClickCell(sheet, "Ad02GridView", 0, "AAD210");
+                        Ui.ClickCell(sheet, "Ad02GridView", 0, "AAD210");
                         Ui.Click(sheet, "but_Save");
                     });
                     Ui.Click(list, "but_new");
-                    Assert.Equal("55.00", Cell(list, "af02DataGrid", 0, "AAF214"));
-                    Assert.Equal("未入库", Cell(list, "af02DataGrid", 0, "AAF216"));
+                    Assert.Equal("55.00", Ui.Cell(list, "af02DataGrid", 0, "AAF214"));
+                    Assert.Equal("未入库", Ui.Cell(list, "af02DataGrid", 0, "AAF216"));
                     Ui.When<Sheet>(sheet =>
                     {
-                        Assert.Equal("A-1-2-3", Cell(sheet, "Ad02GridView", 0, "AAD210"));
+                        Assert.Equal("A-1-2-3", Ui.Cell(sheet, "Ad02GridView", 0, "AAD210"));
                         Ui.Click(sheet, "but_rkgzS");
                     });
-                    ClickCell(list, "af02DataGrid", 0, "eidt");
+                    Ui.ClickCell(list, "af02DataGrid", 0, "eidt");
                     Assert.Equal(0, Ui.Get<DataGridView>(list, "af02DataGrid").Rows.Count);
                 });
                 Ui.Menu(main, "Af02_wrkQ_ToolStripMenuItem");
@@ -204,7 +159,7 @@ namespace evrenia.Tests
                     {
                         Fill(sheet, "机油", "2", "13");
                         // The part picker shows the stock of the chosen warehouse.
-                        Assert.Equal("3", Cell(sheet, "Ab02GridView", 0, "KKC004"));
+                        Assert.Equal("3", Ui.Cell(sheet, "Ab02GridView", 0, "KKC004"));
                         Ui.Click(sheet, "but_Save");
                     });
                     Ui.Click(list, "but_new");
@@ -220,22 +175,22 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop(Session.NewPhone());
+                Form main = Shop(out _);
                 Ui.When<PurchaseReceiptListForm>(list => Receive(list, "机油", "3", "10", "滤芯", "2", "12.5"));
                 Ui.Menu(main, "Af02_wrkQ_ToolStripMenuItem");
                 Ui.When<PostedReceiptForm>(posted =>
                 {
                     Ui.Click(posted, "but_Query");
                     Assert.Equal(1, Ui.Get<DataGridView>(posted, "af02DataGrid").Rows.Count);
-                    Assert.Equal("已入库", Cell(posted, "af02DataGrid", 0, "AAF216"));
+                    Assert.Equal("已入库", Ui.Cell(posted, "af02DataGrid", 0, "AAF216"));
                     Ui.When<ReceiptDetailForm>(detail =>
                     {
                         Assert.Equal("一号库", Ui.Get<TextBox>(detail, "AAF213").Text);
                         Assert.Equal(2, Ui.Get<DataGridView>(detail, "ad02DataGrid").Rows.Count);
-                        Assert.Equal("0", Cell(detail, "ad02DataGrid", 0, "AAD212"));
-                        Assert.Equal("3", Cell(detail, "ad02DataGrid", 0, "AAD214"));
+                        Assert.Equal("0", Ui.Cell(detail, "ad02DataGrid", 0, "AAD212"));
+                        Assert.Equal("3", Ui.Cell(detail, "ad02DataGrid", 0, "AAD214"));
                     });
-                    ClickCell(posted, "af02DataGrid", 0, "detail");
+                    Ui.ClickCell(posted, "af02DataGrid", 0, "detail");
                 });
                 Ui.Menu(main, "Af02_yrkQ_ToolStripMenuItem");
             });
@@ -246,7 +201,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop(Session.NewPhone());
+                Form main = Shop(out _);
                 Ui.When<PurchaseReceiptListForm>(list =>
                 {
                     Receive(list, "机油", "1", "10");
@@ -272,7 +227,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop(Session.NewPhone());
+                Form main = Shop(out _);
                 Ui.When<PurchaseReceiptListForm>(list =>
                 {
                     Ui.When<Sheet>(sheet =>
@@ -283,12 +238,12 @@ namespace evrenia.Tests
                     Ui.Click(list, "but_new");
                     Ui.When<ReceiptReportForm>(report =>
                     {
-                        Assert.Equal("宏达配件", Cell(report, "DataSetAf02", 0, "AAF204"));
+                        Assert.Equal("宏达配件", Ui.Cell(report, "DataSetAf02", 0, "AAF204"));
                         Assert.Equal(2, Ui.Get<DataGridView>(report, "DataSetAd02").Rows.Count);
-                        Assert.Equal("滤芯", Cell(report, "DataSetAd02", 1, "AAD203"));
-                        Assert.Equal("25.00", Cell(report, "DataSetAd02", 1, "AAD208"));
+                        Assert.Equal("滤芯", Ui.Cell(report, "DataSetAd02", 1, "AAD203"));
+                        Assert.Equal("25.00", Ui.Cell(report, "DataSetAd02", 1, "AAD208"));
                     });
-                    ClickCell(list, "af02DataGrid", 0, "print");
+                    Ui.ClickCell(list, "af02DataGrid", 0, "print");
                 });
                 Ui.Menu(main, "Af02_wrkQ_ToolStripMenuItem");
             });
@@ -299,7 +254,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop(Session.NewPhone());
+                Form main = Shop(out _);
                 Ui.When<PurchaseReceiptListForm>(list => Receive(list, "滤芯", "2", "12.5"));
                 Ui.Menu(main, "Af02_wrkQ_ToolStripMenuItem");
                 Ui.When<StockQueryForm>(query =>
@@ -313,8 +268,8 @@ namespace evrenia.Tests
                         Ui.Set(shelf, "D", "4");
                         Ui.Click(shelf, "but_OK");
                     });
-                    ClickCell(query, "kc01DataGrid", 0, "KKC006");
-                    Assert.Equal("B-2-3-4", Cell(query, "kc01DataGrid", 0, "KKC006"));
+                    Ui.ClickCell(query, "kc01DataGrid", 0, "KKC006");
+                    Assert.Equal("B-2-3-4", Ui.Cell(query, "kc01DataGrid", 0, "KKC006"));
                 });
                 Ui.Menu(main, "Kc01Q_ToolStripMenuItem");
                 Assert.Contains("库位设置成功！", Ui.Messages);
@@ -326,7 +281,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop(Session.NewPhone());
+                Form main = Shop(out _);
                 Ui.When<PurchaseReceiptListForm>(list =>
                 {
                     Ui.When<Sheet>(sheet =>
@@ -350,8 +305,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                string phone = Session.NewPhone();
-                Form main = Shop(phone);
+                Form main = Shop(out string phone);
                 Ui.When<PurchaseReceiptListForm>(list => Receive(list, "机油", "2", "10"));
                 Ui.Menu(main, "Af02_wrkQ_ToolStripMenuItem");
                 main.Dispose();
@@ -361,7 +315,7 @@ namespace evrenia.Tests
                 {
                     string[] lines = { "滤芯", "4", "5" };
                     Save(list, lines);
-                    Assert.Equal("001", Cell(list, "af02DataGrid", 0, "AAF210"));
+                    Assert.Equal("001", Ui.Cell(list, "af02DataGrid", 0, "AAF210"));
                     // The staff sheet's 过账 button is hidden (Visible = false in its designer).
                     Reopen(list, lines, sheet => Assert.False(Ui.Get<Button>(sheet, "but_rkgzS").Visible));
                     Assert.Equal(1, Ui.Get<DataGridView>(list, "af02DataGrid").Rows.Count);
@@ -371,7 +325,7 @@ namespace evrenia.Tests
                 {
                     Ui.Click(posted, "but_Query");
                     Assert.Equal(1, Ui.Get<DataGridView>(posted, "af02DataGrid").Rows.Count);
-                    Assert.Equal("20.00", Cell(posted, "af02DataGrid", 0, "AAF214"));
+                    Assert.Equal("20.00", Ui.Cell(posted, "af02DataGrid", 0, "AAF214"));
                 });
                 Ui.Menu(yg, "Af02_yrkQ_ToolStripMenuItem");
             });

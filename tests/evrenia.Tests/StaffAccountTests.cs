@@ -1,7 +1,6 @@
 using evrenia.From;
 using evrenia.From.xlc.BasicInformation.aa01;
 using evrenia.From.xlc.BasicInformation.aa02;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,15 +10,6 @@ namespace evrenia.Tests
     [Collection("server")]
     public class StaffAccountTests
     {
-        /// <summary>Registers a shop and signs it in; returns Main, with no message yet.</summary>
-        private static Form Shop(string phone, string name = "测试车行", string password = "pw1")
-        {
-            Session.Login("rb_Shop", phone, password, shopName: name, button: "but_Register");
-            Form main = Session.Login("rb_Shop", phone, password);
-            Ui.Messages.Clear();
-            return main;
-        }
-
         /// <summary>Fills the staff dialog and clicks 保存.</summary>
         private static void FillStaff(StaffEditForm f, string number, string name, string job, string password)
         {
@@ -52,12 +42,11 @@ namespace evrenia.Tests
         }
 
         [Fact]
-        public void StaffIsAddedFoundInTheListAndEditedKeepingTheirPassword()
+        public void StaffIsAddedFoundInTheListAndEditedKeepingTheirPasswordAndSignsInToYgMain()
         {
             Ui.Run(() =>
             {
-                string phone = Session.NewPhone();
-                Form main = Shop(phone);
+                Form main = Session.NewShop(out string phone);
                 AddStaff(main, "007", "张三", "技师", "s1");
                 Ui.When<StaffInfoForm>(list =>
                 {
@@ -69,9 +58,7 @@ namespace evrenia.Tests
                         Assert.True(Ui.Get<TextBox>(f, "AAA202").ReadOnly);
                         FillStaff(f, null, "张三丰", "前台", "");
                     });
-                    grid.CurrentCell = grid.Rows[0].Cells["Aa02U"];
-                    typeof(StaffInfoForm).GetMethod("aa02DataGrid_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(list, new object[] { grid, new DataGridViewCellEventArgs(0, 0) });
+                    Ui.ClickCell(grid, 0, "Aa02U");
                     grid = Query(list, "三丰");
                     Assert.Equal("007", grid.Rows[0].Cells["AAA202"].Value);
                     Assert.Equal("前台", grid.Rows[0].Cells["AAA205"].Value);
@@ -81,22 +68,8 @@ namespace evrenia.Tests
                 main.Dispose();
                 // The password box was left empty, so the old password still signs in.
                 Form yg = Session.Login("rb_Staff", phone, "s1", staff: "007");
-                Assert.StartsWith("登录工号：[007]  名称：[张三丰]", Ui.Get<Label>(yg, "label1").Text);
-            });
-        }
-
-        [Fact]
-        public void AddedStaffSignsInToYgMain()
-        {
-            Ui.Run(() =>
-            {
-                string phone = Session.NewPhone();
-                Form main = Shop(phone);
-                AddStaff(main, "101", "李四", "技师", "staffpw");
-                main.Dispose();
-                Form yg = Session.Login("rb_Staff", phone, "staffpw", staff: "101");
                 Assert.IsType<YgMain>(yg);
-                Assert.StartsWith("登录工号：[101]  名称：[李四]", Ui.Get<Label>(yg, "label1").Text);
+                Assert.StartsWith("登录工号：[007]  名称：[张三丰]", Ui.Get<Label>(yg, "label1").Text);
             });
         }
 
@@ -105,7 +78,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop(Session.NewPhone());
+                Form main = Session.NewShop();
                 AddStaff(main, "1", "王五", "", "p");
                 bool open = false;
                 Ui.When<StaffInfoForm>(list =>
@@ -128,7 +101,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop(Session.NewPhone());
+                Form main = Session.NewShop();
                 AddStaff(main, "2", "", "", "p");
                 Assert.Equal(new[] { "请输入员工姓名" }, Ui.Messages);
             });
@@ -139,8 +112,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                string phone = Session.NewPhone();
-                Form main = Shop(phone, "旧名车行");
+                Form main = Session.NewShop(out string phone, "旧名车行");
                 Ui.When<UserInfoForm>(f =>
                 {
                     Assert.Equal(phone, Ui.Get<TextBox>(f, "AAA002").Text);
@@ -161,8 +133,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                string phone = Session.NewPhone();
-                Form main = Shop(phone, password: "old");
+                Form main = Session.NewShop(out string phone, password: "old");
                 bool open = false;
                 Ui.When<ChangePasswordForm>(f =>
                 {

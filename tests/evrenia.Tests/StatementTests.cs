@@ -2,15 +2,11 @@ using App.From.Maintenance.Posted;
 using evrenia.From.xlc.x02.dzd01;
 using evrenia.Report.dzd1;
 using evrenia.Report.dzd2;
-using evrenia.tools;
-using evrenia.WebApi.aa;
 using evrenia.WebApi.ab;
 using evrenia.WebApi.af;
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static evrenia.Database;
@@ -27,51 +23,26 @@ namespace evrenia.Tests
     [Collection("server")]
     public class StatementTests
     {
-        private static string Request(Dictionary<string, object> values)
-        {
-            values["AAA001"] = UserLogin.AAA001;
-            values["check"] = UserLogin.getCheck();
-            return JsonDTB.SerializeDictionaryToJsonString(values);
-        }
-
-        /// <summary>The result row of a write that succeeded.</summary>
-        private static DataRow Saved(List<DataTable> answer)
-        {
-            Assert.Equal("0", answer[0].Rows[0]["code"].ToString());
-            Assert.Equal("NOERROR", answer[1].Rows[0]["codes"].ToString());
-            return answer[1].Rows[0];
-        }
-
         /// <summary>
         /// Registers and signs in a shop with a staff member 001 张师傅 (password pw2), the payment
         /// kind 现金 and the customers 王五 and 赵六; returns Main, no message yet.
         /// </summary>
         private static Form Shop(out string phone)
         {
-            phone = Session.NewPhone();
-            Session.Login("rb_Shop", phone, "pw1", shopName: "测试车行", button: "but_Register");
-            Form main = Session.Login("rb_Shop", phone, "pw1");
-            Saved(Aa02Api.ab02_Insert(Request(new Dictionary<string, object> { { "AAA202", "001" }, { "AAA203", "张师傅" }, { "AAA204", "pw2" }, { "AAA205", "前台" } })));
-            Saved(Ab07Api.ab07_Insert(Request(new Dictionary<string, object> { { "AAB703", "现金" }, { "AAB704", "测试车行" }, { "AAB705", "0001" } })));
+            Form main = Session.NewShop(out phone);
+            Session.Staff("001", "张师傅", "pw2", "前台");
+            Session.PaymentKind("现金", "测试车行", "0001");
             foreach (string name in new[] { "王五", "赵六" })
             {
-                Saved(Ab03Api.ab03_Insert(Request(new Dictionary<string, object> { { "AAB303", name }, { "AAB304", name }, { "AAB305", "13800000000" } })));
+                Session.Customer(name, name, "13800000000");
             }
-            Ui.Messages.Clear();
             return main;
-        }
-
-        private static Form Shop()
-        {
-            string phone;
-            return Shop(out phone);
         }
 
         /// <summary>The customer number of a customer of the shop.</summary>
         private static string Customer(string name)
         {
-            List<DataTable> answer = Ab03Api.ab03_QueryByAAA001(Request(new Dictionary<string, object>()));
-            return answer[1].Rows.Cast<DataRow>().First(r => r["AAB303"].ToString() == name)["AAB302"].ToString();
+            return Session.Call(Ab03Api.ab03_QueryByAAA001).Rows.Cast<DataRow>().First(r => r["AAB303"].ToString() == name)["AAB302"].ToString();
         }
 
         /// <summary>
@@ -80,19 +51,12 @@ namespace evrenia.Tests
         /// </summary>
         private static string Completed(string customer, string vehicle, string plate, string labour)
         {
-            string number = Saved(Af01Api.af01_Jcdj(Request(new Dictionary<string, object>
-            {
-                { "AAF002", null }, { "AAF003", vehicle }, { "AAF004", plate }, { "AAF005", "VIN" + vehicle },
-                { "AAF006", UserLogin.AAA004 }, { "AAF007", DateTime.Now.ToString("yyyy-MM-dd") }, { "AAF008", "1000" }, { "AAF010", "保养" },
-                { "AAF011", Customer(customer) }, { "AAF012", customer }, { "AAF013", customer }, { "AAF014", "13800000000" },
-                { "AAF016", "001" }, { "AAF017", "张师傅" }, { "AAF018", customer }, { "AAF019", null }, { "AAF024", "轿车" },
-            })))["AAF002"].ToString();
-            var item = new Dictionary<string, string>
-            {
-                { "AAA001", UserLogin.AAA001 }, { "AAF002", number }, { "AAW002", "W00001" }, { "AAW003", "保养" }, { "AAW004", "1" }, { "AAW005", labour },
-            };
-            Saved(Af01Api.af01_TjxmS(Request(new Dictionary<string, object> { { "AAF002", number }, { "aw01", new List<Dictionary<string, string>> { item } } })));
-            Saved(Af01Api.af01_3WcxlS(Request(new Dictionary<string, object> { { "AAF002", number } })));
+            string number = Session.Write(Af01Api.af01_Jcdj, "AAF002", null, "AAF003", vehicle, "AAF004", plate, "AAF005", "VIN" + vehicle,
+                "AAF006", UserLogin.AAA004, "AAF007", DateTime.Now.ToString("yyyy-MM-dd"), "AAF008", "1000", "AAF010", "保养",
+                "AAF011", Customer(customer), "AAF012", customer, "AAF013", customer, "AAF014", "13800000000",
+                "AAF016", "001", "AAF017", "张师傅", "AAF018", customer, "AAF019", null, "AAF024", "轿车")["AAF002"].ToString();
+            Session.AddItem(number, "W00001", "保养", "1", labour);
+            Session.Complete(number);
             return number;
         }
 
@@ -106,7 +70,7 @@ namespace evrenia.Tests
                     Ui.Set(pickup, "AAF026", "王五");
                     Ui.Click(pickup, "but_gz");
                 });
-                ClickCell(Orders(list, number), "af01DataGrid", 0, "af01_4JcgzS");
+                Ui.ClickCell(Ui.Orders(list, number), 0, "af01_4JcgzS");
             });
             Ui.Menu(main, "af01_3WcxlQToolStripMenuItem");
         }
@@ -119,44 +83,9 @@ namespace evrenia.Tests
             return number;
         }
 
-        private static void Invoke(Form form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
-        }
-
-        /// <summary>Makes the cell current and runs the form's CellContentClick handler for it, as a click does.</summary>
-        private static void ClickCell(Form form, string gridName, int row, string column)
-        {
-            DataGridView grid = Ui.Get<DataGridView>(form, gridName);
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            Invoke(form, gridName + "_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
-            Ui.Pump();
-        }
-
-        /// <summary>Chooses the entry shown as display in the combo box, as a user's pick commits it.</summary>
-        private static void Pick(Form form, string comboName, string display)
-        {
-            ComboBox box = Ui.Get<ComboBox>(form, comboName);
-            box.SelectedIndex = box.FindStringExact(display);
-            Invoke(form, comboName + "_SelectionChangeCommitted", box, EventArgs.Empty);
-        }
-
-        private static string Cell(Form form, string gridName, int row, string column)
-        {
-            return Ui.Get<DataGridView>(form, gridName).Rows[row].Cells[column].Value.ToString();
-        }
-
         private static int Rows(Form form, string gridName)
         {
             return Ui.Get<DataGridView>(form, gridName).Rows.Count;
-        }
-
-        /// <summary>Queries an order list of either tree for one order number and returns the list.</summary>
-        private static Form Orders(Form list, string number)
-        {
-            Ui.Set(list, "Q_AAF002", number);
-            Ui.Click(list, "but_af01Query");
-            return list;
         }
 
         /// <summary>In an open unsettled list of either tree: 新增对账单 for the customer, as of today; returns the message shown.</summary>
@@ -165,7 +94,7 @@ namespace evrenia.Tests
             Ui.Messages.Clear();
             Ui.When<T>(dialog =>
             {
-                Pick(dialog, "Ab03_ComboBox", customer);
+                Ui.Pick(dialog, "Ab03_ComboBox", customer);
                 Ui.Click(dialog, "but_scdz");
             });
             Ui.Click(list, "but_new");
@@ -177,8 +106,8 @@ namespace evrenia.Tests
         {
             Ui.Set(dialog, "in_SSK005", amount);
             Ui.Set(dialog, "in_SSK006", discount);
-            Pick(dialog, "Aa02_ComboBox", "张师傅");
-            Pick(dialog, "Ab07_ComboBox", "现金");
+            Ui.Pick(dialog, "Aa02_ComboBox", "张师傅");
+            Ui.Pick(dialog, "Ab07_ComboBox", "现金");
             Ui.Click(dialog, "but_Save");
         }
 
@@ -187,7 +116,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Shop(out _);
                 PickedUp(main, "王五", "V1", "京A00001", "100");
                 PickedUp(main, "王五", "V2", "京A00002", "200");
                 PickedUp(main, "赵六", "V3", "京A00003", "400");
@@ -197,16 +126,16 @@ namespace evrenia.Tests
                     Assert.Contains("生成成功", NewStatement<Dzd01_new>(list, "王五"));
                     Ui.Click(list, "but_Query");
                     Assert.Equal(1, Rows(list, "dzd01DataGrid"));
-                    Assert.Equal("王五", Cell(list, "dzd01DataGrid", 0, "DZD005"));
-                    Assert.Equal("300.00", Cell(list, "dzd01DataGrid", 0, "DZD011"));
-                    Assert.Equal("300.00", Cell(list, "dzd01DataGrid", 0, "DZD016"));
-                    Assert.Equal("未结算", Cell(list, "dzd01DataGrid", 0, "DZD013"));
+                    Assert.Equal("王五", Ui.Cell(list, "dzd01DataGrid", 0, "DZD005"));
+                    Assert.Equal("300.00", Ui.Cell(list, "dzd01DataGrid", 0, "DZD011"));
+                    Assert.Equal("300.00", Ui.Cell(list, "dzd01DataGrid", 0, "DZD016"));
+                    Assert.Equal("未结算", Ui.Cell(list, "dzd01DataGrid", 0, "DZD013"));
                     Ui.When<Dzd01_print>(print =>
                     {
                         Assert.Equal(new[] { "京A00001", "京A00002" },
                             Ui.Get<DataGridView>(print, "af01DataGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["AAF004"].Value.ToString()).ToArray());
                     });
-                    ClickCell(list, "dzd01DataGrid", 0, "Dzd01_print");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "Dzd01_print");
                 });
                 Ui.Menu(main, "dzd01_WjsQToolStripMenuItem");
             });
@@ -217,26 +146,26 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Shop(out _);
                 string order = PickedUp(main, "王五", "V1", "京A00001", "300");
                 Ui.When<UnsettledStatementQueryForm>(list =>
                 {
                     NewStatement<Dzd01_new>(list, "王五");
                     Ui.Click(list, "but_Query");
                     Ui.When<Receipts.PaymentDetails.ReceiptDetailForm>(dialog => Receive(dialog, "100", "0"));
-                    ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
                     Assert.Contains("收款成功！", Ui.Messages);
                     Ui.Click(list, "but_Query");
-                    Assert.Equal("200.00", Cell(list, "dzd01DataGrid", 0, "DZD016"));
-                    Assert.Equal("100.00", Cell(list, "dzd01DataGrid", 0, "DZD017"));
-                    Assert.Equal("部分结算", Cell(list, "dzd01DataGrid", 0, "DZD013"));
+                    Assert.Equal("200.00", Ui.Cell(list, "dzd01DataGrid", 0, "DZD016"));
+                    Assert.Equal("100.00", Ui.Cell(list, "dzd01DataGrid", 0, "DZD017"));
+                    Assert.Equal("部分结算", Ui.Cell(list, "dzd01DataGrid", 0, "DZD013"));
                     Ui.When<Receipts.PaymentDetails.ReceiptDetailForm>(dialog =>
                     {
                         Assert.Equal(1, Rows(dialog, "sk01DataGrid"));
                         Receive(dialog, "190", "10");
                         Assert.Equal(2, Rows(dialog, "sk01DataGrid"));
                     });
-                    ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
                     Ui.Click(list, "but_Query");
                     Assert.Equal(0, Rows(list, "dzd01DataGrid"));
                 });
@@ -244,16 +173,16 @@ namespace evrenia.Tests
                 Ui.When<Dzd01_AllQ>(all =>
                 {
                     Ui.Click(all, "but_Query");
-                    Assert.Equal("已结算", Cell(all, "dzd01DataGrid", 0, "DZD013"));
-                    Assert.Equal("0.00", Cell(all, "dzd01DataGrid", 0, "DZD016"));
-                    Assert.Equal("290.00", Cell(all, "dzd01DataGrid", 0, "DZD017"));
-                    Assert.Equal("10.00", Cell(all, "dzd01DataGrid", 0, "DZD018"));
+                    Assert.Equal("已结算", Ui.Cell(all, "dzd01DataGrid", 0, "DZD013"));
+                    Assert.Equal("0.00", Ui.Cell(all, "dzd01DataGrid", 0, "DZD016"));
+                    Assert.Equal("290.00", Ui.Cell(all, "dzd01DataGrid", 0, "DZD017"));
+                    Assert.Equal("10.00", Ui.Cell(all, "dzd01DataGrid", 0, "DZD018"));
                 });
                 Ui.Menu(main, "dzd01_AllQtoolStripMenuItem");
                 Ui.When<Af01_AllQ>(orders =>
                 {
-                    Orders(orders, order);
-                    Assert.Equal("已结算", Cell(orders, "af01DataGrid", 0, "AAF021"));
+                    Ui.Orders(orders, order);
+                    Assert.Equal("已结算", Ui.Cell(orders, "af01DataGrid", 0, "AAF021"));
                 });
                 Ui.Menu(main, "af01_AllQToolStripMenuItem");
             });
@@ -264,8 +193,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                string phone;
-                Form main = Shop(out phone);
+                Form main = Shop(out string phone);
                 PickedUp(main, "王五", "V1", "京A00001", "150");
                 main.Dispose();
                 Form staff = Session.Login("rb_Staff", phone, "pw2", staff: "001");
@@ -276,10 +204,10 @@ namespace evrenia.Tests
                     Ui.When<Receipts.Detail.ReceiptDetailForm2>(dialog =>
                     {
                         Ui.Set(dialog, "in_SSK005", "150");
-                        Pick(dialog, "Ab07_ComboBox", "现金");
+                        Ui.Pick(dialog, "Ab07_ComboBox", "现金");
                         Ui.Click(dialog, "but_Save");
                     });
-                    ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
                     Ui.Click(list, "but_Query");
                     Assert.Equal(0, Rows(list, "dzd01DataGrid"));
                 });
@@ -287,13 +215,13 @@ namespace evrenia.Tests
                 Ui.When<Yg.Dzd01_AllQ>(all =>
                 {
                     Ui.Click(all, "but_Query");
-                    Assert.Equal("已结算", Cell(all, "dzd01DataGrid", 0, "DZD013"));
+                    Assert.Equal("已结算", Ui.Cell(all, "dzd01DataGrid", 0, "DZD013"));
                     Ui.When<Receipts.Detail.ReceiptDetailForm>(detail =>
                     {
-                        Assert.Equal("张师傅", Cell(detail, "sk01DataGrid", 0, "SSK003"));
-                        Assert.Equal("150.00", Cell(detail, "sk01DataGrid", 0, "SSK005"));
+                        Assert.Equal("张师傅", Ui.Cell(detail, "sk01DataGrid", 0, "SSK003"));
+                        Assert.Equal("150.00", Ui.Cell(detail, "sk01DataGrid", 0, "SSK005"));
                     });
-                    ClickCell(all, "dzd01DataGrid", 0, "detial");
+                    Ui.ClickCell(all, "dzd01DataGrid", 0, "detial");
                 });
                 Ui.Menu(staff, "dzd01_AllQtoolStripMenuItem");
             });
@@ -304,19 +232,19 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Shop(out _);
                 PickedUp(main, "王五", "V1", "京A00001", "100");
                 Ui.When<UnsettledStatementQueryForm>(list =>
                 {
                     NewStatement<Dzd01_new>(list, "王五");
                     Assert.Equal("该客户没有已提车未结算的维修单！", NewStatement<Dzd01_new>(list, "王五"));
                     Ui.Click(list, "but_Query");
-                    ClickCell(list, "dzd01DataGrid", 0, "dzd01_Cancel");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "dzd01_Cancel");
                     Assert.Contains("已撤销", string.Join("|", Ui.Messages));
                     Assert.Equal(0, Rows(list, "dzd01DataGrid"));
                     Assert.Contains("生成成功", NewStatement<Dzd01_new>(list, "王五"));
                     Ui.Click(list, "but_Query");
-                    Assert.Equal("100.00", Cell(list, "dzd01DataGrid", 0, "DZD011"));
+                    Assert.Equal("100.00", Ui.Cell(list, "dzd01DataGrid", 0, "DZD011"));
                 });
                 Ui.Menu(main, "dzd01_WjsQToolStripMenuItem");
             });
@@ -327,17 +255,17 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Shop(out _);
                 PickedUp(main, "王五", "V1", "京A00001", "100");
                 Ui.When<UnsettledStatementQueryForm>(list =>
                 {
                     NewStatement<Dzd01_new>(list, "王五");
                     Ui.Click(list, "but_Query");
                     Ui.When<Receipts.PaymentDetails.ReceiptDetailForm>(dialog => Receive(dialog, "50", "0"));
-                    ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
                     Ui.Click(list, "but_Query");
-                    string number = Cell(list, "dzd01DataGrid", 0, "DZD002");
-                    ClickCell(list, "dzd01DataGrid", 0, "dzd01_Cancel");
+                    string number = Ui.Cell(list, "dzd01DataGrid", 0, "DZD002");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "dzd01_Cancel");
                     Assert.Contains("对账单" + number + "已有收款，不能撤销！", Ui.Messages);
                     Assert.Equal(1, Rows(list, "dzd01DataGrid"));
                 });
@@ -350,38 +278,38 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Shop(out _);
                 string order = Completed("王五", "V1", "京A00001", "260");
                 Ui.When<CompleteRepairForm>(list =>
                 {
-                    Orders(list, order);
+                    Ui.Orders(list, order);
                     Ui.When<Dzd01_insertByAAF002>(settle =>
                     {
                         Assert.Equal("260.00", Ui.Get<TextBox>(settle, "SSK005").Text);
-                        Pick(settle, "Aa02_ComboBox", "张师傅");
-                        Pick(settle, "Ab07_ComboBox", "现金");
+                        Ui.Pick(settle, "Aa02_ComboBox", "张师傅");
+                        Ui.Pick(settle, "Ab07_ComboBox", "现金");
                         Ui.Set(settle, "AAF026", "王五");
                         Ui.Click(settle, "but_js");
                         Assert.Contains("结算成功", Ui.Messages.Last());
                     });
-                    ClickCell(list, "af01DataGrid", 0, "Dzd01_insertByAAF002");
+                    Ui.ClickCell(list, "af01DataGrid", 0, "Dzd01_insertByAAF002");
                     Assert.Equal(0, Rows(list, "af01DataGrid"));
                 });
                 Ui.Menu(main, "af01_3WcxlQToolStripMenuItem");
                 Ui.When<Dzd01_AllQ>(all =>
                 {
                     Ui.Click(all, "but_Query");
-                    Assert.Equal("已结算", Cell(all, "dzd01DataGrid", 0, "DZD013"));
-                    Assert.Equal("260.00", Cell(all, "dzd01DataGrid", 0, "DZD017"));
-                    Ui.When<Receipts.PaymentDetails.PaymentDetailForm>(detail => Assert.Equal("张师傅", Cell(detail, "sk01DataGrid", 0, "SSK003")));
-                    ClickCell(all, "dzd01DataGrid", 0, "detial");
+                    Assert.Equal("已结算", Ui.Cell(all, "dzd01DataGrid", 0, "DZD013"));
+                    Assert.Equal("260.00", Ui.Cell(all, "dzd01DataGrid", 0, "DZD017"));
+                    Ui.When<Receipts.PaymentDetails.PaymentDetailForm>(detail => Assert.Equal("张师傅", Ui.Cell(detail, "sk01DataGrid", 0, "SSK003")));
+                    Ui.ClickCell(all, "dzd01DataGrid", 0, "detial");
                 });
                 Ui.Menu(main, "dzd01_AllQtoolStripMenuItem");
                 Ui.When<Af01_AllQ>(orders =>
                 {
-                    Orders(orders, order);
-                    Assert.Equal("已结算", Cell(orders, "af01DataGrid", 0, "AAF021"));
-                    Assert.NotEqual("", Cell(orders, "af01DataGrid", 0, "AAF025"));
+                    Ui.Orders(orders, order);
+                    Assert.Equal("已结算", Ui.Cell(orders, "af01DataGrid", 0, "AAF021"));
+                    Assert.NotEqual("", Ui.Cell(orders, "af01DataGrid", 0, "AAF025"));
                 });
                 Ui.Menu(main, "af01_AllQToolStripMenuItem");
             });
@@ -392,20 +320,20 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Shop(out _);
                 string order = PickedUp(main, "王五", "V1", "京A00001", "80");
                 Ui.When<UnsettledRepairForm>(list =>
                 {
-                    Orders(list, order);
+                    Ui.Orders(list, order);
                     Ui.When<Dzd01_insertByAAF002_js>(settle =>
                     {
                         Assert.Equal("王五", Ui.Get<TextBox>(settle, "AAF026").Text);
-                        Pick(settle, "Aa02_ComboBox", "张师傅");
-                        Pick(settle, "Ab07_ComboBox", "现金");
+                        Ui.Pick(settle, "Aa02_ComboBox", "张师傅");
+                        Ui.Pick(settle, "Ab07_ComboBox", "现金");
                         Ui.Click(settle, "but_js");
                         Assert.Contains("结算成功", Ui.Messages.Last());
                     });
-                    ClickCell(list, "af01DataGrid", 0, "Dzd01_insertByAAF002_js");
+                    Ui.ClickCell(list, "af01DataGrid", 0, "Dzd01_insertByAAF002_js");
                     Assert.Equal(0, Rows(list, "af01DataGrid"));
                 });
                 Ui.Menu(main, "af01_4YjcWjsQToolStripMenuItem");
@@ -417,23 +345,22 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                string phone;
-                Form main = Shop(out phone);
+                Form main = Shop(out string phone);
                 string order = Completed("王五", "V1", "京A00001", "90");
                 main.Dispose();
                 Form staff = Session.Login("rb_Staff", phone, "pw2", staff: "001");
                 Ui.When<Garage.RepairCompletionForm>(list =>
                 {
-                    Orders(list, order);
+                    Ui.Orders(list, order);
                     Ui.When<Yg.Dzd01_insertByAAF002>(settle =>
                     {
                         Assert.Equal("张师傅", Ui.Get<TextBox>(settle, "SSK003").Text);
-                        Pick(settle, "Ab07_ComboBox", "现金");
+                        Ui.Pick(settle, "Ab07_ComboBox", "现金");
                         Ui.Set(settle, "AAF026", "王五");
                         Ui.Click(settle, "but_js");
                         Assert.Contains("结算成功", Ui.Messages.Last());
                     });
-                    ClickCell(list, "af01DataGrid", 0, "Dzd01_insertByAAF002");
+                    Ui.ClickCell(list, "af01DataGrid", 0, "Dzd01_insertByAAF002");
                     Assert.Equal(0, Rows(list, "af01DataGrid"));
                 });
                 Ui.Menu(staff, "af01_3WcxlQToolStripMenuItem");
@@ -445,7 +372,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Shop(out _);
                 string first = PickedUp(main, "王五", "V1", "京A00001", "100");
                 string second = PickedUp(main, "王五", "V2", "京A00002", "200");
                 Ui.When<UnsettledStatementQueryForm>(list =>
@@ -453,7 +380,7 @@ namespace evrenia.Tests
                     NewStatement<Dzd01_new>(list, "王五");
                     Ui.Click(list, "but_Query");
                     Ui.When<Receipts.PaymentDetails.ReceiptDetailForm>(dialog => Receive(dialog, "120", "0"));
-                    ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
                     Ui.Click(list, "but_Query");
                     Ui.When<Dzd01_print>(print =>
                     {
@@ -461,19 +388,19 @@ namespace evrenia.Tests
                         {
                             Assert.Equal(new[] { first, second },
                                 Ui.Get<DataGridView>(report, "DataSetAf01").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["AAF002"].Value.ToString()).ToArray());
-                            Assert.Equal("300.00", Cell(report, "DataSetDzd01", 0, "DZD011"));
+                            Assert.Equal("300.00", Ui.Cell(report, "DataSetDzd01", 0, "DZD011"));
                             Assert.Equal(1, Rows(report, "DataSetSk01"));
-                            Assert.Equal("120.00", Cell(report, "DataSetSk01", 0, "SSK005"));
+                            Assert.Equal("120.00", Ui.Cell(report, "DataSetSk01", 0, "SSK005"));
                         });
                         Ui.Click(print, "but_print1");
                         Ui.When<StatementDetailReport>(report =>
                         {
                             Assert.Equal(1, Rows(report, "DataSetAf01"));
-                            Assert.Equal(second, Cell(report, "DataSetAf01", 0, "AAF002"));
+                            Assert.Equal(second, Ui.Cell(report, "DataSetAf01", 0, "AAF002"));
                         });
-                        ClickCell(print, "af01DataGrid", 1, "print");
+                        Ui.ClickCell(print, "af01DataGrid", 1, "print");
                     });
-                    ClickCell(list, "dzd01DataGrid", 0, "Dzd01_print");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "Dzd01_print");
                 });
                 Ui.Menu(main, "dzd01_WjsQToolStripMenuItem");
             });
@@ -484,7 +411,7 @@ namespace evrenia.Tests
         {
             Ui.Run(() =>
             {
-                Form main = Shop();
+                Form main = Shop(out _);
                 PickedUp(main, "王五", "V1", "京A00001", "100");
                 Ui.When<UnsettledStatementQueryForm>(list =>
                 {
@@ -495,13 +422,13 @@ namespace evrenia.Tests
                     Ui.Click(list, "but_Query");
                     Ui.When<Receipts.PaymentDetails.ReceiptDetailForm>(dialog =>
                     {
-                        Pick(dialog, "Aa02_ComboBox", "张师傅");
-                        Pick(dialog, "Ab07_ComboBox", "现金");
+                        Ui.Pick(dialog, "Aa02_ComboBox", "张师傅");
+                        Ui.Pick(dialog, "Ab07_ComboBox", "现金");
                         Ui.Click(dialog, "but_Save");
                         Assert.Equal("请输入实收金额！", Ui.Messages.Last());
                         Assert.Equal(0, Rows(dialog, "sk01DataGrid"));
                     });
-                    ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
+                    Ui.ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
                 });
                 Ui.Menu(main, "dzd01_WjsQToolStripMenuItem");
             });

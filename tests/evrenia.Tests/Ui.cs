@@ -1,3 +1,4 @@
+using evrenia.From.Stock.Parts;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -186,6 +187,106 @@ namespace evrenia.Tests
                 .SelectMany(top => top.DropDownItems.OfType<ToolStripItem>()).First(i => i.Name == name);
             item.PerformClick();
             Pump();
+        }
+
+        /// <summary>Calls a handler of the form (private or not) by its name, as the event it is wired to would.</summary>
+        public static void Call(Control form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+
+        /// <summary>
+        /// Clicks the button cell of a grid row as a person does: makes the cell current (the forms
+        /// read CurrentRow) and runs the form's handler of the grid's CellContentClick, by default
+        /// the grid's name + "_CellContentClick".
+        /// </summary>
+        public static void ClickCell(DataGridView grid, int row, string column, string handler = null)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            Call(grid.FindForm(), handler ?? grid.Name + "_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
+            Pump();
+        }
+
+        /// <summary>Clicks the button cell of a row of the form's grid with that name; see the other ClickCell.</summary>
+        public static void ClickCell(Form form, string gridName, int row, string column, string handler = null)
+        {
+            ClickCell(Get<DataGridView>(form, gridName), row, column, handler);
+        }
+
+        /// <summary>The index of the first row of the grid whose column holds the value.</summary>
+        public static int RowOf(Form form, string gridName, string column, string value)
+        {
+            return Get<DataGridView>(form, gridName).Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Index;
+        }
+
+        /// <summary>The text of a grid cell.</summary>
+        public static string Cell(DataGridView grid, int row, string column)
+        {
+            return Convert.ToString(grid.Rows[row].Cells[column].Value);
+        }
+
+        public static string Cell(Form form, string gridName, int row, string column)
+        {
+            return Cell(Get<DataGridView>(form, gridName), row, column);
+        }
+
+        /// <summary>The texts of a grid column, row by row, without the new row of a grid that adds rows.</summary>
+        public static List<string> Column(Form form, string gridName, string column)
+        {
+            return Get<DataGridView>(form, gridName).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
+        }
+
+        /// <summary>Picks the entry of the combo box with that index and commits it, as the user does (SelectionChangeCommitted is raised).</summary>
+        public static void Pick(ComboBox combo, int index)
+        {
+            combo.SelectedIndex = index;
+            Commit(combo);
+        }
+
+        /// <summary>Picks the entry of the form's combo box shown as that text and commits it.</summary>
+        public static void Pick(Form form, string comboName, string text)
+        {
+            ComboBox combo = Get<ComboBox>(form, comboName);
+            Pick(combo, combo.FindStringExact(text));
+        }
+
+        /// <summary>Picks the entry of the form's combo box whose value is that and commits it.</summary>
+        public static void PickValue(Form form, string comboName, string value)
+        {
+            ComboBox combo = Get<ComboBox>(form, comboName);
+            combo.SelectedValue = value;
+            Commit(combo);
+        }
+
+        private static void Commit(ComboBox combo)
+        {
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Queries a repair order list (either tree) for one order number; returns its grid.</summary>
+        public static DataGridView Orders(Form list, string number)
+        {
+            Set(list, "Q_AAF002", number);
+            Click(list, "but_af01Query");
+            return Get<DataGridView>(list, "af01DataGrid");
+        }
+
+        /// <summary>The quantity of the part in each warehouse, by warehouse name, that 库存查询 of the main window shows.</summary>
+        public static Dictionary<string, string> Stock(Form main, string part)
+        {
+            var stock = new Dictionary<string, string>();
+            When<StockQueryForm>(f =>
+            {
+                Set(f, "Q_AAB203", part);
+                Click(f, "but_Query");
+                foreach (DataGridViewRow row in Get<DataGridView>(f, "kc01DataGrid").Rows)
+                {
+                    stock[row.Cells["AAB603"].Value.ToString()] = row.Cells["KKC004"].Value.ToString();
+                }
+            });
+            Menu(main, "Kc01Q_ToolStripMenuItem");
+            return stock;
         }
 
         /// <summary>Pumps messages for a while, so that Load handlers and timers run.</summary>

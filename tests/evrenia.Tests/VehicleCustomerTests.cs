@@ -2,9 +2,8 @@ using App.From.Fleet.BasicInformation.Maintenance;
 using App.From.Fleet.BasicInformation.Vehicle;
 using Client.From.Customer.BasicInformation.Customers;
 using evrenia.From;
-using evrenia.From.xlc.BasicInformation.aa02;
+using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using CustomerVehicleForm = Client.From.Customer.BasicInformation.Customers.CustomerVehicleForm;
@@ -15,20 +14,6 @@ namespace evrenia.Tests
     [Collection("server")]
     public class VehicleCustomerTests
     {
-        /// <summary>Clicks the cell of a grid's button column the way the form reads it (CurrentRow).</summary>
-        private static void ClickCell(Form form, string gridName, int row, string column)
-        {
-            DataGridView grid = Ui.Get<DataGridView>(form, gridName);
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            MethodInfo handler = form.GetType().GetMethod(gridName + "_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            handler.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
-        private static string[] Column(Form form, string gridName, string column)
-        {
-            return Ui.Get<DataGridView>(form, gridName).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value?.ToString()).ToArray();
-        }
-
         /// <summary>Registers a vehicle through the registration window that the button opens.</summary>
         private static void Register(Form owner, string button, string plate, string model = "轿车")
         {
@@ -52,7 +37,6 @@ namespace evrenia.Tests
         private static void InVehicleList(System.Action<VehicleQueryForm> act)
         {
             Form main = Session.NewShop();
-            Ui.Messages.Clear();
             Ui.When(act);
             Ui.Menu(main, "Ab01SToolStripMenuItem");
         }
@@ -60,13 +44,13 @@ namespace evrenia.Tests
         [Fact]
         public void RegisteredVehiclesAreFoundByPlate()
         {
-            string[] plates = null;
+            List<string> plates = null;
             Ui.Run(() => InVehicleList(f =>
             {
                 Register(f, "but_AddAb01", "京A11111");
                 Register(f, "but_AddAb01", "京B22222");
                 Query(f, "Q_AAB003", "B22", "but_ab01Query");
-                plates = Column(f, "ab01DataGrid", "AAB003");
+                plates = Ui.Column(f, "ab01DataGrid", "AAB003");
             }));
             Assert.Equal(new[] { "京B22222" }, plates);
             Assert.Equal(new[] { "登记成功", "登记成功", "查询完成！" }, Ui.Messages);
@@ -75,7 +59,7 @@ namespace evrenia.Tests
         [Fact]
         public void EditedVehicleIsListedWithItsNewPlateAndModel()
         {
-            string[] models = null;
+            List<string> models = null;
             Ui.Run(() => InVehicleList(f =>
             {
                 Register(f, "but_AddAb01", "沪C33333");
@@ -86,9 +70,9 @@ namespace evrenia.Tests
                     Ui.Set(edit, "AAB008", "SUV");
                     Ui.Click(edit, "but_OK");
                 });
-                ClickCell(f, "ab01DataGrid", 0, "Ab01U");
+                Ui.ClickCell(f, "ab01DataGrid", 0, "Ab01U");
                 Query(f, "Q_AAB003", "C44444", "but_ab01Query");
-                models = Column(f, "ab01DataGrid", "AAB008");
+                models = Ui.Column(f, "ab01DataGrid", "AAB008");
             }));
             Assert.Equal(new[] { "SUV" }, models);
             Assert.Contains("修改成功", Ui.Messages);
@@ -97,7 +81,7 @@ namespace evrenia.Tests
         [Fact]
         public void ReminderIsAddedAndListed()
         {
-            string[] reminders = null;
+            List<string> reminders = null;
             Ui.Run(() => InVehicleList(f =>
             {
                 Register(f, "but_AddAb01", "粤D55555");
@@ -106,9 +90,9 @@ namespace evrenia.Tests
                 {
                     Ui.Set(r, "AAB804", "更换机油");
                     Ui.Click(r, "but_Save");
-                    reminders = Column(r, "ab08DataGrid", "GAAB804");
+                    reminders = Ui.Column(r, "ab08DataGrid", "GAAB804");
                 });
-                ClickCell(f, "ab01DataGrid", 0, "Ab08QS");
+                Ui.ClickCell(f, "ab01DataGrid", 0, "Ab08QS");
             }));
             Assert.Equal(new[] { "更换机油" }, reminders);
             Assert.Contains("保存成功", Ui.Messages);
@@ -137,12 +121,11 @@ namespace evrenia.Tests
         [Fact]
         public void CustomerIsAddedAndAVehicleLinkedAndUnlinked()
         {
-            string[] linked = null, unlinkedAfterRemove = null;
+            List<string> linked = null, unlinkedAfterRemove = null;
             int linkedAfterRemove = -1;
             Ui.Run(() =>
             {
                 Form main = Session.NewShop();
-                Ui.Messages.Clear();
                 Ui.When<CustomerQueryForm>(f =>
                 {
                     Ui.When<CustomerEditForm>(c =>
@@ -160,13 +143,13 @@ namespace evrenia.Tests
                         // What 查询 runs: the window's Load pumps messages inside its own query, so
                         // it can be handed over while that button is still disabled.
                         v.ab01_wQuery();
-                        ClickCell(v, "ab01wDataGrid", 0, "add");
-                        linked = Column(v, "ab01yDataGrid", "YAAB003");
-                        ClickCell(v, "ab01yDataGrid", 0, "remove");
-                        linkedAfterRemove = Column(v, "ab01yDataGrid", "YAAB003").Length;
-                        unlinkedAfterRemove = Column(v, "ab01wDataGrid", "WAAB003");
+                        Ui.ClickCell(v, "ab01wDataGrid", 0, "add");
+                        linked = Ui.Column(v, "ab01yDataGrid", "YAAB003");
+                        Ui.ClickCell(v, "ab01yDataGrid", 0, "remove");
+                        linkedAfterRemove = Ui.Column(v, "ab01yDataGrid", "YAAB003").Count;
+                        unlinkedAfterRemove = Ui.Column(v, "ab01wDataGrid", "WAAB003");
                     });
-                    ClickCell(f, "ab03DataGrid", 0, "Ab01QS");
+                    Ui.ClickCell(f, "ab03DataGrid", 0, "Ab01QS");
                 });
                 Ui.Menu(main, "ab03ToolStripMenuItem");
             });
@@ -183,24 +166,11 @@ namespace evrenia.Tests
         [Fact]
         public void YgCustomerIsEditedAndRegistersAVehicleForLinking()
         {
-            string[] names = null, unlinked = null;
+            List<string> names = null, unlinked = null;
             Ui.Run(() =>
             {
-                string phone = Session.NewPhone();
-                Session.Login("rb_Shop", phone, "pw1", shopName: "测试车行", button: "but_Register");
-                Form main = Session.Login("rb_Shop", phone, "pw1");
-                Ui.When<StaffInfoForm>(list =>
-                {
-                    Ui.When<StaffEditForm>(f =>
-                    {
-                        Ui.Set(f, "AAA202", "001");
-                        Ui.Set(f, "AAA203", "小刘");
-                        Ui.Set(f, "AAA204", "s1");
-                        Ui.Click(f, "but_OK");
-                    });
-                    Ui.Click(list, "but_AddAa02");
-                });
-                Ui.Menu(main, "aa02ToolStripMenuItem");
+                Form main = Session.NewShop(out string phone);
+                Session.Staff("001", "小刘", "s1");
                 main.Dispose();
                 Form yg = Session.Login("rb_Staff", phone, "s1", staff: "001");
                 Assert.IsType<YgMain>(yg);
@@ -210,18 +180,18 @@ namespace evrenia.Tests
                     Ui.Click(f, "but_AddAb03");
                     Query(f, "Q_AAB303", "", "but_ab03Query");
                     Ui.When<CustomerEditForm>(c => { Ui.Set(c, "AAB303", "李四汽车"); Ui.Click(c, "but_OK"); });
-                    ClickCell(f, "ab03DataGrid", 0, "Ab03U");
+                    Ui.ClickCell(f, "ab03DataGrid", 0, "Ab03U");
                     Query(f, "Q_AAB303", "汽车", "but_ab03Query");
-                    names = Column(f, "ab03DataGrid", "AAB303");
+                    names = Ui.Column(f, "ab03DataGrid", "AAB303");
                     Ui.When<App.From.Customers.Inquiry.CustomerVehicleForm>(v =>
                     {
                         Register(v, "but_addab01", "闽G88888");
                         // What 查询 runs: the window's Load pumps messages inside its own query, so
                         // it can be handed over while that button is still disabled.
                         v.ab01_wQuery();
-                        unlinked = Column(v, "ab01wDataGrid", "WAAB003");
+                        unlinked = Ui.Column(v, "ab01wDataGrid", "WAAB003");
                     });
-                    ClickCell(f, "ab03DataGrid", 0, "Ab01QS");
+                    Ui.ClickCell(f, "ab03DataGrid", 0, "Ab01QS");
                 });
                 Ui.Menu(yg, "Ab03ToolStripMenuItem");
             });
@@ -250,14 +220,12 @@ namespace evrenia.Tests
                         {
                             Ui.When<CustomerEditForm>(c => { Ui.Set(c, "AAB303", "王五"); Ui.Click(c, "but_OK"); });
                             Ui.Click(p, "but_addab03");
-                            ComboBox customers = Ui.Get<ComboBox>(p, "Ab03_ComboBox");
-                            customers.SelectedIndex = customers.FindStringExact("王五");
-                            p.GetType().GetMethod("Ab03_ComboBox_SelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p, new object[] { customers, System.EventArgs.Empty });
+                            Ui.Pick(p, "Ab03_ComboBox", "王五");
                             Register(p, "but_addab01", "鲁H99999");
                             Ui.Click(p, "but_ab01wQuery");
-                            ClickCell(p, "ab01wDataGrid", 0, "add");
-                            shown = Column(p, "ab01yDataGrid", "YAAB002").Single();
-                            ClickCell(p, "ab01yDataGrid", 0, "select");
+                            Ui.ClickCell(p, "ab01wDataGrid", 0, "add");
+                            shown = Ui.Column(p, "ab01yDataGrid", "YAAB002").Single();
+                            Ui.ClickCell(p, "ab01yDataGrid", 0, "select");
                             closed = !p.Visible;
                         });
                         Ui.Click(intake, "but_ab03Ab01");
