@@ -52,7 +52,7 @@ namespace evrenia.Tests
                 Ui.ClickCell(sheet, "Ab02GridView", Ui.RowOf(sheet, "Ab02GridView", "AAB203", lines[i]), "add");
                 int row = grid.Rows.Count - 2;
                 grid.Rows[row].Cells["AAD206"].Value = lines[i + 1];
-                grid.Rows[row].Cells["AAD205"].Value = lines[i + 2];
+                Ui.Type(grid, row, "AAD205", lines[i + 2]);
                 Ui.Call(sheet, "Ad02GridView_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["AAD206"].Index, row));
             }
         }
@@ -197,7 +197,7 @@ namespace evrenia.Tests
         }
 
         [Fact]
-        public void AllReceiptsListsThePostedAndTheUnpostedOne()
+        public void AllReceiptsListsThePostedOneOnlyAndItsDetailOpens()
         {
             Ui.Run(() =>
             {
@@ -216,7 +216,13 @@ namespace evrenia.Tests
                 Ui.When<Af02_AllQ>(all =>
                 {
                     Ui.Click(all, "but_Query");
-                    Assert.Equal(new[] { "未入库", "已入库" }, Ui.Get<DataGridView>(all, "af02DataGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["AAF216"].Value.ToString()));
+                    Assert.Equal(new[] { "已入库" }, Ui.Column(all, "af02DataGrid", "AAF216"));
+                    Ui.When<ReceiptDetailForm>(detail =>
+                    {
+                        Assert.Equal("机油", Ui.Cell(detail, "ad02DataGrid", 0, "AAD203"));
+                        Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$", Ui.Get<TextBox>(detail, "AAF218").Text);
+                    });
+                    Ui.ClickCell(all, "af02DataGrid", 0, "detail");
                 });
                 Ui.Menu(main, "af02_AllQ_ToolStripMenuItem");
             });
@@ -313,9 +319,10 @@ namespace evrenia.Tests
                 Assert.IsType<YgMain>(yg);
                 Ui.When<StaffList>(list =>
                 {
-                    string[] lines = { "滤芯", "4", "5" };
+                    string[] lines = { "滤芯", "2", "12.5" };
                     Save(list, lines);
                     Assert.Equal("001", Ui.Cell(list, "af02DataGrid", 0, "AAF210"));
+                    Assert.Equal("25.00", Ui.Cell(list, "af02DataGrid", 0, "AAF214"));
                     // The staff sheet's 过账 button is hidden (Visible = false in its designer).
                     Reopen(list, lines, sheet => Assert.False(Ui.Get<Button>(sheet, "but_rkgzS").Visible));
                     Assert.Equal(1, Ui.Get<DataGridView>(list, "af02DataGrid").Rows.Count);

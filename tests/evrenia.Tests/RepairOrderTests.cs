@@ -28,6 +28,18 @@ namespace evrenia.Tests
             return number;
         }
 
+        /// <summary>
+        /// In a technician picker (技工派修) that lists the staff 张师傅 and 李师傅: 查询 with part of a
+        /// name leaves the one whose name holds it.
+        /// </summary>
+        private static void FilterByName(Form picker)
+        {
+            Assert.Equal(new[] { "张师傅", "李师傅" }, Ui.Column(picker, "Aa02GridView", "AAA203"));
+            Ui.Set(picker, "Q_AAA203", "张");
+            Ui.Click(picker, "but_Ab01_QueryByAAB003");
+            Assert.Equal(new[] { "张师傅" }, Ui.Column(picker, "Aa02GridView", "AAA203"));
+        }
+
         [Fact]
         public void IntakeSavedIsListedAndCanBeReopenedAndChanged()
         {
@@ -161,12 +173,14 @@ namespace evrenia.Tests
             {
                 Form main = Session.NewShop();
                 Seed();
+                Session.Staff("002", "李师傅", "pw", "技工");
                 string number = NewOrderInRepair();
                 Ui.When<InRepairForm>(list =>
                 {
                     DataGridView grid = Ui.Orders(list, number);
                     Ui.When<AddEmployeeForm>(f =>
                     {
+                        FilterByName(f);
                         Ui.ClickCell(Ui.Get<DataGridView>(f, "Aa02GridView"), 0, "add");
                         Ui.Get<DataGridView>(f, "Ay01GridView").Rows[0].Cells["AAY004"].Value = "50";
                         Ui.Click(f, "but_Save");
@@ -221,6 +235,7 @@ namespace evrenia.Tests
             {
                 Form main = Session.NewShop(out string phone);
                 Seed();
+                Session.Staff("002", "李师傅", "pw", "技工");
                 main.Dispose();
                 Form yg = Session.Login("rb_Staff", phone, "pw", staff: "001");
                 string number = null;
@@ -239,6 +254,7 @@ namespace evrenia.Tests
                             Ui.ClickCell(Ui.Get<DataGridView>(items, "Ab04GridView"), 0, "add");
                             Ui.When<Garage.AddTechnicianForm>(technicians =>
                             {
+                                FilterByName(technicians);
                                 Ui.ClickCell(Ui.Get<DataGridView>(technicians, "Aa02GridView"), 0, "add");
                                 Ui.Get<DataGridView>(technicians, "Ay01GridView").Rows[0].Cells["AAY004"].Value = "50";
                                 Ui.Click(technicians, "but_Save");

@@ -82,7 +82,7 @@ namespace evrenia.Tests
             Ui.ClickCell(f, "Ab02GridView", Ui.RowOf(f, "Ab02GridView", "AAB202", s.Part), "add");
             DataGridView lines = Ui.Get<DataGridView>(f, "Ad03GridView");
             lines.Rows[0].Cells["AAD306"].Value = quantity;
-            lines.Rows[0].Cells["AAD305"].Value = price;
+            Ui.Type(lines, 0, "AAD305", price);
             Ui.Click(f, "but_Save");
         }
 
@@ -326,18 +326,19 @@ namespace evrenia.Tests
                 {
                     Ui.When<Inquiry.Af03_newS>(f =>
                     {
-                        FillAndSave(f, s, "1", "20");
+                        FillAndSave(f, s, "2", "12.5");
                         number = Ui.Get<TextBox>(f, "AAF302").Text;
                     });
                     Ui.Click(list, "but_new");
                     Ui.Click(list, "but_Query");
                     Assert.Equal(new[] { number }, Ui.Column(list, "af03DataGrid", "AAF302"));
                     Assert.Equal(new[] { "001" }, Ui.Column(list, "af03DataGrid", "AAF310"));
+                    Assert.Equal(new[] { "25.00" }, Ui.Column(list, "af03DataGrid", "AAF314"));
                 });
                 Ui.Menu(yg, "af03_wckQ_ToolStripMenuItem");
                 // The staff window has no visible 过账 button; the shop posts the return.
                 Session.Write(Af03Api.af03_ckgzS, "AAF302", number, "AAF312", s.Warehouse);
-                Assert.Equal("9", Stock(s));
+                Assert.Equal("8", Stock(s));
 
                 Ui.When<Inquiry.ReturnOrderQueryForm>(list =>
                 {

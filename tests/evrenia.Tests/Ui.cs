@@ -213,6 +213,16 @@ namespace evrenia.Tests
             ClickCell(Get<DataGridView>(form, gridName), row, column, handler);
         }
 
+        /// <summary>Types the text into a grid cell through its editing control and ends the edit, as a person does.</summary>
+        public static void Type(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+            Pump();
+        }
+
         /// <summary>The index of the first row of the grid whose column holds the value.</summary>
         public static int RowOf(Form form, string gridName, string column, string value)
         {

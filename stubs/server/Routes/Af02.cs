@@ -38,10 +38,13 @@ namespace Server.Routes
             return r.Ok(r.Query(Columns + Filters + "AND AAF216 = $1 AND DZD202 IS NULL ORDER BY AAF201 DESC", Posted));
         }
 
-        /// <summary>All receipts (进货单), 进货日期 between begin_AAF208 and end_AAF208.</summary>
+        /// <summary>
+        /// The posted receipts, settled or not (进货单, whose 明细 reads the 过账时间), 进货日期
+        /// between begin_AAF208 and end_AAF208; unposted ones are listed under 新增进货单.
+        /// </summary>
         public static List<Table> af02_AllQ(Req r)
         {
-            return r.Ok(r.Query(Columns + Filters + "ORDER BY AAF201 DESC"));
+            return r.Ok(r.Query(Columns + Filters + "AND AAF216 = $1 ORDER BY AAF201 DESC", Posted));
         }
 
         /// <summary>The receipts that purchase statement DZD202 holds, for its printed form.</summary>

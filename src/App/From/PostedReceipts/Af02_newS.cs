@@ -503,7 +503,7 @@ namespace App.From.PostedReceipts
                 this.Ad02GridView.Rows[ii].Cells["AAD204"].Value = Ab02GridView.CurrentRow.Cells["AAB204"].Value.ToString();//配件编码
                 // Unit price starts at 0 and quantity is left empty. The user has to enter the
                 // quantity before the row can be saved or deleted.
-                this.Ad02GridView.Rows[ii].Cells["AAD205"].Value = 0;//单价
+                this.Ad02GridView.Rows[ii].Cells["AAD205"].Value = "0";//单价
                 this.Ad02GridView.Rows[ii].Cells["AAD207"].Value = Ab02GridView.CurrentRow.Cells["AAB207"].Value.ToString();//单位
                 this.Ad02GridView.Rows[ii].Cells["AAD209"].Value = Ab02GridView.CurrentRow.Cells["AAB208"].Value.ToString();//规格型号
                 this.Ad02GridView.Rows[ii].Cells["AAD210"].Value = Ab02GridView.CurrentRow.Cells["KKC006"].Value.ToString();//库位

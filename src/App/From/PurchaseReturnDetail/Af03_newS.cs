@@ -464,7 +464,7 @@ namespace App.From.PurchaseReturnDetail
                 Ad03GridView.Rows[j].Cells["AAD304"].Value = Ab02GridView.CurrentRow.Cells["AAB204"].Value.ToString();
                 // The price starts at 0 and the quantity empty, so the amount is only computed
                 // after the user enters a quantity.
-                Ad03GridView.Rows[j].Cells["AAD305"].Value = 0;
+                Ad03GridView.Rows[j].Cells["AAD305"].Value = "0";
                 Ad03GridView.Rows[j].Cells["AAD307"].Value = Ab02GridView.CurrentRow.Cells["AAB207"].Value.ToString();
                 Ad03GridView.Rows[j].Cells["AAD309"].Value = Ab02GridView.CurrentRow.Cells["AAB208"].Value.ToString();
                 Ad03GridView.Rows[j].Cells["AAD310"].Value = Ab02GridView.CurrentRow.Cells["KKC006"].Value.ToString();

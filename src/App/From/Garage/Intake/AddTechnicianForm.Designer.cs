@@ -294,6 +294,7 @@ namespace App.From.Garage.Intake
             this.but_Ab01_QueryByAAB003.TabIndex = 5;
             this.but_Ab01_QueryByAAB003.Text = "查询";
             this.but_Ab01_QueryByAAB003.UseVisualStyleBackColor = true;
+            this.but_Ab01_QueryByAAB003.Click += new System.EventHandler(this.but_Ab01_QueryByAAB003_Click);
             // 
             // Q_AAA203
             // 

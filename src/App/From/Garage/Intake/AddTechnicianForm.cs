@@ -143,6 +143,11 @@ namespace App.From.Garage.Intake
             save();
         }
 
+        private void but_Ab01_QueryByAAB003_Click(object sender, EventArgs e)
+        {
+            aa02_QueryByAAA203();
+        }
+
         private void Ay01GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (Ay01GridView.Columns[e.ColumnIndex].Name == "delete")

@@ -206,6 +206,11 @@ namespace App.From.Maintenance.Posted
             save();
         }
 
+        private void but_Ab01_QueryByAAB003_Click(object sender, EventArgs e)
+        {
+            aa02_QueryByAAA203();
+        }
+
         private void Ay01GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (Ay01GridView.Columns[e.ColumnIndex].Name == "delete")
@@ -454,6 +459,7 @@ namespace App.From.Maintenance.Posted
             this.but_Ab01_QueryByAAB003.TabIndex = 5;
             this.but_Ab01_QueryByAAB003.Text = "查询";
             this.but_Ab01_QueryByAAB003.UseVisualStyleBackColor = true;
+            this.but_Ab01_QueryByAAB003.Click += new System.EventHandler(this.but_Ab01_QueryByAAB003_Click);
             // 
             // Ay01GridView
             // 

@@ -418,7 +418,7 @@ namespace App.From.Purchasing.GoodsReceipt
                 Ad02GridView.Rows[k].Cells["AAD204"].Value = Ab02GridView.CurrentRow.Cells["AAB204"].Value.ToString();
                 // The price starts at 0 so the CellEndEdit check sees a value when only the
                 // quantity is typed in.
-                Ad02GridView.Rows[k].Cells["AAD205"].Value = 0;
+                Ad02GridView.Rows[k].Cells["AAD205"].Value = "0";
                 Ad02GridView.Rows[k].Cells["AAD207"].Value = Ab02GridView.CurrentRow.Cells["AAB207"].Value.ToString(); //单位
                 Ad02GridView.Rows[k].Cells["AAD209"].Value = Ab02GridView.CurrentRow.Cells["AAB208"].Value.ToString();//配件规格
                 Ad02GridView.Rows[k].Cells["AAD210"].Value = Ab02GridView.CurrentRow.Cells["KKC006"].Value.ToString();//配件库位

@@ -396,7 +396,7 @@ namespace App.From.Returns.Inquiry
                 Ad03GridView.Rows[i].Cells["AAD304"].Value = Ab02GridView.CurrentRow.Cells["AAB204"].Value.ToString();
                 // A new line starts with unit price 0 and no quantity, so no amount is worked out
                 // until the quantity is entered.
-                Ad03GridView.Rows[i].Cells["AAD305"].Value = 0;
+                Ad03GridView.Rows[i].Cells["AAD305"].Value = "0";
                 Ad03GridView.Rows[i].Cells["AAD307"].Value = Ab02GridView.CurrentRow.Cells["AAB207"].Value.ToString();
                 Ad03GridView.Rows[i].Cells["AAD309"].Value = Ab02GridView.CurrentRow.Cells["AAB208"].Value.ToString();
                 Ad03GridView.Rows[i].Cells["AAD310"].Value = Ab02GridView.CurrentRow.Cells["KKC006"].Value.ToString();
