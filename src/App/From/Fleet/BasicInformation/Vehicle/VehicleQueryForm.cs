@@ -93,6 +93,10 @@ namespace App.From.Fleet.BasicInformation.Vehicle
         {
             // Matches the designer column Name, so renaming "Ab01U" or "Ab08QS" stops these
             // actions. CurrentRow is the clicked row because the grid uses full-row selection.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (ab01DataGrid.Columns[e.ColumnIndex].Name == "Ab01U")
             {
                 new VehicleEditForm(ab01DataGrid.CurrentRow.Cells["AAB002"].Value.ToString(), ab01DataGrid.CurrentRow.Cells["AAB003"].Value.ToString(), ab01DataGrid.CurrentRow.Cells["AAB004"].Value.ToString(), ab01DataGrid.CurrentRow.Cells["AAB008"].Value.ToString())
