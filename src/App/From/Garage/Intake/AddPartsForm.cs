@@ -214,6 +214,11 @@ namespace App.From.Garage.Intake
         /// <param name="e"></param>
         private void af01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
+
             // 添加维修项目弹窗，传入行维修单号（AAF002）
             if (af01DataGrid.Columns[e.ColumnIndex].Name == "Af01_TjxmS")
             {
