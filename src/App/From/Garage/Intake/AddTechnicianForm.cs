@@ -213,6 +213,8 @@ namespace App.From.Garage.Intake
             addAy01();
         }
 
+        private bool canLeave;
+
         /// <summary>
         /// Sends every filled row as one batch for the order. Rows without a staff number, such as
         /// the blank last row, are skipped.
@@ -220,6 +222,7 @@ namespace App.From.Garage.Intake
         private void save()
         {
             List<Dictionary<string, object>> ay01s = new List<Dictionary<string, object>>();
+            canLeave = false;
             // Both buttons stay disabled during the call so a second click cannot send the batch
             // twice. Every early return re-enables them.
             but_Save.Enabled = false;
@@ -260,6 +263,8 @@ namespace App.From.Garage.Intake
                 Application.DoEvents();
                 but_Save.Enabled = true;
                 but_back.Enabled = true;
+                // Nothing was entered, so leaving the form loses nothing.
+                canLeave = true;
                 return;
             }
             List<DataTable> dts = Af01Api.af01_TjygS(JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, object>()
@@ -278,6 +283,7 @@ namespace App.From.Garage.Intake
             DataTable dt = dts[1];
             String jsoncon = dt.Rows[0]["codes"].ToString();
 
+            canLeave = true;
             MessageBox.Show(dt.Rows[0]["message"].ToString());
             Application.DoEvents();
             but_Save.Enabled = true;
@@ -291,6 +297,10 @@ namespace App.From.Garage.Intake
         private void but_back_Click(object sender, EventArgs e)
         {
             save();
+            if (!canLeave)
+            {
+                return;
+            }
             this.Hide();
             RepairItemAddForm f = new RepairItemAddForm(this.AAF002.Text) { StartPosition = FormStartPosition.CenterScreen };
             f.ShowDialog();
