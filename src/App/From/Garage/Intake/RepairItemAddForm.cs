@@ -16,6 +16,7 @@ namespace App.From.Garage.Intake
 {
     public partial class RepairItemAddForm : Form
     {
+        private bool canLeave;
         /// <summary>
         /// The order number is placed in the read-only text box before Load runs, because every
         /// query and the save read it from there.
@@ -246,6 +247,7 @@ namespace App.From.Garage.Intake
             //code ---返回码   0成功，1失败
             //message ---返回信息
 
+            canLeave = false;
             List<Dictionary<string, string>> aw01s = new List<Dictionary<string, string>>();
             // All four action buttons stay disabled while saving. Every early return below
             // re-enables them, except the service-failure path, which closes the form.
@@ -305,6 +307,8 @@ namespace App.From.Garage.Intake
                 this.but_back.Enabled = true;
                 this.but_next.Enabled = true;
                 this.but_toAy01.Enabled = true;
+                // Nothing was entered, so leaving the form loses nothing.
+                canLeave = true;
                 return;
             }
             Dictionary<string, object> dy = new Dictionary<string, object>
@@ -326,6 +330,7 @@ namespace App.From.Garage.Intake
                 return;
             }
             DataTable dt1 = dtb1[1];
+            canLeave = true;
             dt1.Rows[0]["codes"].ToString();
             // On success the service's own message from dtb1[1] is shown.
             MessageBox.Show(dt1.Rows[0]["message"].ToString());
@@ -341,6 +346,7 @@ namespace App.From.Garage.Intake
             // save runs first, and then this form is hidden while the intake step for the same
             // order is shown modally. This form closes when that step returns.
             save();
+            if (!canLeave) return;
             this.Hide();
             VehicleIntakeForm af01S = new VehicleIntakeForm(AAF002.Text);
             af01S.StartPosition = FormStartPosition.CenterScreen;
@@ -351,6 +357,7 @@ namespace App.From.Garage.Intake
         private void but_next_Click(object sender, EventArgs e)
         {
             save();
+            if (!canLeave) return;
             this.Hide();
             // The parts step receives the order number and the number and name of the first item
             // row.
@@ -406,6 +413,7 @@ namespace App.From.Garage.Intake
         {
             // save runs first, and then the technician step opens modally for the same order.
             save();
+            if (!canLeave) return;
             this.Hide();
             AddTechnicianForm af01S = new AddTechnicianForm(AAF002.Text);
             af01S.StartPosition = FormStartPosition.CenterScreen;
