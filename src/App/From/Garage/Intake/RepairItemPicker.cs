@@ -72,7 +72,7 @@ namespace App.From.Garage.Intake
         private void aw01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only the button column picks an item. Clicks on any other cell are ignored.
-            if (aw01DataGrid.Columns[e.ColumnIndex].Name == "chooes")
+            if (e.RowIndex >= 0 && aw01DataGrid.Columns[e.ColumnIndex].Name == "chooes")
             {
                 Aw01Model aw01Model = new Aw01Model();
                 // Cells are read by column Name, so the order number comes from "AAF002A", which
