@@ -73,14 +73,17 @@ namespace App.From.Garage.Intake
             DataTable rt = dataTables[1];
             string code = rt.Rows[0]["codes"].ToString();
             message = rt.Rows[0]["message"].ToString();
-            // Runs on any code other than "NOERROR": re-enables posting and fills the posting time
-            // from the reply. On "NOERROR" the button stays disabled, so the order can be posted
+            // Runs on any code other than "NOERROR": re-enables posting. On "NOERROR" the posting
+            // time is filled from the reply and the button stays disabled, so the order can be posted
             // only once per form.
             if (code != "NOERROR")
             {
                 Application.DoEvents();
-                AAF030.Text = rt.Rows[0]["AAF030"].ToString();
                 but_kcgz.Enabled = true;
+            }
+            else
+            {
+                AAF030.Text = rt.Rows[0]["AAF030"].ToString();
             }
 
             MessageBox.Show(message);
