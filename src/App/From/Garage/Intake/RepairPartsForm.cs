@@ -27,6 +27,7 @@ namespace App.From.Garage.Intake
         string AAF027;
         string AAF028;
         DataTable Ab06DTAll;
+        bool saved;
 
         /// <summary>
         /// AAF002 is the repair order number and AAW003 the repair item name, both shown read-only.
@@ -437,6 +438,7 @@ namespace App.From.Garage.Intake
         void save()
         {
             List<Dictionary<string, object>> ad01List = new List<Dictionary<string, object>>();
+            saved = false;
             // Both buttons stay disabled while saving. They are turned back on after a validation
             // stop or a server reply.
             but_Save.Enabled = false;//按钮禁用
@@ -507,6 +509,7 @@ namespace App.From.Garage.Intake
             DataTable dt1 = DTlist[1];
             var codes = dt1.Rows[0]["codes"].ToString();
             MessageBox.Show(dt1.Rows[0]["message"].ToString());
+            saved = true;
             Application.DoEvents();
             but_Save.Enabled = true;
             but_back.Enabled = true;
@@ -523,6 +526,10 @@ namespace App.From.Garage.Intake
             // Saves before leaving. This form stays hidden while the repair items form is open as
             // a modal dialog, and closes once that dialog returns.
             save();
+            if (!saved)
+            {
+                return;
+            }
             this.Hide();//隐藏当前窗口
             RepairItemAddForm f = new RepairItemAddForm(AAF002.Text);//维修项目
             f.StartPosition = FormStartPosition.CenterScreen;//窗体居中
@@ -577,6 +584,10 @@ namespace App.From.Garage.Intake
         {
             // The current parts list is saved before the whole repair order is marked finished.
             save();
+            if (!saved)
+            {
+                return;
+            }
             Dictionary<string, object> requestMap1 = new Dictionary<string, object> {
                     { "AAA001", UserLogin.AAA001 },//登录用户
                     { "AAF002", AAF002.Text},
