@@ -18,6 +18,7 @@ namespace App.From.Garage.Intake
         /// </summary>
         DataTable Ab01DTAll;
         string AAF004 = "";
+        bool lastSaveOk = false;
         /// <summary>
         /// 构建接车登记(修改)参数为养修档案号
         /// </summary>
@@ -223,6 +224,7 @@ namespace App.From.Garage.Intake
         private void save()
         {
             string messg = "";
+            lastSaveOk = false;
             if (AAF003.Text == "")
             {
                 MessageBox.Show("请选择车辆！");
@@ -292,15 +294,18 @@ namespace App.From.Garage.Intake
             {
                 AAF002.Text = DbDt.Rows[0]["AAF002"].ToString();
                 but_next.Enabled = true;
-                but_next.Enabled = true;
+                lastSaveOk = true;
             }
             MessageBox.Show(messg);
             Application.DoEvents();
             but_Save.Enabled = true;
-            but_next.Enabled = true;
-            // After a save the vehicle can no longer be changed on this form.
-            Ab01_ComboBox.Enabled = false;
-            Ab01_ComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            but_next.Enabled = AAF002.Text != "";
+            // Once an order number exists the vehicle can no longer be changed on this form.
+            if (AAF002.Text != "")
+            {
+                Ab01_ComboBox.Enabled = false;
+                Ab01_ComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            }
         }
         /// <summary>
         /// 进入检查项目登记
@@ -311,6 +316,10 @@ namespace App.From.Garage.Intake
             // The entry is saved first so that AAF002 holds the order number passed to the repair
             // item form. This form stays hidden while that dialog is open and closes after it.
             save();
+            if (!lastSaveOk || this.IsDisposed)
+            {
+                return;
+            }
             this.Hide();
             var a = new RepairItemAddForm(AAF002.Text);
             a.StartPosition = FormStartPosition.CenterScreen;
