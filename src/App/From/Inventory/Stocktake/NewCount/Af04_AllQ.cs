@@ -280,6 +280,10 @@ namespace App.From.Inventory.Stocktake.NewCount
         {
             // Button columns are told apart by column name. The row's values are read from
             // CurrentRow, which the click also selects, because the grid uses full-row selection.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (af04DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 new evrenia.Report.InventoryCount.StocktakePrintForm(af04DataGrid.CurrentRow.Cells["AAF402"].Value.ToString()) { StartPosition = FormStartPosition.CenterScreen }.ShowDialog();
