@@ -278,6 +278,11 @@ namespace App.From.Inventory.Stocktake.NewCount
         {
             if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")
             {
+                if (AAF406 == null)
+                {
+                    MessageBox.Show("请选择库房名称！");
+                    return;
+                }
                 MessageBox.Show(Ab02GridView.CurrentRow.Cells["AAB203"].Value.ToString());
                 // The new part always goes into the last row, which is the blank entry row kept by
                 // addNewRow.
@@ -356,7 +361,7 @@ namespace App.From.Inventory.Stocktake.NewCount
             int number;
             // Shortage and surplus are worked out only when a count is entered; an empty count
             // leaves both cells as they are.
-            if ((Ad04GridView.Rows[e.RowIndex].Cells["AAD410"].Value) != null && ((Ad04GridView.Rows[e.RowIndex].Cells["AAD410"].Value).ToString() != ""))
+            if ((Ad04GridView.Rows[e.RowIndex].Cells["AAD410"].Value) != null && ((Ad04GridView.Rows[e.RowIndex].Cells["AAD410"].Value).ToString() != "") && Ad04GridView.Rows[e.RowIndex].Cells["AAD406"].Value != null)
             {
                 if (!RegexCheck.IsNumeric(Ad04GridView.Rows[e.RowIndex].Cells["AAD410"].Value.ToString()))
                 {
