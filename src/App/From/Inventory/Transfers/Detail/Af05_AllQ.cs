@@ -200,6 +200,12 @@ namespace App.From.Inventory.Transfers.Detail
             af05DataGrid.AutoGenerateColumns = false;
             af05DataGrid.AllowUserToAddRows = false;
             List<DataTable> dtlist = Af05Api.af05_AllQ(json);
+            if (dtlist[0].Rows[0]["code"].ToString() != "0")
+            {
+                MessageBox.Show(dtlist[0].Rows[0]["message"].ToString());
+                but_Query.Enabled = true;
+                return;
+            }
             af05DataGrid.DataSource = dtlist[1];
 
             MessageBox.Show("查询完成！");
@@ -386,6 +392,10 @@ namespace App.From.Inventory.Transfers.Detail
         /// </summary>
         private void af05DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (af05DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 // The report is opened by the transfer number alone.
