@@ -190,27 +190,27 @@ namespace App.From.Inventory.Transfers.Detail
             this.Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
             // SelectedIndex is set to -1 after binding so that no warehouse or employee is
             // preselected, and the filters start as null.
-            this.Ab06_S_ComboBox.SelectedIndex = -1;
             // Built-in autocomplete is turned off because each TextUpdate handler does its own
             // contains-style filtering.
             this.Ab06_S_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_S_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_S_ComboBox.DisplayMember = "display";
             this.Ab06_S_ComboBox.ValueMember = "AAB602";
+            this.Ab06_S_ComboBox.SelectedIndex = -1;
 
             this.Ab06_T_ComboBox.DataSource = Ab06DTAll_T;
-            this.Ab06_T_ComboBox.SelectedIndex = -1;
             this.Ab06_T_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_T_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_T_ComboBox.DisplayMember = "display";
             this.Ab06_T_ComboBox.ValueMember = "AAB602";
+            this.Ab06_T_ComboBox.SelectedIndex = -1;
 
             this.Aa02_ComboBox.DataSource = Aa02DTAll;
-            this.Aa02_ComboBox.SelectedIndex = -1;
             this.Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";
+            this.Aa02_ComboBox.SelectedIndex = -1;
 
             this.af05DataGrid.AutoGenerateColumns = false;
             this.af05DataGrid.AllowUserToAddRows = false;
@@ -360,6 +360,7 @@ namespace App.From.Inventory.Transfers.Detail
         private void af05DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column names must match the Name values set in the designer, including "eidt".
+            if (e.ColumnIndex < 0) return;
             if (af05DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 TransferPrintReport form = new TransferPrintReport(this.af05DataGrid.CurrentRow.Cells["AAF502"].Value.ToString());
