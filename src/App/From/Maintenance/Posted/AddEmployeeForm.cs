@@ -48,6 +48,7 @@ namespace App.From.Maintenance.Posted
         private DataGridViewTextBoxColumn AAY004;
         private DataGridViewTextBoxColumn AAY005;
         private Button but_back;
+        private bool canLeave;
         /// <summary>
         /// The order number given here drives every query on this form and is shown read-only.
         /// </summary>
@@ -277,6 +278,10 @@ namespace App.From.Maintenance.Posted
 
         private void Aa02GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || Aa02GridView.CurrentRow == null)
+            {
+                return;
+            }
             addAy01();
         }
 
@@ -285,6 +290,7 @@ namespace App.From.Maintenance.Posted
             List<Dictionary<string, object>> list = new List<Dictionary<string, object>>();
             // Both buttons are disabled while saving so a second click cannot send the list twice;
             // each early return enables them again.
+            canLeave = false;
             but_Save.Enabled = false;
             but_back.Enabled = false;
             int num = 0;
@@ -345,6 +351,8 @@ namespace App.From.Maintenance.Posted
                 Application.DoEvents();
                 but_Save.Enabled = true;
                 but_back.Enabled = true;
+                // Nothing was entered, so leaving the form loses nothing.
+                canLeave = true;
                 return;
             }
             // Sends the full list of mechanics for the order in one request under "ay01".
@@ -375,6 +383,7 @@ namespace App.From.Maintenance.Posted
                 return;
             }
             DataTable dataTable = result[1];
+            canLeave = true;
             dataTable.Rows[0]["codes"].ToString();
             MessageBox.Show(dataTable.Rows[0]["message"].ToString());
             Application.DoEvents();
@@ -387,6 +396,10 @@ namespace App.From.Maintenance.Posted
             // Saving first keeps the assignments before going back; this form is hidden while the
             // repair-items form is shown modally and is closed after that form returns.
             save();
+            if (!canLeave)
+            {
+                return;
+            }
             Hide();
             new RepairItemForm(AAF002.Text)
             {
