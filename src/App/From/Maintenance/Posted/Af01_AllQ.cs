@@ -100,6 +100,7 @@ namespace App.From.Maintenance.Posted
 
         private void af01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // Column names must match the designer's "print" and "Af01_CkygQ". Full-row selection
             // makes CurrentRow the clicked row, and its AAF002 cell holds the order number.
             if (af01DataGrid.Columns[e.ColumnIndex].Name == "print")
