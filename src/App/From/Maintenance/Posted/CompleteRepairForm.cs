@@ -62,6 +62,7 @@ namespace App.From.Maintenance.Posted
 
         private void af01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (af01DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 //调用并且传递参数至窗体。
