@@ -74,7 +74,7 @@ namespace App.From.Maintenance.Posted
         /// </summary>
         private void but_AddAa01_Click(object sender, EventArgs e)
         {
-            if (af01DataGrid.RowCount <= 1)
+            if (af01DataGrid.RowCount < 1)
             {
                 MessageBox.Show("请选择要一条记录!");
                 return;
