@@ -73,6 +73,8 @@ namespace App.From.Maintenance.Posted
           object sender,
           DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             // Only the two button columns react; clicks on any other cell fall through both checks
             // and do nothing.
             if (this.af01DataGrid.Columns[e.ColumnIndex].Name == "print")
