@@ -14,6 +14,7 @@ namespace App.From.Maintenance.Posted
 {
     public partial class RepairItemForm : Form
     {
+        private bool canLeave;
         /// <summary>
         /// 查找维修单上显示的信息
         /// </summary>
@@ -205,6 +206,7 @@ namespace App.From.Maintenance.Posted
         private void save()
         {
             List<Dictionary<String, String>> data = new List<Dictionary<String, String>>();
+            canLeave = false;
             // The navigation buttons stay disabled while saving. Every return path below
             // re-enables all four, so any new exit path must do the same.
             this.but_Save.Enabled = false;
@@ -258,6 +260,8 @@ namespace App.From.Maintenance.Posted
                 this.but_back.Enabled = true;
                 this.but_next.Enabled = true;
                 this.but_toAy01.Enabled = true;
+                // Nothing was entered, so leaving the form loses nothing.
+                canLeave = true;
                 return ;
             }
             Dictionary<String, Object> jsonUtils1 = new Dictionary<String, Object>();
@@ -276,6 +280,7 @@ namespace App.From.Maintenance.Posted
                 this.Close();
                 return;
             }
+            canLeave = true;
             DataTable resultDTB = resultString[1];
             String message = resultDTB.Rows[0]["codes"].ToString();
             MessageBox.Show(resultDTB.Rows[0]["message"].ToString());
@@ -287,13 +292,17 @@ namespace App.From.Maintenance.Posted
         }
 
         /// <summary>
-        /// save() shows its own messages and returns without signalling failure, so navigation
-        /// still goes ahead when validation or saving fails. This form stays hidden until the next
+        /// save() shows its own messages and records whether leaving is safe, so navigation
+        /// stops when entered items fail validation or saving. This form stays hidden until the next
         /// form's dialog closes, and then it closes.
         /// </summary>
         private void but_back_Click(object sender, EventArgs e)
         {
             save();
+            if (!canLeave)
+            {
+                return;
+            }
             this.Hide();
             VehicleReceptionForm t = new VehicleReceptionForm(AAF002.Text);
             t.StartPosition = FormStartPosition.CenterScreen;
@@ -305,6 +314,10 @@ namespace App.From.Maintenance.Posted
         private void but_next_Click(object sender, EventArgs e)
         {
             save();
+            if (!canLeave)
+            {
+                return;
+            }
             this.Hide();
             // Row 0 is the first added item. If no item was added, row 0 is the empty placeholder
             // and its AAW002 value is null.
@@ -357,6 +370,10 @@ namespace App.From.Maintenance.Posted
         private void but_toAy01_Click(object sender, EventArgs e)
         {
             save();
+            if (!canLeave)
+            {
+                return;
+            }
             this.Hide();
             AddEmployeeForm t = new AddEmployeeForm(AAF002.Text );
             t.StartPosition = FormStartPosition.CenterScreen;
