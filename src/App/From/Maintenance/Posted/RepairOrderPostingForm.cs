@@ -77,6 +77,7 @@ namespace App.From.Maintenance.Posted
         private void af01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // The column name decides the action; clicks on other columns do nothing.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (this.af01DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 evrenia.Report.wxd.RepairOrderPrintForm af01_Wxd = new evrenia.Report.wxd.RepairOrderPrintForm(af01DataGrid.CurrentRow.Cells["AAF002"].Value.ToString());
