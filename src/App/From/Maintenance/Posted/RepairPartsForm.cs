@@ -24,6 +24,7 @@ namespace App.From.Maintenance.Posted
         private string AAF027;
         private string AAF028;
         private DataTable Ab06DTAll;
+        private bool saveSucceeded;
         #endregion
         public RepairPartsForm(string AAF002, string AAW002, string AAW003)
         {
@@ -398,6 +399,7 @@ namespace App.From.Maintenance.Posted
             // back on.
             but_Save.Enabled = false;
             but_back.Enabled = false; 
+            saveSucceeded = false;
             int isSave = 0;
             foreach (DataGridViewRow row in Ad01GridView.Rows)
             {
@@ -463,6 +465,7 @@ namespace App.From.Maintenance.Posted
             }
             DataTable dt = dtAll[1];
             string codes = dt.Rows[0]["codes"].ToString();
+            saveSucceeded = true;
             MessageBox.Show(dt.Rows[0]["message"].ToString());
             Application.DoEvents();
             
@@ -479,6 +482,10 @@ namespace App.From.Maintenance.Posted
         private void but_back_Click(object sender, EventArgs e)
         {
             save();
+            if (!saveSucceeded)
+            {
+                return;
+            }
             this.Hide();
             RepairItemForm AfTjxmSform = new RepairItemForm(AAF002.Text);
             AfTjxmSform.StartPosition = FormStartPosition.CenterScreen;
@@ -518,6 +525,10 @@ namespace App.From.Maintenance.Posted
 
         private void Ab02GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             addAd01();
         }
 
@@ -528,6 +539,10 @@ namespace App.From.Maintenance.Posted
         private void but_finish_Click(object sender, EventArgs e)
         {
             save();
+            if (!saveSucceeded)
+            {
+                return;
+            }
             List<DataTable> dtAll = af01_3WcxlS(
               JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, object>
     {
