@@ -110,12 +110,15 @@ namespace App.From.Maintenance.Posted
             message = dataTable.Rows[0]["message"].ToString();
             // The posting time in AAF030 is filled only on this branch. Both branches show the
             // second table's message.
-            if (codes != "NOERROR")
+            if (codes == "NOERROR")
             {
                 // Pumps pending window messages before the posting time is written and the message
                 // box appears.
                 Application.DoEvents();
                 AAF030.Text = dataTable.Rows[0]["AAF030"].ToString();
+            }
+            else
+            {
                 but_kcgz.Enabled = true;
             }
             MessageBox.Show(message);
