@@ -66,7 +66,7 @@ namespace App.From.Maintenance.Posted
         {
             // Matches the column's Name, not its header text, so renaming "chooes" in
             // InitializeComponent stops selection.
-            if (aw01DataGrid.Columns[e.ColumnIndex].Name == "chooes")
+            if (e.RowIndex >= 0 && aw01DataGrid.Columns[e.ColumnIndex].Name == "chooes")
             {
                 Aw01Model aw01 = new Aw01Model();
                 // Cells are looked up by column Name: "AAF002A" is the order-number column, bound
