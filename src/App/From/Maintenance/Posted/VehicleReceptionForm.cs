@@ -499,7 +499,7 @@ namespace App.From.Maintenance.Posted
             MessageBox.Show(message);
             // Lets the UI repaint after the message box closes, before the controls below change.
             Application.DoEvents();
-            but_next.Enabled = true;
+            but_next.Enabled = AAF002.Text != "";
 
             // After any save attempt that reaches this point, the vehicle is locked the same way
             // as for an existing order.
@@ -967,6 +967,7 @@ namespace App.From.Maintenance.Posted
             this.but_next.Name = "but_next";
             this.but_next.Size = new System.Drawing.Size(75, 21);
             this.but_next.TabIndex = 6;
+            this.but_next.Enabled = false;
             this.but_next.Text = "下一步";
             this.but_next.UseVisualStyleBackColor = true;
             this.but_next.Click += new System.EventHandler(this.but_next_Click);
