@@ -105,7 +105,7 @@ namespace App.From.PostedReceipts
                 { "AAF202", Q_AAF202.Text == "" ? null : Q_AAF202.Text},
                 { "AAF217", Q_AAF217.Text == "" ? null : Q_AAF217.Text},
 
-                { "AAF203", Q_AAF203},
+                { "AAF203", Ab05_ComboBox.Text == "" ? null : Q_AAF203},
                 { "AAF206", Q_AAF206.Text == "" ? null : Q_AAF206.Text},
                 { "AAF207", Q_AAF207.Text == "" ? null : Q_AAF207.Text},
 
