@@ -159,6 +159,10 @@ namespace App.From.PostedReceipts
             // Each action is chosen by the clicked column's Name, which must stay equal to the
             // designer column names "detail", "print" and "Dzd02_insertByAAF202". Values come from
             // CurrentRow, which full-row selection keeps on the clicked row.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || af02DataGrid.CurrentRow == null)
+            {
+                return;
+            }
             if (af02DataGrid.Columns[e.ColumnIndex].Name == "detail")
             {
                 //当前被选中的行呈现的值
@@ -203,8 +207,8 @@ namespace App.From.PostedReceipts
             // 业务日期
             if (af02DataGrid.Columns[e.ColumnIndex].Name == "AAF208")
             {
-                // DBNull is not null, so a DBNull value would reach Convert.ToDateTime here.
-                if (e.Value != null)
+                // DBNull is not null, so it is checked separately before Convert.ToDateTime.
+                if (e.Value != null && e.Value != DBNull.Value)
                 {
                     e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd");
                 }
@@ -212,20 +216,19 @@ namespace App.From.PostedReceipts
             // 操作时间
             if (af02DataGrid.Columns[e.ColumnIndex].Name == "AAF215")
             {
-                if (e.Value != null)
+                if (e.Value != null && e.Value != DBNull.Value)
                 {
-                    // Uses "hh", the 12-hour clock, with no AM/PM marker, so 13:05 and 01:05
-                    // display the same.
-                    e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd hh:mm:ss");
+                    // Uses "HH", the 24-hour clock, so 13:05 and 01:05 display differently.
+                    e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
                 }
             }
 
             // 过账时间
             if (af02DataGrid.Columns[e.ColumnIndex].Name == "AAF218")
             {
-                if (e.Value != null)
+                if (e.Value != null && e.Value != DBNull.Value)
                 {
-                    e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd hh:mm:ss");
+                    e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
                 }
             }
         }
@@ -245,6 +248,7 @@ namespace App.From.PostedReceipts
             else
             {
                 Ab05_ComboBox.DataSource = Ab05DTAll;
+                Q_AAF203 = null;
             }
             // DisplayMember and ValueMember are set again after every DataSource swap so the list
             // keeps showing "display" and yielding "AAB502".
@@ -258,8 +262,8 @@ namespace App.From.PostedReceipts
         }
 
         /// <summary>
-        /// Q_AAF203 changes only on a committed pick, not while typing, so filtering the list alone
-        /// never alters the supplier filter sent with a query.
+        /// Q_AAF203 changes on a committed pick or when the text is cleared, so filtering the list
+        /// alone never alters the supplier filter sent with a query.
         /// </summary>
         private void Ab05_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
