@@ -230,6 +230,13 @@ namespace App.From.Purchasing.GoodsReceipt
                 {"AAF202", AAF202.Text },
                 {"check", UserLogin.getCheck()}
             }));
+
+            if (dt[0].Rows[0]["code"].ToString() != "0")
+            {
+                MessageBox.Show(dt[0].Rows[0]["message"].ToString());
+                Close();
+                return;
+            }
             // The first server row is written into the empty last row, and addNewRow then moves it
             // up and leaves a new empty row below. So k keeps pointing at the bottom row as rows
             // are added.
@@ -500,10 +507,10 @@ namespace App.From.Purchasing.GoodsReceipt
 
                 string AAD208 = Ad02GridView.Rows[e.RowIndex].Cells["AAD206"].Value.ToString();
                 string AAD205 = Ad02GridView.Rows[e.RowIndex].Cells["AAD205"].Value.ToString();
-                // Quantity is parsed as int and price as float, so the amount keeps float
-                // precision: quantity 3 at price 12.5 gives 37.5. The checks above must accept
+                // Quantity is parsed as int and price as decimal, so the amount keeps the cents:
+                // quantity 3 at price 12.5 gives 37.5. The checks above must accept
                 // only strings these parsers can read, or Parse throws here.
-                float value = int.Parse(AAD208) * float.Parse(AAD205);
+                decimal value = int.Parse(AAD208) * decimal.Parse(AAD205);
                 Ad02GridView.Rows[e.RowIndex].Cells["AAD208"].Value = value;
             }
 
