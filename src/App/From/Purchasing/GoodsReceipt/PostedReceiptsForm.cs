@@ -111,8 +111,8 @@ namespace App.From.Purchasing.GoodsReceipt
             // unset instead of matching an empty value.
             data.Add("AAF202", Q_AAF202.Text == "" ? null : Q_AAF202.Text);
             data.Add("AAF217", Q_AAF217.Text == "" ? null : Q_AAF217.Text);
-            // Set only in SelectionChangeCommitted; it stays null until a supplier is chosen.
-            data.Add("AAF203", Q_AAF203);
+            // Set in SelectionChangeCommitted; it is sent as null while the supplier box is empty.
+            data.Add("AAF203", Ab05_ComboBox.Text == "" ? null : Q_AAF203);
             data.Add("AAF206", Q_AAF206.Text == "" ? null : Q_AAF206.Text);
             data.Add("AAF207", Q_AAF207.Text == "" ? null : Q_AAF207.Text);
 
@@ -213,21 +213,21 @@ namespace App.From.Purchasing.GoodsReceipt
 
         private void af02DataGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if ((af02DataGrid.Columns[e.ColumnIndex].Name == "AAF208") && e.Value != null)
+            if ((af02DataGrid.Columns[e.ColumnIndex].Name == "AAF208") && e.Value != null && !Convert.IsDBNull(e.Value))
             {
-                // Values are formatted only when not null; a DBNull value would make
+                // Values are formatted only when not null or DBNull; a DBNull value would make
                 // Convert.ToDateTime throw.
                 e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd");
             }
 
         
-            if ((af02DataGrid.Columns[e.ColumnIndex].Name == "AAF215") && e.Value != null)
+            if ((af02DataGrid.Columns[e.ColumnIndex].Name == "AAF215") && e.Value != null && !Convert.IsDBNull(e.Value))
             {
                 e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
             }
 
         
-            if ((af02DataGrid.Columns[e.ColumnIndex].Name == "AAF218") && e.Value != null)
+            if ((af02DataGrid.Columns[e.ColumnIndex].Name == "AAF218") && e.Value != null && !Convert.IsDBNull(e.Value))
             {
                 e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
             }
