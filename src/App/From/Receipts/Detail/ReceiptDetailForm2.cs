@@ -141,8 +141,8 @@ namespace App.From.Receipts.Detail
                 MessageBox.Show("请选择付款方式！");
                 return;
             }
-            // Saving is disabled while the request runs to prevent a double submit; sk01_query
-            // enables it again after a successful refresh.
+            // Saving is disabled while the request runs to prevent a double submit; it is
+            // enabled again once the insert result has been handled.
             but_Save.Enabled = false;
             string requestJson = JsonDTB.SerializeDictionaryToJsonString(
                           new Dictionary<string, object>
@@ -180,7 +180,7 @@ namespace App.From.Receipts.Detail
                 }
                 MessageBox.Show(errorCodes);
                 Application.DoEvents();
-            but_Save.Enabled = false;
+            but_Save.Enabled = true;
         }
         //查询
         private void sk01_query()
