@@ -271,6 +271,8 @@ namespace App.From.Stocktake
 
         private void af04DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             // The column name decides the action, and the key values are read from the current
             // row, which full-row selection keeps in step with the clicked row.
             if (af04DataGrid.Columns[e.ColumnIndex].Name == "print")
