@@ -271,6 +271,7 @@ namespace App.From.Stocktake
 
         private void af04DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             //打印
             if (af04DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
