@@ -187,8 +187,14 @@ namespace App.From.Warehouse.TransferDetail
             af05DataGrid.AutoGenerateColumns = false;
             af05DataGrid.AllowUserToAddRows = false;
             List<DataTable> Af05DTAll = evrenia.WebApi.af.Af05Api.af05_AllQ(ParJsonO);
-            // Table 1 is bound without checking the status row in table 0, unlike the lookups in
-            // the load step.
+            // Table 1 is bound only after the status row in table 0 reports success, like the
+            // lookups in the load step.
+            if (Af05DTAll[0].Rows[0]["code"].ToString() != "0")
+            {
+                MessageBox.Show(Af05DTAll[0].Rows[0]["message"].ToString());
+                but_Query.Enabled = true;
+                return;
+            }
             af05DataGrid.DataSource = Af05DTAll[1];
             MessageBox.Show("查询完成！");
             // DoEvents processes any clicks that queued up while the button was disabled, before
@@ -238,6 +244,7 @@ namespace App.From.Warehouse.TransferDetail
             else
             {
                 Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
+                Q_AAF508 = null;
             }
             // DisplayMember and ValueMember are set again after each DataSource swap so the list
             // shows "display" and returns the code column.
@@ -257,7 +264,7 @@ namespace App.From.Warehouse.TransferDetail
         private void Ab06_S_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
             // The filter code is only set when the user commits a choice from the list. Typing
-            // text without picking an item leaves the previous code in place.
+            // text without picking an item leaves the previous code in place, unless the text is cleared.
             if (Ab06_S_ComboBox.SelectedValue != null && Ab06_S_ComboBox.SelectedValue.ToString() != "")
             {
                 Q_AAF508 = Ab06_S_ComboBox.SelectedValue.ToString();
@@ -277,6 +284,7 @@ namespace App.From.Warehouse.TransferDetail
             else
             {
                 Ab06_T_ComboBox.DataSource = Ab06DTAll_T;
+                Q_AAF506 = null;
             }
             Ab06_T_ComboBox.DisplayMember = "display";
             Ab06_T_ComboBox.ValueMember = "AAB602";
@@ -307,6 +315,7 @@ namespace App.From.Warehouse.TransferDetail
             else
             {
                 Aa02_ComboBox.DataSource = Aa02DTAll;
+                Q_AAF504 = null;
             }
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
@@ -334,6 +343,10 @@ namespace App.From.Warehouse.TransferDetail
         {
             // Clicking a button cell makes its row current, so CurrentRow refers to the row that
             // was clicked.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (af05DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 TransferPrintReport af05_Ykd = new TransferPrintReport(af05DataGrid.CurrentRow.Cells["AAF502"].Value.ToString())
