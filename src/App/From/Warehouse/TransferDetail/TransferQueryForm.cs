@@ -388,6 +388,7 @@ namespace App.From.Warehouse.TransferDetail
 
         private void af05DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // Both button columns read AAF502 from CurrentRow, which is the row that was clicked
             // because the grid uses full-row selection.
             if (this.af05DataGrid.Columns[e.ColumnIndex].Name == "print")
