@@ -113,7 +113,7 @@ namespace Client.From.Customer.BasicInformation.Customers
         {
             // Only the button column reacts; the row comes from CurrentRow, which CellContentClick
             // has already moved to the clicked row.
-            if (ab01wDataGrid.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && ab01wDataGrid.Columns[e.ColumnIndex].Name == "add")
             {
                 List<DataTable> dt = Ab01Api.ab01_addAAB302(JsonDTB.SerializeDictionaryToJsonString(
                 new System.Collections.Generic.Dictionary<String, Object>
