@@ -244,7 +244,7 @@ namespace Finance.From.Supplier.Payments
 
             MessageBox.Show(message);
             Application.DoEvents();
-            but_Save.Enabled = false;
+            but_Save.Enabled = true;
         }
 
         // 执行
