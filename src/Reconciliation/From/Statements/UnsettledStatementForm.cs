@@ -79,6 +79,10 @@ namespace Reconciliation.From.Statements
         /// </summary>
         private void jsd01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (jsd01DataGrid.Columns[e.ColumnIndex].Name == "jsd01_Cancel")
             {
               
