@@ -46,7 +46,7 @@ namespace evrenia.From.Accessories.Query {
 
       private void ab02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e) {
          //点击修改按钮
-         if(ab02DataGrid.Columns[e.ColumnIndex].Name == "Ab02U") {
+         if(e.RowIndex >= 0 && ab02DataGrid.Columns[e.ColumnIndex].Name == "Ab02U") {
             // Each cell value is read with ToString, so a null cell in any of these six columns
             // throws here.
             new AccessoryEditForm(ab02DataGrid.CurrentRow.Cells["AAB202"].Value.ToString(),//编号
