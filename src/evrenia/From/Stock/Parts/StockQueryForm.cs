@@ -19,7 +19,8 @@ namespace evrenia.From.Stock.Parts
         private IContainer components;
         /// <summary>
         /// Warehouse key sent as the KKC003 query parameter; null means no warehouse filter. Set
-        /// only when a list item is committed, so typed text alone does not filter.
+        /// only when a list item is committed and cleared when the text is emptied, so typed text
+        /// alone does not filter.
         /// </summary>
         private string KKC003;
 
@@ -125,6 +126,7 @@ namespace evrenia.From.Stock.Parts
             else
             {
                 this.Ab06_ComboBox.DataSource = this.Ab06DTAll;
+                this.KKC003 = null;
             }
             this.Ab06_ComboBox.DisplayMember = "display";
             this.Ab06_ComboBox.ValueMember = "AAB602";
@@ -182,7 +184,7 @@ namespace evrenia.From.Stock.Parts
         {
             // Only the location button column opens the editor; CurrentRow is used, and the grid's
             // full-row selection keeps it on the clicked row.
-            if (this.kc01DataGrid.Columns[e.ColumnIndex].Name == "KKC006")
+            if (e.RowIndex >= 0 && this.kc01DataGrid.Columns[e.ColumnIndex].Name == "KKC006")
             {                
                 ShelfLocationForm frmx = new ShelfLocationForm(this.kc01DataGrid.CurrentRow.Cells["AAB202"].Value.ToString(),
                 this.kc01DataGrid.CurrentRow.Cells["AAB203"].Value.ToString(), this.kc01DataGrid.CurrentRow.Cells["AAB602"].Value.ToString(),
