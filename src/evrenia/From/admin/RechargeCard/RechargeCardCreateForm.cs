@@ -197,8 +197,9 @@ namespace evrenia.From.admin.RechargeCard
 
         private void but_add_Click(object sender, EventArgs e)
         {
-            // The agent must be chosen from the list; typed text alone leaves SelectedIndex at -1.
-            if (this.adm02Box.SelectedIndex < 0)
+            // The agent must be chosen from the list; typed text alone does not commit a selection.
+            if (this.adm02Box.SelectedIndex < 0 || this.ADM202 == null || this.adm02Box.SelectedValue == null
+                || this.adm02Box.SelectedValue.ToString() != this.ADM202)
             {
                 MessageBox.Show("请选择代理商！");
                 return;
