@@ -304,7 +304,7 @@ namespace evrenia.From.admin.RechargeCard
             // CCD209
             // 
             this.CCD209.DataPropertyName = "CCD209";
-            dataGridViewCellStyle3.Format = "yyyy-MM-dd hh:mm:ss";
+            dataGridViewCellStyle3.Format = "yyyy-MM-dd HH:mm:ss";
             dataGridViewCellStyle3.NullValue = null;
             this.CCD209.DefaultCellStyle = dataGridViewCellStyle3;
             this.CCD209.HeaderText = "充值时间";
