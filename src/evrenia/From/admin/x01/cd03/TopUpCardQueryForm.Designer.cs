@@ -181,7 +181,7 @@ namespace evrenia.From.admin.x01.cd03
             // CCD309
             // 
             this.CCD309.DataPropertyName = "CCD309";
-            dataGridViewCellStyle3.Format = "yyyy-MM-dd hh:mm:ss";
+            dataGridViewCellStyle3.Format = "yyyy-MM-dd HH:mm:ss";
             dataGridViewCellStyle3.NullValue = null;
             this.CCD309.DefaultCellStyle = dataGridViewCellStyle3;
             this.CCD309.HeaderText = "充值时间";
