@@ -153,11 +153,13 @@ namespace evrenia.From.admin.x01.cd03
 
         private void but_add_Click(object sender, EventArgs e)
         {
-            if (this.adm02Box.SelectedIndex < 0)
+            if (this.adm02Box.SelectedIndex < 0 || this.adm02Box.SelectedValue == null
+                || this.adm02Box.GetItemText(this.adm02Box.SelectedItem) != this.adm02Box.Text)
             {
                 MessageBox.Show("请选择代理商！");
                 return;
             }
+            this.adm02Box_SelectionChangeCommitted(this.adm02Box, EventArgs.Empty);
             if (this.CCD303.Text == "")
             {
                 MessageBox.Show("面值（天数）不能为空！");
