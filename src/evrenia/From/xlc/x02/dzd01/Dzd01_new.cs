@@ -138,6 +138,7 @@ namespace evrenia.From.xlc.x02.dzd01
         private void Ab03_ComboBox_TextUpdate(object sender, EventArgs e)
         {
             string display = Ab03_ComboBox.Text.ToString();
+            DZD004.Text = "";
             if (display != "")
             {
                 // Rebinding resets the typed text and caret, so both are restored below before the
