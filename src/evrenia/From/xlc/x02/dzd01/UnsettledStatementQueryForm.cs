@@ -78,6 +78,10 @@ namespace evrenia.From.xlc.x02.dzd01
             // Each action is chosen by matching the column Name set in the designer, so renaming a
             // button column silently disables its action. Clicks on data columns match none of the
             // three names and do nothing. With FullRowSelect, the clicked row is the CurrentRow.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (dzd01DataGrid.Columns[e.ColumnIndex].Name == "Dzd01_print")
             {
                 Dzd01_print Dzd01_print = new Dzd01_print(
