@@ -181,17 +181,21 @@ namespace evrenia.From.xlc.x04.Dzd02
         private void dzd02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
-            // Only the two button columns act on a click. Both read their values from CurrentRow,
-            // which full-row selection keeps on the clicked row.
+            // Only the two button columns act on a click. Both read their values from the clicked
+            // row, and clicks on the header row are ignored.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (dzd02DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
-                ReconciliationReport dzd02_dzd = new ReconciliationReport(dzd02DataGrid.CurrentRow.Cells["DZD202"].Value.ToString());
+                ReconciliationReport dzd02_dzd = new ReconciliationReport(dzd02DataGrid.Rows[e.RowIndex].Cells["DZD202"].Value.ToString());
                 dzd02_dzd.StartPosition = FormStartPosition.CenterScreen;
                 dzd02_dzd.ShowDialog();
             }
             if (dzd02DataGrid.Columns[e.ColumnIndex].Name == "Sk02_mxQ")
             {
-                PaymentDetailForm sk02_mxq = new PaymentDetailForm(dzd02DataGrid.CurrentRow.Cells["DZD202"].Value.ToString(), dzd02DataGrid.CurrentRow.Cells["DZD204"].Value.ToString(), dzd02DataGrid.CurrentRow.Cells["DZD205"].Value.ToString(), dzd02DataGrid.CurrentRow.Cells["DZD211"].Value.ToString());
+                PaymentDetailForm sk02_mxq = new PaymentDetailForm(dzd02DataGrid.Rows[e.RowIndex].Cells["DZD202"].Value.ToString(), dzd02DataGrid.Rows[e.RowIndex].Cells["DZD204"].Value.ToString(), dzd02DataGrid.Rows[e.RowIndex].Cells["DZD205"].Value.ToString(), dzd02DataGrid.Rows[e.RowIndex].Cells["DZD211"].Value.ToString());
                 sk02_mxq.StartPosition = FormStartPosition.CenterScreen;
                 sk02_mxq.ShowDialog();
             }
