@@ -188,6 +188,7 @@ namespace evrenia.From.xlc.x04.Dzd02
 
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            SSK209 = "";
             string text = Aa02_ComboBox.Text.ToString();
             if (text != "")
             {
