@@ -272,6 +272,10 @@ namespace evrenia.From.xlc.x04.Dzd02
 		/// </summary>
 		private void dzd02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex < 0 || this.dzd02DataGrid.CurrentRow == null)
+			{
+				return;
+			}
 			bool flag = this.dzd02DataGrid.Columns[e.ColumnIndex].Name == "print";
 			if (flag)
 			{
