@@ -498,6 +498,7 @@ namespace evrenia.From.xlc.x04.Dzd03
             }
             else
             {
+                Q_DZD304 = null;
                 Ab05_ComboBox.DataSource = Ab05DTAll;
             }
             Ab05_ComboBox.DisplayMember = "display";
