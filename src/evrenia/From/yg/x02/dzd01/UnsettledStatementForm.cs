@@ -78,19 +78,19 @@ namespace evrenia.From.yg.x02.dzd01
             //判断是否为列表 打印 列表事件
             if (dzd01DataGrid.Columns[e.ColumnIndex].Name == "Dzd01_print")
             {
-                // CurrentRow is used instead of e.RowIndex; a print, receipt or cancel click also
+                // CurrentRow is used instead of e.RowIndex; a print or receipt click also
                 // selects that row, so both point at the same statement. Any null cell in the row
                 // would throw on ToString.
                 new Dzd01_print(dzd01DataGrid.CurrentRow.Cells["DZD002"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD004"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD005"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD011"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD014"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD015"].Value.ToString()) { StartPosition = FormStartPosition.CenterScreen }.ShowDialog();
             }
             //判断是否为列表 撤销 列表事件
-            if (dzd01DataGrid.Columns[e.ColumnIndex].Name == "dzd01_Cancel")
+            if (e.RowIndex >= 0 && dzd01DataGrid.Columns[e.ColumnIndex].Name == "dzd01_Cancel")
             {
                 //准备撤销参数
                 var table_body_Dic = new Dictionary<string, object>()
                 {
                     { "AAA001", Database.UserLogin.AAA001 } ,
-                    { "DZD002", dzd01DataGrid.CurrentRow.Cells["DZD002"].Value.ToString() }, 
+                    { "DZD002", dzd01DataGrid.Rows[e.RowIndex].Cells["DZD002"].Value.ToString() }, 
                     { "check", Database.UserLogin.getCheck() }
                 };
                 //将准备好的参数序列化成字符串
