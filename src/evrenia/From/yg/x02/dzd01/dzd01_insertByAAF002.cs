@@ -149,6 +149,11 @@ namespace evrenia.From.yg.x02.dzd01
                 MessageBox.Show("实收金额不能为空！");
                 return;
             }
+            if (!RegexCheck.IsDecimals(this.SSK005.Text))
+            {
+                MessageBox.Show("实收金额输入错误！");
+                return;
+            }
             if (this.AAF026.Text == "")
             {
                 MessageBox.Show("提车人不能为空！");
