@@ -183,6 +183,7 @@ namespace evrenia.From.yg.x04.Dzd02
         private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
         {
             string thisText = Ab05_ComboBox.Text.ToString();
+            Q_DZD204 = null;//文本改动后需重新选择供货商
             if (thisText != "")
             {
                 // Rebinding replaces the list with the matching suppliers only.
@@ -220,6 +221,10 @@ namespace evrenia.From.yg.x04.Dzd02
         {
             // Button columns have no bound data. Their caption comes from the cell style
             // NullValue, so the column is recognised by its Name.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
             if (dzd02DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 // With full-row selection, the clicked row is the current row. The key columns are
