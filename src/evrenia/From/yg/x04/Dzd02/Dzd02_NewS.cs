@@ -128,6 +128,7 @@ namespace evrenia.From.yg.x04.Dzd02
         private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
         {
             string str = this.Ab05_ComboBox.Text.ToString();
+            this.DZD204.Text = "";
             if (str != "")
             {
                 // Every keystroke rebinds the box to a filtered copy of the full list. An empty
