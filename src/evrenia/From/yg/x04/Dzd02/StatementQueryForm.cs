@@ -207,6 +207,10 @@ namespace evrenia.From.yg.x04.Dzd02
 
         private void dzd02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             // Button columns are told apart by their designer Name. Renaming a column in the
             // designer silently disables its action here.
             if (dzd02DataGrid.Columns[e.ColumnIndex].Name == "print")
