@@ -221,6 +221,7 @@ namespace evrenia.From.yg.x04.Dzd03
         /// </summary>
         private void dzd03DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) { return; }
             //打印对账单
             if (dzd03DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
