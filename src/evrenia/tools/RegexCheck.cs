@@ -28,9 +28,8 @@ namespace evrenia.tools
 
         public static bool IsDecimals2(string value)
         {
-            // The slashes and the g are matched as literal characters here, not read as pattern
-            // delimiters.
-            return Regex.IsMatch(value, @"/[^\-?\d][^0-9.]/g");
+            // The pattern is given without delimiters or flags, as .NET expects.
+            return Regex.IsMatch(value, @"[^\-?\d][^0-9.]");
         }
 
         /// <summary>
