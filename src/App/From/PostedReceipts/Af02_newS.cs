@@ -575,7 +575,7 @@ namespace App.From.PostedReceipts
                 string p1 = Ad02GridView.Rows[e.RowIndex].Cells["AAD206"].Value.ToString();
                 string p2 = Ad02GridView.Rows[e.RowIndex].Cells["AAD205"].Value.ToString();
                 // Amount is the integer quantity times the price. For example, 3 × 2.5 = 7.5.
-                float f = int.Parse(p1) * float.Parse(p2);
+                decimal f = int.Parse(p1) * decimal.Parse(p2);
                 Ad02GridView.Rows[e.RowIndex].Cells["AAD208"].Value = f;
             }
         }

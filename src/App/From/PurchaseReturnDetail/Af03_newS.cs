@@ -516,9 +516,9 @@ namespace App.From.PurchaseReturnDetail
                 }
                 string qy = Ad03GridView.Rows[e.RowIndex].Cells["AAD306"].Value.ToString();
                 string Dj = Ad03GridView.Rows[e.RowIndex].Cells["AAD305"].Value.ToString();
-                // The quantity is parsed as an integer and the price as a float, so the amount is
-                // a float product.
-                float tomey = Int32.Parse(qy) * float.Parse(Dj);
+                // The quantity is parsed as an integer and the price as a decimal, so the amount
+                // keeps the cents.
+                decimal tomey = Int32.Parse(qy) * decimal.Parse(Dj);
                 Ad03GridView.Rows[e.RowIndex].Cells["AAD308"].Value = tomey;
             }
         }

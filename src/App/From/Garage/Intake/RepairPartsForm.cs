@@ -313,8 +313,8 @@ namespace App.From.Garage.Intake
                 string str2 = Ad01GridView.Rows[e.RowIndex].Cells["AAD005"].Value.ToString();
 
                 // Amount = quantity × unit price. Quantity is parsed as an int and price as a
-                // float. For example, 3 × 12.5 gives 37.5.
-                float str3 = int.Parse(str1) * float.Parse(str2);
+                // decimal. For example, 3 × 12.5 gives 37.5.
+                decimal str3 = int.Parse(str1) * decimal.Parse(str2);
 
                 Ad01GridView.Rows[e.RowIndex].Cells["AAD008"].Value = str3;
             }

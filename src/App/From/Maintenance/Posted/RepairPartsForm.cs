@@ -268,7 +268,7 @@ namespace App.From.Maintenance.Posted
                 string num = Ad01GridView.Rows[e.RowIndex].Cells["AAD006"].Value.ToString();
                 string price = Ad01GridView.Rows[e.RowIndex].Cells["AAD005"].Value.ToString();
                 // The amount is quantity times price. For example, 3 × 12.5 gives 37.5 in AAD008.
-                float sum = int.Parse(num) * float.Parse(price);
+                decimal sum = int.Parse(num) * decimal.Parse(price);
                Ad01GridView.Rows[e.RowIndex].Cells["AAD008"].Value = sum;
             }
                 

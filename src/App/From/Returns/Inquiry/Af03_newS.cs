@@ -466,10 +466,10 @@ namespace App.From.Returns.Inquiry
                 }
                 String LS = Ad03GridView.Rows[e.RowIndex].Cells["AAD306"].Value.ToString();
                 String DJ = Ad03GridView.Rows[e.RowIndex].Cells["AAD305"].Value.ToString();
-                // The amount is the whole-number quantity times the float price. For example
+                // The amount is the whole-number quantity times the decimal price. For example
                 // quantity "3" and price "12.5" give 37.5. int.Parse sets the quantity limit to
                 // the int range.
-                float JE = int.Parse(LS) * float.Parse(DJ);
+                decimal JE = int.Parse(LS) * decimal.Parse(DJ);
                 Ad03GridView.Rows[e.RowIndex].Cells["AAD308"].Value = JE;
             }
         }

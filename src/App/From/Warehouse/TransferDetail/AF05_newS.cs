@@ -428,8 +428,8 @@ namespace App.From.Warehouse.TransferDetail {
                 Ad05GridView.Rows[ index ].Cells[ "AAD507" ].Value = Ab02GridView.CurrentRow.Cells[ "AAB207" ].Value.ToString();
                 Ad05GridView.Rows[ index ].Cells[ "AAD509" ].Value = Ab02GridView.CurrentRow.Cells[ "AAB208" ].Value.ToString();
                 // The starting amount is stock quantity times cost. For example, 3 × 12.5 gives
-                // 37.5. The quantity must parse as an int and the cost as a float.
-                float cbj = float.Parse( Ab02GridView.CurrentRow.Cells[ "KKC005" ].Value.ToString() );
+                // 37.5. The quantity must parse as an int and the cost as a decimal.
+                decimal cbj = decimal.Parse( Ab02GridView.CurrentRow.Cells[ "KKC005" ].Value.ToString() );
                 int shl = int.Parse( Ab02GridView.CurrentRow.Cells[ "KKC004" ].Value.ToString() );
                 Ad05GridView.Rows[ index ].Cells[ "AAD508" ].Value = shl * cbj;
                 addNewRow();
@@ -480,7 +480,7 @@ namespace App.From.Warehouse.TransferDetail {
                 string shl = Ad05GridView.Rows[ e.RowIndex ].Cells[ "AAD506" ].Value.ToString();
                 string cbj = Ad05GridView.Rows[ e.RowIndex ].Cells[ "AAD505" ].Value.ToString();
                 // For example, quantity 4 and price 2.5 give 10.
-                float je = int.Parse( shl ) * float.Parse( cbj );
+                decimal je = int.Parse( shl ) * decimal.Parse( cbj );
                 Ad05GridView.Rows[ e.RowIndex ].Cells[ "AAD508" ].Value = je;
             }
         }

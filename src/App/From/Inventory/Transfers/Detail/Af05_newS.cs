@@ -382,7 +382,7 @@ namespace App.From.Inventory.Transfers.Detail
 
                 // The amount is stock count times cost. For example, 3 × 2.5 = 7.5. Both cells
                 // must parse, or an exception is thrown.
-                float AAF208 = float.Parse(Ab02GridView.CurrentRow.Cells["KKC005"].Value.ToString());
+                decimal AAF208 = decimal.Parse(Ab02GridView.CurrentRow.Cells["KKC005"].Value.ToString());
                 int AAF207 = int.Parse(Ab02GridView.CurrentRow.Cells["KKC004"].Value.ToString());
                 Ad05GridView.Rows[index].Cells["AAD508"].Value = AAF207 * AAF208;// 金额
 
@@ -450,7 +450,7 @@ namespace App.From.Inventory.Transfers.Detail
                 string AAF207 = Ad05GridView.Rows[e.RowIndex].Cells["AAD506"].Value.ToString();
                 string AAF208 = Ad05GridView.Rows[e.RowIndex].Cells["AAD505"].Value.ToString();
                 // For example, a quantity of 4 at a cost of 1.25 gives an amount of 5.
-                float AAF209 = int.Parse(AAF207) * float.Parse(AAF208);
+                decimal AAF209 = int.Parse(AAF207) * decimal.Parse(AAF208);
 
                 Ad05GridView.Rows[e.RowIndex].Cells["AAD508"].Value = AAF209;
 
