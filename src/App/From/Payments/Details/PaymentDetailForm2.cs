@@ -274,9 +274,9 @@ namespace App.From.Payments.Details
             }
             MessageBox.Show(message);
             Application.DoEvents();
-            // After a payment the button stays disabled even when sk02_query has just enabled it
-            // again, so each opening of the form submits at most once.
-            but_Save.Enabled = false;
+            // The button is enabled again once the result has been handled, so a rejected payment
+            // can be corrected and another one entered.
+            but_Save.Enabled = true;
         }
         #endregion
         #region//根据对账单号查询

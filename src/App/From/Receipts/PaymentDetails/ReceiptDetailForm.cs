@@ -257,8 +257,7 @@ namespace App.From.Receipts.PaymentDetails
 
             string message = dataT.Rows[0]["message"].ToString();       // 提示操作结果
 
-            // The history is reloaded only on NOERROR; that reload re-enables the button before
-            // the line at the end runs.
+            // The history is reloaded only on NOERROR.
             if (boolcode == "NOERROR")                                  // 成功 NOERROR
             {
                 this.sk01_query();                                      // 重新查询收款记录
@@ -267,9 +266,9 @@ namespace App.From.Receipts.PaymentDetails
             MessageBox.Show(message);       // 提示操作结果
 
             Application.DoEvents();
-            // The button is always left disabled after a save attempt, so each opening of the form
-            // records at most one payment.
-            this.but_Save.Enabled = false;
+            // The button is enabled again once the result has been handled, so a rejected payment
+            // can be corrected and another one entered.
+            this.but_Save.Enabled = true;
         }
 
         /// <summary>  /// 查询收款记录  /// </summary>
