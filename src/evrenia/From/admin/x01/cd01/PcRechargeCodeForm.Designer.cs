@@ -281,7 +281,7 @@ namespace evrenia.From.admin.x01.cd01
             // CCD109
             // 
             this.CCD109.DataPropertyName = "CCD109";
-            dataGridViewCellStyle3.Format = "yyyy-MM-dd hh:mm:ss";
+            dataGridViewCellStyle3.Format = "yyyy-MM-dd HH:mm:ss";
             dataGridViewCellStyle3.NullValue = null;
             this.CCD109.DefaultCellStyle = dataGridViewCellStyle3;
             this.CCD109.HeaderText = "充值时间";
