@@ -131,7 +131,8 @@ namespace evrenia.From.admin.x01.cd01
 
         private void but_add_Click(object sender, EventArgs e)
         {
-            if (this.adm02Box.SelectedIndex < 0)
+            if (this.adm02Box.SelectedIndex < 0 || this.ADM202 == null || this.adm02Box.SelectedValue == null
+                || this.adm02Box.SelectedValue.ToString() != this.ADM202)
             {
                 MessageBox.Show("请选择代理商！");
                 return;
