@@ -191,6 +191,11 @@ namespace evrenia.From.xlc.x02.dzd01
                 MessageBox.Show("实收金额不能为空！");
                 return;
             }
+            if (!evrenia.tools.RegexCheck.IsDecimals(SSK005.Text))
+            {
+                MessageBox.Show("实收金额输入错误！");
+                return;
+            }
 
             // Only a committed selection fills SSK009. Text typed into the combo box without
             // picking an item does not count as a choice.

@@ -244,6 +244,11 @@ namespace evrenia.From.xlc.x02.dzd01
                 MessageBox.Show("实收金额不能为空！");
                 return;
             }
+            if (!RegexCheck.IsDecimals(this.SSK005.Text))
+            {
+                MessageBox.Show("实收金额输入错误！");
+                return;
+            }
 
             // SSK009 stays "" until a handling employee is picked from the list, because typing
             // alone never sets it.
