@@ -167,8 +167,14 @@ namespace evrenia.From.Stock.Parts
             this.kc01DataGrid.AutoGenerateColumns = false;
             this.kc01DataGrid.AllowUserToAddRows = false;
             System.Collections.Generic.List<DataTable> dataTables = Kc01Api.kc01_Query(requestBody);
-            // Only the second returned table is bound; the status code in the first table is not
-            // checked here.
+            // The second returned table is bound only after the status row in the first reports
+            // success.
+            if (dataTables[0].Rows[0]["code"].ToString() != "0")
+            {
+                MessageBox.Show(dataTables[0].Rows[0]["message"].ToString());
+                this.but_Query.Enabled = true;
+                return;
+            }
             this.kc01DataGrid.DataSource = dataTables[1];
             MessageBox.Show("查询完成！");
             Application.DoEvents();
