@@ -284,12 +284,19 @@ namespace App.From.PostedReceipts
         /// </summary>
         public void loadAd02()
         {
-            DataTable dt = Ad02Api.ad02_Query(JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, object>
+            List<DataTable> tables = Ad02Api.ad02_Query(JsonDTB.SerializeDictionaryToJsonString(new Dictionary<string, object>
             {
                 { "AAA001", UserLogin.AAA001 },
                 { "AAF202", this.AAF202.Text },
                 { "check",UserLogin.getCheck() }
-            }))[1];
+            }));
+            if (tables[0].Rows[0]["code"].ToString() != "0")
+            {
+                MessageBox.Show(tables[0].Rows[0]["message"].ToString());
+                Close();
+                return;
+            }
+            DataTable dt = tables[1];
 
             int n = this.Ad02GridView.RowCount - 1;
             foreach (DataRow dr in dt.Rows)
