@@ -203,8 +203,8 @@ namespace App.From.Returns.Inquiry
             // 业务日期
             if (af03DataGrid.Columns[e.ColumnIndex].Name == "AAF308")
             {
-                // DBNull is not null, so a DBNull value would reach Convert.ToDateTime here.
-                if (e.Value != null)
+                // DBNull is not null, so it is checked separately before Convert.ToDateTime.
+                if (e.Value != null && e.Value != DBNull.Value)
                 {
                     e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd");
                 }
@@ -212,7 +212,7 @@ namespace App.From.Returns.Inquiry
             // 操作时间
             if (af03DataGrid.Columns[e.ColumnIndex].Name == "AAF315")
             {
-                if (e.Value != null)
+                if (e.Value != null && e.Value != DBNull.Value)
                 {
                     e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
                 }
@@ -221,7 +221,7 @@ namespace App.From.Returns.Inquiry
             // 过账时间
             if (af03DataGrid.Columns[e.ColumnIndex].Name == "AAF318")
             {
-                if (e.Value != null)
+                if (e.Value != null && e.Value != DBNull.Value)
                 {
                     e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
                 }
