@@ -405,6 +405,10 @@ namespace App.From.Warehouse.TransferDetail {
         /// </summary>
         private void Ab02GridView_CellContentClick( object sender , DataGridViewCellEventArgs e ) {
             if( Ab02GridView.Columns[ e.ColumnIndex ].Name == "add" ) {
+                if( AAF508 == null ) {
+                    MessageBox.Show( "请选择库房名称！" );
+                    return;
+                }
 
                 MessageBox.Show( Ab02GridView.CurrentRow.Cells[ "AAB203" ].Value.ToString() );
                 //得到当前最后一行的下标

@@ -357,6 +357,11 @@ namespace App.From.Inventory.Transfers.Detail
         {
             if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")
             {// add
+                if (this.AAF508 == null)
+                {
+                    MessageBox.Show("请选择库房名称！");
+                    return;
+                }
                 MessageBox.Show(Ab02GridView.CurrentRow.Cells["AAB203"].Value.ToString()); // CurrentRow获取当前行
 
                 // New parts are written into the last row, which is the placeholder.
