@@ -328,27 +328,27 @@ namespace App.From.PostedReceipts
             ab05_QueryByAAA001();//全部供应商档案加载
             ab06_QueryByAAA001();//全部库位档案加载
             this.Ab05_ComboBox.DataSource = this.Ab05DTAll;
-            // The combo boxes start with nothing selected, so a new order has no default supplier,
-            // warehouse or employee.
-            this.Ab05_ComboBox.SelectedIndex = -1;
             this.Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;//Combox不自动填充
             this.Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab05_ComboBox.DisplayMember = "display";
             this.Ab05_ComboBox.ValueMember = "AAB502";
+            // The combo boxes start with nothing selected, so a new order has no default supplier,
+            // warehouse or employee.
+            this.Ab05_ComboBox.SelectedIndex = -1;
 
             this.Ab06_ComboBox.DataSource = this.Ab06DTAll;
-            this.Ab06_ComboBox.SelectedIndex = -1;
             this.Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;//Combox不自动填充
             this.Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_ComboBox.DisplayMember = "display";
             this.Ab06_ComboBox.ValueMember = "AAB602";
+            this.Ab06_ComboBox.SelectedIndex = -1;
 
             this.Aa02_ComboBox.DataSource = this.Aa02DTAll;
-            this.Aa02_ComboBox.SelectedIndex = -1;
             this.Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;//Combox不自动填充
             this.Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";
+            this.Aa02_ComboBox.SelectedIndex = -1;
             Ad02GridView.RowHeadersVisible = false;//隐藏明细前端切换按钮
             // The trailing entry slot is a real row: values written into the grid's new-row
             // placeholder do not stay under Mono, so the lines would be lost.

@@ -142,13 +142,13 @@ namespace App.From.PostedReceipts
             ab05_QueryByAAA001();
 
             Ab05_ComboBox.DataSource = Ab05DTAll;
-            // SelectedIndex -1 leaves no supplier chosen at start, matching Q_AAF203 being null
-            // until a pick is committed.
-            Ab05_ComboBox.SelectedIndex = -1;
             Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
+            // SelectedIndex -1 leaves no supplier chosen at start, matching Q_AAF203 being null
+            // until a pick is committed.
+            Ab05_ComboBox.SelectedIndex = -1;
 
             af02DataGrid.AutoGenerateColumns = false;
             af02DataGrid.AllowUserToAddRows = false;

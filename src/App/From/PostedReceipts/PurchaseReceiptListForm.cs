@@ -148,23 +148,23 @@ namespace App.From.PostedReceipts
             ab06_QueryByAAA001();
             aa02_QueryByAAA001();
             Ab05_ComboBox.DataSource = Ab05DTAll;
-            Ab05_ComboBox.SelectedIndex = -1;
             Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
+            Ab05_ComboBox.SelectedIndex = -1;
             Ab06_ComboBox.DataSource = Ab06DTAll;
-            Ab06_ComboBox.SelectedIndex = -1;
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";
+            Ab06_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
+            Aa02_ComboBox.SelectedIndex = -1;
             af02DataGrid.AutoGenerateColumns = false;
             af02DataGrid.AllowUserToAddRows = false;
         }

@@ -272,9 +272,6 @@ namespace App.From.PurchaseReturnDetail
             //先赋值，否则赋值的时候回触发TextChanged，SelectedIndexChanged事件
             //绑定供货商
             this.Ab05_ComboBox.DataSource = this.Ab05DTAll;
-            // Clearing the selection right after binding keeps the first row from being shown as
-            // if the user had chosen it.
-            this.Ab05_ComboBox.SelectedIndex = -1;
             //如果不自定义过滤程序 ，此属性不需要设为True  
             this.Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             //汉字首字母匹配即，手动设置ComboBox的AutoCompleteMode属性为None；
@@ -283,10 +280,12 @@ namespace App.From.PurchaseReturnDetail
             this.Ab05_ComboBox.DisplayMember = "display";
             //ValueMember属性则为隐藏的Value，一般响应列名设置
             this.Ab05_ComboBox.ValueMember = "AAB502";
+            // Clearing the selection right after binding keeps the first row from being shown as
+            // if the user had chosen it.
+            this.Ab05_ComboBox.SelectedIndex = -1;
 
             //绑定库房名称
             this.Ab06_ComboBox.DataSource = this.Ab06DTAll;
-            this.Ab06_ComboBox.SelectedIndex = -1;
             //如果不自定义过滤程序 ，此属性不需要设为True  
             this.Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             //汉字首字母匹配即，手动设置ComboBox的AutoCompleteMode属性为None；
@@ -295,10 +294,10 @@ namespace App.From.PurchaseReturnDetail
             this.Ab06_ComboBox.DisplayMember = "display";
             //ValueMember属性则为隐藏的Value，一般响应列名设置
             this.Ab06_ComboBox.ValueMember = "AAB602";
+            this.Ab06_ComboBox.SelectedIndex = -1;
             //绑定员工姓名
 
             this.Aa02_ComboBox.DataSource = this.Aa02DTAll;
-            this.Aa02_ComboBox.SelectedIndex = -1;
             //如果不自定义过滤程序 ，此属性不需要设为True  
             this.Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             //汉字首字母匹配即，手动设置ComboBox的AutoCompleteMode属性为None；
@@ -307,6 +306,7 @@ namespace App.From.PurchaseReturnDetail
             this.Aa02_ComboBox.DisplayMember = "display";
             //ValueMember属性则为隐藏的Value，一般响应列名设置
             this.Aa02_ComboBox.ValueMember = "AAA202";
+            this.Aa02_ComboBox.SelectedIndex = -1;
 
             this.Ad03GridView.RowHeadersVisible = false;
             // The trailing entry slot is a real row: values written into the grid's new-row

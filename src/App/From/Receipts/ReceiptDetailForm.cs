@@ -121,13 +121,13 @@ namespace App.From.Receipts
 
             //收支方式
             Ab07_ComboBox.DataSource = Ab07DTAll;
-            // Clears the initial selection so no method is preselected; SelectionChangeCommitted
-            // fires only on a user choice, so the related fields stay empty until one is picked.
-            Ab07_ComboBox.SelectedIndex = -1;
             Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab07_ComboBox.DisplayMember = "display";
             Ab07_ComboBox.ValueMember = "AAB702";
+            // Clears the initial selection so no method is preselected; SelectionChangeCommitted
+            // fires only on a user choice, so the related fields stay empty until one is picked.
+            Ab07_ComboBox.SelectedIndex = -1;
 
             //经手人
             in_SSK303.Text = evrenia.Database.UserLogin.AAA203;

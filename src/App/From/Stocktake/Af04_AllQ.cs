@@ -147,20 +147,20 @@ namespace App.From.Stocktake
             aa02_QueryByAAA001(); //获取员工全部信息
             //库房
             Ab06_ComboBox.DataSource = Ab06DTAll;
-            // The index is set to -1 so no warehouse is preselected, and the query begins with no
-            // warehouse filter.
-            Ab06_ComboBox.SelectedIndex = -1; //必须
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None; //否则显示成英文
             Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None; //否则显示成英文
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";
+            // The index is set to -1 so no warehouse is preselected, and the query begins with no
+            // warehouse filter.
+            Ab06_ComboBox.SelectedIndex = -1; //必须
             //员工
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1; //必须
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None; //否则显示成英文
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None; //否则显示成英文
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
+            Aa02_ComboBox.SelectedIndex = -1; //必须
             //DataGridView属性
             af04DataGrid.AutoGenerateColumns = false; //自动生成列为false
             af04DataGrid.AllowUserToAddRows = false; //用户不能增加行

@@ -165,21 +165,21 @@ namespace App.From.Stocktake
             ab06_QueryByAAA001();
             aa02_QueryByAAA001();
             Ab06_ComboBox.DataSource = Ab06DTAll;
-            // Setting the index to -1 clears the automatic first-item selection, so no storeroom
-            // or employee filter is active at startup.
-            Ab06_ComboBox.SelectedIndex = -1;
             // Built-in autocomplete is turned off because TextUpdate does its own filtering of the
             // list.
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";
+            // Setting the index to -1 clears the automatic first-item selection, so no storeroom
+            // or employee filter is active at startup.
+            Ab06_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
+            Aa02_ComboBox.SelectedIndex = -1;
             af04DataGrid.AutoGenerateColumns = false;
             af04DataGrid.AllowUserToAddRows = false;
         }

@@ -103,14 +103,14 @@ namespace Reconciliation.From.Statements
         {
             aa02_QueryByAAA001();
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            // Clearing the selection after binding means no employee is preselected, so JSD002
-            // stays empty until the user commits a choice.
-            Aa02_ComboBox.SelectedIndex = -1;
             // Built-in autocomplete is turned off because TextUpdate does the filtering.
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember= "AAA202";
+            // Clearing the selection after binding means no employee is preselected, so JSD002
+            // stays empty until the user commits a choice.
+            Aa02_ComboBox.SelectedIndex = -1;
             JSD007.Value = DateTime.Now;
 
 

@@ -260,13 +260,13 @@ namespace App.From.Garage.Intake
             // The warehouse list must be loaded before it is bound.
             ab06_QueryByAAA001();
             Ab06_ComboBox.DataSource = Ab06DTAll;
-            // SelectedIndex -1 starts the box with no item selected. af01_QbyAAF002 then sets only
-            // the visible warehouse name.
-            Ab06_ComboBox.SelectedIndex = -1;
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";
+            // SelectedIndex -1 starts the box with no item selected. af01_QbyAAF002 then sets only
+            // the visible warehouse name.
+            Ab06_ComboBox.SelectedIndex = -1;
             Ab02GridView.AutoGenerateColumns = false;
             Ab02GridView.AllowUserToAddRows = false;
 

@@ -99,13 +99,13 @@ namespace App.From.Garage.Intake
             // record sets the combo text and locks it.
             ab01_Qab01ab03();
             Ab01_ComboBox.DataSource = Ab01DTAll;
-            // No vehicle is preselected after binding. The vehicle fields stay empty until the
-            // user commits a choice, and save then stops at the vehicle check.
-            Ab01_ComboBox.SelectedIndex = -1;
             Ab01_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab01_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab01_ComboBox.DisplayMember = "display";
             Ab01_ComboBox.ValueMember = "AAB002";
+            // No vehicle is preselected after binding. The vehicle fields stay empty until the
+            // user commits a choice, and save then stops at the vehicle check.
+            Ab01_ComboBox.SelectedIndex = -1;
             AAF016.Text = UserLogin.AAA202;
             AAF017.Text = UserLogin.AAA203;
             AAF007.Value = DateTime.Now;

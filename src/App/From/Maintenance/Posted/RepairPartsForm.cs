@@ -226,11 +226,11 @@ namespace App.From.Maintenance.Posted
         {
             ab06_QueryByAAA001();
             Ab06_ComboBox.DataSource = Ab06DTAll;
-            Ab06_ComboBox.SelectedIndex = -1;
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";
+            Ab06_ComboBox.SelectedIndex = -1;
             Ab02GridView.AutoGenerateColumns = false;
             Ab02GridView.AllowUserToAddRows = false;
             af01_QbyAAF002();

@@ -182,20 +182,20 @@ namespace App.From.Maintenance.Posted
             aa02_QueryByAAA001();
 
             this.Ab01_ComboBox.DataSource = Ab01DTAll;
-            // Starts with no item selected, so a vehicle is only chosen by an explicit user
-            // action.
-            this.Ab01_ComboBox.SelectedIndex = -1;
             this.Ab01_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab01_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab01_ComboBox.DisplayMember = "display";
             this.Ab01_ComboBox.ValueMember = "AAB002";
+            // Starts with no item selected, so a vehicle is only chosen by an explicit user
+            // action.
+            this.Ab01_ComboBox.SelectedIndex = -1;
 
             this.Aa02_ComboBox.DataSource = Aa02DTAll;
-            this.Aa02_ComboBox.SelectedIndex = -1;
             this.Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";
+            this.Aa02_ComboBox.SelectedIndex = -1;
 
             // Defaults the reception date to today. An existing order loaded afterwards overwrites
             // it.

@@ -106,19 +106,19 @@ namespace App.From.Payments.Details
             aa02_QueryByAAA001();
             ab07_QueryByAAA001();
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            // No handler or method is preselected, so the user must make an explicit choice.
-            Aa02_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Aa02_ComboBox.DisplayMember = "display"; //绑定显示的值名称
             Aa02_ComboBox.ValueMember = "AAA202";//绑定查询的值名称
+            // No handler or method is preselected, so the user must make an explicit choice.
+            Aa02_ComboBox.SelectedIndex = -1;
 
             Ab07_ComboBox.DataSource = Ab07DTAll;
-            Ab07_ComboBox.SelectedIndex = -1;
             Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab07_ComboBox.DisplayMember = "display"; //绑定显示的值名称
             Ab07_ComboBox.ValueMember = "AAB702";//绑定查询的值名称
+            Ab07_ComboBox.SelectedIndex = -1;
             // Replaces the fixed designer value so the payment date defaults to today.
             in_SSK204.Value = DateTime.Now;
             // The save button stays disabled until the earlier payments have loaded.

@@ -271,23 +271,23 @@ namespace App.From.Purchasing.GoodsReceipt
 
             //AAB503下拉框
             Ab05_ComboBox.DataSource = Ab05DTAll;
-            // Starting with nothing selected means AAF203 stays "" and AAF212 stays null until the
-            // user commits a choice. Save and search check exactly those values.
-            Ab05_ComboBox.SelectedIndex = -1;
             Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             //设置控件隐藏的值的变量关联的字段
             Ab05_ComboBox.ValueMember = "AAB502";
+            // Starting with nothing selected means AAF203 stays "" and AAF212 stays null until the
+            // user commits a choice. Save and search check exactly those values.
+            Ab05_ComboBox.SelectedIndex = -1;
 
             //AAB603下拉框
             Ab06_ComboBox.DataSource = Ab06DTAll;
-            Ab06_ComboBox.SelectedIndex = -1;
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_ComboBox.DisplayMember = "display";
             //设置控件隐藏的值的变量关联的字段
             Ab06_ComboBox.ValueMember = "AAB602";
+            Ab06_ComboBox.SelectedIndex = -1;
 
 
 

@@ -148,13 +148,13 @@ namespace App.From.Purchasing.GoodsReceipt
             //供货商下拉框
             this.ab05_QueryByAAA001();
            Ab05_ComboBox.DataSource = Ab05DTAll;
-            // With no selection, the first supplier is not picked by itself, so Q_AAF203 stays
-            // null until the user chooses.
-            Ab05_ComboBox.SelectedIndex = -1;
             Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
+            // With no selection, the first supplier is not picked by itself, so Q_AAF203 stays
+            // null until the user chooses.
+            Ab05_ComboBox.SelectedIndex = -1;
 
             this.af02DataGrid.AutoGenerateColumns = false;
             this.af02DataGrid.AllowUserToAddRows = false;

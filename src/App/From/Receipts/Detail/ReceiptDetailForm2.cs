@@ -94,11 +94,11 @@ namespace App.From.Receipts.Detail
             // members must match the columns used in the filter and lookup.
             ab07_QueryByAAA001();
             Ab07_ComboBox.DataSource = Ab07DTAll;
-            Ab07_ComboBox.SelectedIndex = -1;
             Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab07_ComboBox.DisplayMember = "display";
             Ab07_ComboBox.ValueMember = "AAB702";
+            Ab07_ComboBox.SelectedIndex = -1;
             in_SSK003.Text = Database.UserLogin.AAA203;
             in_SSK009.Text = Database.UserLogin.AAA202;
             in_SSK004.Value = DateTime.Now;

@@ -138,22 +138,22 @@ namespace App.From.Receipts.PaymentDetails
             ab07_QueryByAAA001();                                               // 付款方式
 
             Ab07_ComboBox.DataSource    = Ab07DTAll;
-            // SelectedIndex -1 after binding leaves the box empty so no handler or payment method
-            // is chosen by default.
-            Ab07_ComboBox.SelectedIndex = -1;
             Ab07_ComboBox.AutoCompleteSource =  AutoCompleteSource. None;
             Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab07_ComboBox.DisplayMember = "display";
             Ab07_ComboBox.ValueMember   = "AAB702";                
+            // SelectedIndex -1 after binding leaves the box empty so no handler or payment method
+            // is chosen by default.
+            Ab07_ComboBox.SelectedIndex = -1;
             
             
             
             Aa02_ComboBox.DataSource    = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember   = "AAA202";
+            Aa02_ComboBox.SelectedIndex = -1;
            
 
 

@@ -149,13 +149,13 @@ namespace App.From.Returns.Inquiry
             // The data is bound before DisplayMember and ValueMember are reassigned. SelectedIndex
             // -1 leaves no supplier picked, so Q_AAF303 starts as null.
             Ab05_ComboBox.DataSource = Ab05DTAll;
-            Ab05_ComboBox.SelectedIndex = -1;
             // Built-in autocomplete is turned off because TextUpdate does the filtering by
             // rebinding.
             Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
+            Ab05_ComboBox.SelectedIndex = -1;
 
             af03DataGrid.AutoGenerateColumns = false;
             af03DataGrid.AllowUserToAddRows = false;

@@ -257,20 +257,20 @@ namespace App.From.Returns.Inquiry
             ab05_QueryByAAA001();
             ab06_QueryByAAA001();
             Ab05_ComboBox.DataSource = Ab05DTAll;
-            // SelectedIndex -1 leaves the box empty instead of picking the first supplier. The
-            // typed-filter handler below takes the place of the built-in autocomplete.
-            Ab05_ComboBox.SelectedIndex = -1;
+            // The typed-filter handler below takes the place of the built-in autocomplete.
             Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
+            // SelectedIndex -1 leaves the box empty instead of picking the first supplier.
+            Ab05_ComboBox.SelectedIndex = -1;
 
             Ab06_ComboBox.DataSource = Ab06DTAll;
-            Ab06_ComboBox.SelectedIndex = -1;
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";
+            Ab06_ComboBox.SelectedIndex = -1;
             Ad03GridView.RowHeadersVisible = false;
             // The trailing entry slot is a real row: values written into the grid's new-row
             // placeholder do not stay under Mono, so the lines would be lost.

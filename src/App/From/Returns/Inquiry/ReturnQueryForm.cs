@@ -145,25 +145,25 @@ namespace App.From.Returns.Inquiry
             QueryLists();
 
             this.Ab05_ComboBox.DataSource = Ab05DTAll;
-            this.Ab05_ComboBox.SelectedIndex = -1;
             this.Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab05_ComboBox.DisplayMember = "display";
             this.Ab05_ComboBox.ValueMember = "AAB502";
+            this.Ab05_ComboBox.SelectedIndex = -1;
 
             this.Ab06_ComboBox.DataSource = Ab06DTAll;
-            this.Ab06_ComboBox.SelectedIndex = -1;
             this.Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_ComboBox.DisplayMember = "display";
             this.Ab06_ComboBox.ValueMember = "AAB602";
+            this.Ab06_ComboBox.SelectedIndex = -1;
 
             this.Aa02_ComboBox.DataSource = Aa02DTAll;
-            this.Aa02_ComboBox.SelectedIndex = -1;
             this.Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";
+            this.Aa02_ComboBox.SelectedIndex = -1;
 
             af03DataGrid.AutoGenerateColumns = false;
             af03DataGrid.AllowUserToAddRows = false;

@@ -246,31 +246,31 @@ namespace App.From.Warehouse.TransferDetail {
             ab06_QueryByAAA001();
 
             Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
-            Ab06_S_ComboBox.SelectedIndex = -1;
 
             Ab06_S_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_S_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
 
             Ab06_S_ComboBox.DisplayMember = "display";
             Ab06_S_ComboBox.ValueMember = "AAB602";
+            Ab06_S_ComboBox.SelectedIndex = -1;
 
             Ab06_T_ComboBox.DataSource = Ab06DTAll_T;
-            Ab06_T_ComboBox.SelectedIndex = -1;
 
             Ab06_T_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_T_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
 
             Ab06_T_ComboBox.DisplayMember = "display";
             Ab06_T_ComboBox.ValueMember = "AAB602";
+            Ab06_T_ComboBox.SelectedIndex = -1;
 
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1;
 
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
 
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
+            Aa02_ComboBox.SelectedIndex = -1;
 
                 Ad05GridView.RowHeadersVisible = false;
             // Mono's grid hides the values of its new row, so the blank entry row is an ordinary row.

@@ -208,25 +208,25 @@ namespace App.From.Warehouse.TransferDetail
             ab06_QueryByAAA001();
             aa02_QueryByAAA001();
             Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
-            // SelectedIndex is set to -1 after binding so that no warehouse starts out selected.
-            // That way no filter code is chosen by default.
-            Ab06_S_ComboBox.SelectedIndex = -1;
             Ab06_S_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_S_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_S_ComboBox.DisplayMember = "display";
             Ab06_S_ComboBox.ValueMember = "AAB602";
+            // SelectedIndex is set to -1 after binding so that no warehouse starts out selected.
+            // That way no filter code is chosen by default.
+            Ab06_S_ComboBox.SelectedIndex = -1;
             Ab06_T_ComboBox.DataSource = Ab06DTAll_T;
-            Ab06_T_ComboBox.SelectedIndex = -1;
             Ab06_T_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_T_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_T_ComboBox.DisplayMember = "display";
             Ab06_T_ComboBox.ValueMember = "AAB602";
+            Ab06_T_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
+            Aa02_ComboBox.SelectedIndex = -1;
             af05DataGrid.AutoGenerateColumns = false;
             af05DataGrid.AllowUserToAddRows = false;
             // The date range starts at the last six months ending today, which replaces the fixed

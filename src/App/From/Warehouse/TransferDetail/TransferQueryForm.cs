@@ -200,32 +200,32 @@ namespace App.From.Warehouse.TransferDetail
 
             //Ab06_comboBox           
             this.Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
-            // Setting the index to -1 after binding leaves no warehouse chosen at start, which
-            // matches the null filter field.
-            this.Ab06_S_ComboBox.SelectedIndex = -1;
             // Built-in auto-complete is turned off because the TextUpdate handlers do their own
             // filtering by replacing the DataSource.
             this.Ab06_S_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_S_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_S_ComboBox.DisplayMember = "display";
             this.Ab06_S_ComboBox.ValueMember = "AAB602";
+            // Setting the index to -1 after binding leaves no warehouse chosen at start, which
+            // matches the null filter field.
+            this.Ab06_S_ComboBox.SelectedIndex = -1;
 
             this.Ab06_T_ComboBox.DataSource = Ab06DTAll_T;
-            this.Ab06_T_ComboBox.SelectedIndex = -1;
             this.Ab06_T_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_T_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_T_ComboBox.DisplayMember = "display";
             this.Ab06_T_ComboBox.ValueMember = "AAB602";
+            this.Ab06_T_ComboBox.SelectedIndex = -1;
 
 
 
             //Aa02_comboBox
             this.Aa02_ComboBox.DataSource = Aa02DTAll;
-            this.Aa02_ComboBox.SelectedIndex = -1;
             this.Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";
+            this.Aa02_ComboBox.SelectedIndex = -1;
 
 
 

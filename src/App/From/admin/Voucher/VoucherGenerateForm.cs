@@ -81,11 +81,11 @@ namespace App.From.admin.Voucher
         {
             this.adm02_queryByADM001();
             this.adm02Box.DataSource = this.adm02DTAll;
-            this.adm02Box.SelectedIndex = -1;
             this.adm02Box.AutoCompleteSource = AutoCompleteSource.None;//必须要设置否则不能实时筛选
             this.adm02Box.AutoCompleteMode = AutoCompleteMode.None;//必须要设置否则不能实时筛选
             this.adm02Box.DisplayMember = "display";//显示号码文本
             this.adm02Box.ValueMember = "ADM202";//获取号码编码 存id
+            this.adm02Box.SelectedIndex = -1;
         }
 
         private void adm02Box_TextUpdate(object sender, EventArgs e)

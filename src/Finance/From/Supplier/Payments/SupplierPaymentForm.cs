@@ -101,13 +101,13 @@ namespace Finance.From.Supplier.Payments
 
 
             Ab07_ComboBox.DataSource = Ab07DTAll;  //显示所有信息        
-            // Nothing is preselected, so in_SSK210 stays empty and saving is refused until the
-            // user commits a choice from the list.
-            Ab07_ComboBox.SelectedIndex = -1;
             Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab07_ComboBox.DisplayMember = "display";
             Ab07_ComboBox.ValueMember = "AAB702";
+            // Nothing is preselected, so in_SSK210 stays empty and saving is refused until the
+            // user commits a choice from the list.
+            Ab07_ComboBox.SelectedIndex = -1;
 
             // The payment date starts as today and the handler and operator are taken from the
             // logged-in user.

@@ -238,19 +238,19 @@ namespace evrenia.From.Billing.Receipts
 			aa02_QueryByAAA001();
 			ab07_QueryByAAA001();
 			Aa02_ComboBox.DataSource = Aa02DTAll;
-			// Binding a DataSource selects the first row. Setting the index to -1 leaves no
-			// handler chosen until the user commits one.
-			Aa02_ComboBox.SelectedIndex = -1;
 			Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
 			Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
 			Aa02_ComboBox.DisplayMember = "display";
 			Aa02_ComboBox.ValueMember = "AAA202";
+			// Binding a DataSource selects the first row. Setting the index to -1 leaves no
+			// handler chosen until the user commits one.
+			Aa02_ComboBox.SelectedIndex = -1;
 			Ab07_ComboBox.DataSource = Ab07DTAll;
-			Ab07_ComboBox.SelectedIndex = -1;
 			Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
 			Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
 			Ab07_ComboBox.DisplayMember = "display";
 			Ab07_ComboBox.ValueMember = "AAB702";
+			Ab07_ComboBox.SelectedIndex = -1;
 			// This replaces the fixed date set in the designer with today.
 			in_SSK304.Value = DateTime.Now;
 			sk03_query();

@@ -101,13 +101,13 @@ namespace evrenia.From.Stock.Parts
         {
             this.ab06_QueryByAAA001();
             this.Ab06_ComboBox.DataSource = this.Ab06DTAll;
-            // Without this the first warehouse would appear selected on load while KKC003 stays
-            // null.
-            this.Ab06_ComboBox.SelectedIndex = -1;
             this.Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_ComboBox.DisplayMember = "display";
             this.Ab06_ComboBox.ValueMember = "AAB602";
+            // Without this the first warehouse would appear selected on load while KKC003 stays
+            // null.
+            this.Ab06_ComboBox.SelectedIndex = -1;
             this.kc01DataGrid.AutoGenerateColumns = false;
             this.kc01DataGrid.AllowUserToAddRows = false;
         }

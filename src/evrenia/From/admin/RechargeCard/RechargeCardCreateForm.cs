@@ -110,13 +110,13 @@ namespace evrenia.From.admin.RechargeCard
             this.adm02_queryByADM001();
             //赋值给下拉框
             this.adm02Box.DataSource = this.adm02DTAll;
-            //初始下拉框
-            this.adm02Box.SelectedIndex = -1;
             // Built-in autocomplete is off because adm02Box_TextUpdate does its own filtering.
             this.adm02Box.AutoCompleteSource = AutoCompleteSource.None;
             this.adm02Box.AutoCompleteMode = AutoCompleteMode.None;
             this.adm02Box.DisplayMember = "display";
             this.adm02Box.ValueMember = "ADM202";
+            //初始下拉框
+            this.adm02Box.SelectedIndex = -1;
         }
 
         /// <summary>

@@ -129,20 +129,20 @@ namespace App.From.Inventory.Stocktake.NewCount
             aa02_QueryByAAA001();    //员工
 
             Ab06_ComboBox.DataSource = Ab06DTAll;
-            // Starts with nothing selected, so no warehouse or employee filter applies until the
-            // user picks one.
-            Ab06_ComboBox.SelectedIndex = -1;
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";            //内容值      
+            // Starts with nothing selected, so no warehouse or employee filter applies until the
+            // user picks one.
+            Ab06_ComboBox.SelectedIndex = -1;
 
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";            //内容值      
+            Aa02_ComboBox.SelectedIndex = -1;
 
             af04DataGrid.AutoGenerateColumns = false;
             af04DataGrid.AllowUserToAddRows = false;

@@ -215,13 +215,13 @@ namespace App.From.Inventory.Stocktake.NewCount
             ab02_QueryByAAB203ForAd04();
             ab06_QueryByAAA001();
             Ab06_ComboBox.DataSource = Ab06DTAll;
-            // SelectedIndex -1 leaves no warehouse selected after binding, so AAF406 stays null
-            // until the user commits a choice or an existing count sets it.
-            Ab06_ComboBox.SelectedIndex = -1;
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";
+            // SelectedIndex -1 leaves no warehouse selected after binding, so AAF406 stays null
+            // until the user commits a choice or an existing count sets it.
+            Ab06_ComboBox.SelectedIndex = -1;
             AAF404.Text = UserLogin.AAA202;
             AAF405.Text = UserLogin.AAA203;
             AAF403.Value = DateTime.Now; 

@@ -184,22 +184,22 @@ namespace App.From.Inventory.Stocktake.NewCount
             ab06_QueryByAAA001();
             aa02_QueryByAAA001();
             this.Ab06_ComboBox.DataSource = Ab06DTAll;
-            // Starts with nothing selected, so the warehouse filter stays null until the user
-            // commits a choice.
-            this.Ab06_ComboBox.SelectedIndex = -1;
             // Built-in autocomplete is turned off because the TextUpdate handler swaps in its own
             // filtered list.
             this.Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_ComboBox.DisplayMember = "display";
             this.Ab06_ComboBox.ValueMember = "AAB602";
+            // Starts with nothing selected, so the warehouse filter stays null until the user
+            // commits a choice.
+            this.Ab06_ComboBox.SelectedIndex = -1;
 
             this.Aa02_ComboBox.DataSource = Aa02DTAll;
-            this.Aa02_ComboBox.SelectedIndex = -1;
             this.Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";
+            this.Aa02_ComboBox.SelectedIndex = -1;
 
             af04DataGrid.AutoGenerateColumns = false;//加载数据之前设置关闭属性
             af04DataGrid.AllowUserToAddRows = false;//加载数据之前设置关闭属性

@@ -222,26 +222,26 @@ namespace App.From.Inventory.Transfers.Detail
             aa02_QueryByAAA001();
 
             Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
-            // This is set after DataSource, because binding selects the first row.
-            Ab06_S_ComboBox.SelectedIndex = -1; // 設定不選擇任何選項
             Ab06_S_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_S_ComboBox.AutoCompleteMode = AutoCompleteMode.None;//取消自动提示
             Ab06_S_ComboBox.DisplayMember = "display";
             Ab06_S_ComboBox.ValueMember = "AAB602";
+            // This is set after DataSource, because binding selects the first row.
+            Ab06_S_ComboBox.SelectedIndex = -1; // 設定不選擇任何選項
 
             Ab06_T_ComboBox.DataSource = Ab06DTAll_T;
-            Ab06_T_ComboBox.SelectedIndex = -1; // 設定不選擇任何選項
             Ab06_T_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab06_T_ComboBox.AutoCompleteMode = AutoCompleteMode.None;//取消自动提示
             Ab06_T_ComboBox.DisplayMember = "display";
             Ab06_T_ComboBox.ValueMember = "AAB602";
+            Ab06_T_ComboBox.SelectedIndex = -1; // 設定不選擇任何選項
 
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1; // 設定不選擇任何選項
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;//取消自动提示
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
+            Aa02_ComboBox.SelectedIndex = -1; // 設定不選擇任何選項
 
             af05DataGrid.AutoGenerateColumns = false;
             af05DataGrid.AllowUserToAddRows = false;

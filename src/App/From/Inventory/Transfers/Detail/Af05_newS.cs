@@ -255,19 +255,19 @@ namespace App.From.Inventory.Transfers.Detail
         {
             ab06_QueryByAAA001(); // 仓库登记
             this.Ab06_S_ComboBox.DataSource = this.Ab06DTAll_S;
-            // Clearing the selection keeps the first warehouse from being chosen silently.
-            this.Ab06_S_ComboBox.SelectedIndex = -1;
             this.Ab06_S_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_S_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_S_ComboBox.DisplayMember = "display";
             this.Ab06_S_ComboBox.ValueMember = "AAB602";
+            // Clearing the selection keeps the first warehouse from being chosen silently.
+            this.Ab06_S_ComboBox.SelectedIndex = -1;
 
             this.Ab06_T_ComboBox.DataSource = this.Ab06DTAll_T;
-            this.Ab06_T_ComboBox.SelectedIndex = -1;
             this.Ab06_T_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_T_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_T_ComboBox.DisplayMember = "display";
             this.Ab06_T_ComboBox.ValueMember = "AAB602";
+            this.Ab06_T_ComboBox.SelectedIndex = -1;
 
             // These are set again in af05_QueryByAAF502, so a new transfer still shows the
             // logged-in user.

@@ -188,14 +188,14 @@ namespace App.From.Inventory.Transfers.Detail
             this.aa02_QueryByAAA001();
 
             this.Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
-            // SelectedIndex is set to -1 after binding so that no warehouse or employee is
-            // preselected, and the filters start as null.
             // Built-in autocomplete is turned off because each TextUpdate handler does its own
             // contains-style filtering.
             this.Ab06_S_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab06_S_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab06_S_ComboBox.DisplayMember = "display";
             this.Ab06_S_ComboBox.ValueMember = "AAB602";
+            // SelectedIndex is set to -1 after binding so that no warehouse or employee is
+            // preselected, and the filters start as null.
             this.Ab06_S_ComboBox.SelectedIndex = -1;
 
             this.Ab06_T_ComboBox.DataSource = Ab06DTAll_T;

@@ -142,16 +142,12 @@ namespace evrenia.From.xlc.x02.dzd01
 
             #region 收支方式加载
             this.Ab07_ComboBox.DataSource = this.Ab07DTAll;
-            // Clears the initial selection so no handler or payment method is preselected. SSK009
-            // and SSK010 stay empty until the user commits a choice.
-            this.Ab07_ComboBox.SelectedIndex = -1;
             this.Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None; // 去掉自带的匿名，搜索的默认检索列表
             this.Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             #endregion
 
             #region 经手人加载
             this.Aa02_ComboBox.DataSource = this.Aa02DTAll;
-            this.Aa02_ComboBox.SelectedIndex = -1;
             this.Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None; // 去掉自带的匿名，搜索的默认检索列表
             this.Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             #endregion
@@ -160,9 +156,13 @@ namespace evrenia.From.xlc.x02.dzd01
             this.SSK004.Value = DateTime.Now;
             this.Ab07_ComboBox.DisplayMember = "display";
             this.Ab07_ComboBox.ValueMember = "AAB702";
+            // Clears the initial selection so no handler or payment method is preselected. SSK009
+            // and SSK010 stay empty until the user commits a choice.
+            this.Ab07_ComboBox.SelectedIndex = -1;
 
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";
+            this.Aa02_ComboBox.SelectedIndex = -1;
         }
 
         private void SSK005_Leave(object sender, EventArgs e)

@@ -193,18 +193,18 @@ namespace evrenia.From.xlc.x02.dzd01
 
 
             Ab07_ComboBox.DataSource = Ab07DTAll;
-            Ab07_ComboBox.SelectedIndex = -1;
             Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab07_ComboBox.DisplayMember = "display";
             Ab07_ComboBox.ValueMember = "AAB702";
+            Ab07_ComboBox.SelectedIndex = -1;
 
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
+            Aa02_ComboBox.SelectedIndex = -1;
 
 
             // Overrides the designer's fixed date with the current date.

@@ -105,15 +105,15 @@ namespace evrenia.From.xlc.x02.dzd01
             ab03_QueryByAAA001();
 
             Ab03_ComboBox.DataSource = Ab03DTAll;
-            // Binding selects the first row; clearing it leaves no customer chosen until the user
-            // commits one.
-            Ab03_ComboBox.SelectedIndex = -1;
 
             // Built-in autocomplete is off because TextUpdate does its own filtering.
             Ab03_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab03_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab03_ComboBox.DisplayMember = "display";
             Ab03_ComboBox.ValueMember = "AAB302";
+            // Binding selects the first row; clearing it leaves no customer chosen until the user
+            // commits one.
+            Ab03_ComboBox.SelectedIndex = -1;
 
             DZD010.Value = DateTime.Now;
         }

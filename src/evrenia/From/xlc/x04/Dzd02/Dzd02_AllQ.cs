@@ -130,13 +130,13 @@ namespace evrenia.From.xlc.x04.Dzd02
             // been requested and the binding below still runs on a null source.
             ab05_QueryByAAA001();
             Ab05_ComboBox.DataSource = Ab05DTAll;
-            // No supplier is selected at first, so Q_DZD204 stays null until the user commits a
-            // choice.
-            Ab05_ComboBox.SelectedIndex = -1;
             Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
+            // No supplier is selected at first, so Q_DZD204 stays null until the user commits a
+            // choice.
+            Ab05_ComboBox.SelectedIndex = -1;
             begin_DZD210.Value = DateTime.Now.AddMonths(-6);
             end_DZD210.Value = DateTime.Now;
             dzd02DataGrid.AutoGenerateColumns = false;

@@ -132,13 +132,13 @@ namespace evrenia.From.xlc.x04.Dzd02
 		{
 			this.ab05_QueryByAAA001();
 			this.Ab05_ComboBox.DataSource = this.Ab05DTAll;
-			// Index -1 leaves nothing selected at start, so DZD204 stays empty until the user
-			// commits a choice.
-			this.Ab05_ComboBox.SelectedIndex = -1;
 			this.Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
 			this.Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
 			this.Ab05_ComboBox.DisplayMember = "display";
 			this.Ab05_ComboBox.ValueMember = "AAB502";
+			// Index -1 leaves nothing selected at start, so DZD204 stays empty until the user
+			// commits a choice.
+			this.Ab05_ComboBox.SelectedIndex = -1;
 			this.DZD210.Value = DateTime.Now;
 		}
 

@@ -167,19 +167,19 @@ namespace evrenia.From.xlc.x04.Dzd02
             aa02_QueryByAAA001();
             ab07_QueryByAAA001();
             this.Ab07_ComboBox.DataSource = this.Ab07DTAll;
-            // Nothing is preselected, so SSK209 stays "" and SSK210 stays empty until the user
-            // commits a choice. The save checks rely on this.
-            this.Ab07_ComboBox.SelectedIndex = -1;
             this.Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab07_ComboBox.DisplayMember = "display";
             this.Ab07_ComboBox.ValueMember = "AAB702";
+            // Nothing is preselected, so SSK209 stays "" and SSK210 stays empty until the user
+            // commits a choice. The save checks rely on this.
+            this.Ab07_ComboBox.SelectedIndex = -1;
             this.Aa02_ComboBox.DataSource = this.Aa02DTAll;
-            this.Aa02_ComboBox.SelectedIndex = -1;
             this.Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";
+            this.Aa02_ComboBox.SelectedIndex = -1;
             // This replaces the fixed design-time value with today's date.
             this.SSK204.Value = DateTime.Now;
             this.AAF202.Focus();

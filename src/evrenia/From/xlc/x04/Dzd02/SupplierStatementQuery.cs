@@ -162,11 +162,11 @@ namespace evrenia.From.xlc.x04.Dzd02
 		{
 			this.ab05_QueryByAAA001();
 			this.Ab05_ComboBox.DataSource = this.Ab05DTAll;
-			this.Ab05_ComboBox.SelectedIndex = -1;
 			this.Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
 			this.Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
 			this.Ab05_ComboBox.DisplayMember = "display";
 			this.Ab05_ComboBox.ValueMember = "AAB502";
+			this.Ab05_ComboBox.SelectedIndex = -1;
 			this.dzd02DataGrid.AutoGenerateColumns = false;
 			this.dzd02DataGrid.AllowUserToAddRows = false;
 		}

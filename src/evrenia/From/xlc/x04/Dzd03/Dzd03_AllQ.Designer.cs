@@ -472,11 +472,11 @@ namespace evrenia.From.xlc.x04.Dzd03
             ab05_QueryByAAA001();
             
             Ab05_ComboBox.DataSource = Ab05DTAll;
-            Ab05_ComboBox.SelectedIndex = -1;
             Ab05_ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
+            Ab05_ComboBox.SelectedIndex = -1;
 
             begin_DZD310.Value = DateTime.Now.AddMonths(-6);
             end_DZD310.Value = DateTime.Now;

@@ -88,13 +88,13 @@ namespace evrenia.From.xlc.x04.Dzd03
             // This must run before the binding below, because the fetch fills Ab05DTAll.
             ab05_QueryByAAA001();
             Ab05_ComboBox.DataSource = Ab05DTAll;
-            // With the index at -1 nothing is selected on open, so DZD304 stays empty until the
-            // user commits a choice.
-            Ab05_ComboBox.SelectedIndex = -1;
             Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
+            // With the index at -1 nothing is selected on open, so DZD304 stays empty until the
+            // user commits a choice.
+            Ab05_ComboBox.SelectedIndex = -1;
 
             DZD310.Value = DateTime.Now;
 

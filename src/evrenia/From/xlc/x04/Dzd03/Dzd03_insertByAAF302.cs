@@ -187,23 +187,23 @@ namespace evrenia.From.xlc.x04.Dzd03
             ab07_QueryByAAA001();
 
             Ab07_ComboBox.DataSource = Ab07DTAll;
-            // With no preselection, no handler or payment method counts as chosen until the user
-            // commits one.
-            Ab07_ComboBox.SelectedIndex = -1;
             Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
 
             Ab07_ComboBox.DisplayMember = "display";
             Ab07_ComboBox.ValueMember = "AAB702";
+            // With no preselection, no handler or payment method counts as chosen until the user
+            // commits one.
+            Ab07_ComboBox.SelectedIndex = -1;
 
 
             Aa02_ComboBox.DataSource = Aa02DTAll;
-            Aa02_ComboBox.SelectedIndex = -1;
             Aa02_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Aa02_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
 
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
+            Aa02_ComboBox.SelectedIndex = -1;
 
             // The designer date is replaced with today's date at load time.
             SSK304.Value = DateTime.Now;

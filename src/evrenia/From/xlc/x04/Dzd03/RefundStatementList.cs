@@ -92,11 +92,11 @@ namespace evrenia.From.xlc.x04.Dzd03
         {
             ab05_QueryByAAA001();
             Ab05_ComboBox.DataSource = Ab05DTAll;
-            Ab05_ComboBox.SelectedIndex = -1;
             Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
+            Ab05_ComboBox.SelectedIndex = -1;
 
             dzd03DataGrid.AutoGenerateColumns = false;
             dzd03DataGrid.AllowUserToAddRows = false;

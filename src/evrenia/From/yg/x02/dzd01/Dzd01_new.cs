@@ -127,15 +127,15 @@ namespace evrenia.From.yg.x02.dzd01
 
             ab03_QueryByAAA001();
             Ab03_ComboBox.DataSource = Ab03DTAll;
-            // Starts with nothing selected, so DZD004 stays empty until the user commits a choice
-            // and the generate button refuses to run.
-            Ab03_ComboBox.SelectedIndex = -1;
             // Built-in autocomplete is turned off because TextUpdate does its own substring
             // filtering.
             Ab03_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab03_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab03_ComboBox.DisplayMember = "display";//显示字段
             Ab03_ComboBox.ValueMember = "AAB302";//实际值
+            // Starts with nothing selected, so DZD004 stays empty until the user commits a choice
+            // and the generate button refuses to run.
+            Ab03_ComboBox.SelectedIndex = -1;
             DZD010.Value = DateTime.Now;
 
         }

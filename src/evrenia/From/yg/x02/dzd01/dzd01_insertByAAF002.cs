@@ -114,11 +114,11 @@ namespace evrenia.From.yg.x02.dzd01
             // until the user commits a selection. SSK010 stays empty until then, which blocks
             // settlement.
             this.Ab07_ComboBox.DataSource = this.Ab07DTAll;
-            this.Ab07_ComboBox.SelectedIndex = -1;
             this.Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab07_ComboBox.DisplayMember = "display";
             this.Ab07_ComboBox.ValueMember = "AAB702";
+            this.Ab07_ComboBox.SelectedIndex = -1;
             this.SSK003.Text = Database.UserLogin.AAA203;
             this.SSK009.Text = Database.UserLogin.AAA202;
             this.SSK004.Value = DateTime.Now;

@@ -165,12 +165,12 @@ namespace evrenia.From.yg.x04.Dzd02
         {
             ab05_QueryByAAA001();//ab05供货商信息
             Ab05_ComboBox.DataSource = Ab05DTAll;//设置数据源
-            // No supplier is preselected, which matches Q_DZD204 starting as null.
-            Ab05_ComboBox.SelectedIndex = -1;//清空之前选中的值
             Ab05_ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None; 
             Ab05_ComboBox.DisplayMember = "display";//设置显示的value
             Ab05_ComboBox.ValueMember = "AAB502";//设置隐藏的value
+            // No supplier is preselected, which matches Q_DZD204 starting as null.
+            Ab05_ComboBox.SelectedIndex = -1;//清空之前选中的值
 
             // The default range covers the last six months up to now.
             begin_DZD210.Value = DateTime.Now.AddMonths(-6);

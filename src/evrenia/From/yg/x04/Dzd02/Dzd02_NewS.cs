@@ -112,15 +112,15 @@ namespace evrenia.From.yg.x04.Dzd02
 
             //2.设置combobox的数据源为供应商列表数据
             this.Ab05_ComboBox.DataSource = Ab05DTAll;
-            // Starts with no supplier selected, so the code box stays empty until the user commits
-            // a choice.
-            this.Ab05_ComboBox.SelectedIndex = -1;
             // Built-in autocomplete is turned off because filtering is done by hand in TextUpdate
             // by swapping the DataSource.
             this.Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab05_ComboBox.DisplayMember = "display";
             this.Ab05_ComboBox.ValueMember = "AAB502";
+            // Starts with no supplier selected, so the code box stays empty until the user commits
+            // a choice.
+            this.Ab05_ComboBox.SelectedIndex = -1;
             this.DZD210.Value = System.DateTime.Now;
 
         }

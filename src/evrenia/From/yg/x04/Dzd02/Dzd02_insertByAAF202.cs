@@ -122,13 +122,13 @@ namespace evrenia.From.yg.x04.Dzd02
             // This runs after the query; if the query failed the form is already closing and
             // Ab07DTAll is still null.
             this.Ab07_ComboBox.DataSource = Ab07DTAll;
-            // No account starts selected, so SSK210 stays empty until the user commits a choice
-            // and saving is blocked.
-            this.Ab07_ComboBox.SelectedIndex = -1;
             this.Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab07_ComboBox.DisplayMember = "display";
             this.Ab07_ComboBox.ValueMember = "AAB702";
+            // No account starts selected, so SSK210 stays empty until the user commits a choice
+            // and saving is blocked.
+            this.Ab07_ComboBox.SelectedIndex = -1;
             this.SSK204.Value = DateTime.Now;
             // The handler is the signed-in staff member, as in the other yg payment windows.
             this.SSK203.Text = UserLogin.AAA203;

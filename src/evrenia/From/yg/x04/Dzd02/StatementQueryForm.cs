@@ -109,11 +109,11 @@ namespace evrenia.From.yg.x04.Dzd02
 
             //2.设置combobox的数据源为供应商列表数据
             this.Ab05_ComboBox.DataSource = Ab05DTAll;
-            this.Ab05_ComboBox.SelectedIndex = -1;
             this.Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab05_ComboBox.DisplayMember = "display";
             this.Ab05_ComboBox.ValueMember = "AAB502";
+            this.Ab05_ComboBox.SelectedIndex = -1;
             // Columns are designer-defined and bound by DataPropertyName, so auto-generation stays
             // off to avoid duplicate columns.
             this.dzd02DataGrid.AutoGenerateColumns = false;

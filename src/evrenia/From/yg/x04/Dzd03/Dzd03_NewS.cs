@@ -104,15 +104,15 @@ namespace evrenia.From.yg.x04.Dzd03
         {
             ab05_QueryByAAA001();
             this.Ab05_ComboBox.DataSource = Ab05DTAll;
-            // Starts with nothing selected so DZD304 stays empty until the user commits a
-            // supplier.
-            this.Ab05_ComboBox.SelectedIndex = -1;
             // Built-in autocomplete is off because TextUpdate filters the list itself; both
             // mechanisms at once would fight over the text.
             this.Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab05_ComboBox.DisplayMember = "display";
             this.Ab05_ComboBox.ValueMember = "AAB502";
+            // Starts with nothing selected so DZD304 stays empty until the user commits a
+            // supplier.
+            this.Ab05_ComboBox.SelectedIndex = -1;
             this.DZD310.Value = System.DateTime.Now;
         }
 

@@ -144,15 +144,15 @@ namespace evrenia.From.yg.x04.Dzd03
         {
             ab07_QueryByAAA001();
             Ab07_ComboBox.DataSource = Ab07DTAll;
-            // No account starts out chosen, so SSK310 stays empty and saving is blocked until the
-            // clerk picks one.
-            Ab07_ComboBox.SelectedIndex = -1;
             // Built-in autocomplete is off because TextUpdate does its own filtering by rebinding
             // the list.
             Ab07_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             Ab07_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             Ab07_ComboBox.DisplayMember = "display";
             Ab07_ComboBox.ValueMember = "AAB702";
+            // No account starts out chosen, so SSK310 stays empty and saving is blocked until the
+            // clerk picks one.
+            Ab07_ComboBox.SelectedIndex = -1;
 
             SSK303.Text = Database.UserLogin.AAA203;
             SSK309.Text = Database.UserLogin.AAA202;

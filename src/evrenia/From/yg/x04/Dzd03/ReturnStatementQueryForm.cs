@@ -123,11 +123,11 @@ namespace evrenia.From.yg.x04.Dzd03
         {
             ab05_QueryByAAA001();
             this.Ab05_ComboBox.DataSource = Ab05DTAll;
-            this.Ab05_ComboBox.SelectedIndex = -1;
             this.Ab05_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
             this.Ab05_ComboBox.AutoCompleteMode = AutoCompleteMode.None;
             this.Ab05_ComboBox.DisplayMember = "display";
             this.Ab05_ComboBox.ValueMember = "AAB502";
+            this.Ab05_ComboBox.SelectedIndex = -1;
             // Columns are designed with DataPropertyName; auto-generation would append duplicate
             // columns for every field in the reply.
             dzd03DataGrid.AutoGenerateColumns = false;
