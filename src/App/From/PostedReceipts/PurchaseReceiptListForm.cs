@@ -177,6 +177,8 @@ namespace App.From.PostedReceipts
         {
             string filterStr = Ab05_ComboBox.Text.ToString();
             Ab05_ComboBox.DataSource = filterStr != "" ? likeDisplay(Ab05DTAll, filterStr) : Ab05DTAll;
+            if (filterStr == "")
+                Q_AAF203 = null;
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
             Ab05_ComboBox.Text = filterStr;
@@ -201,6 +203,8 @@ namespace App.From.PostedReceipts
         {
             string filterStr = Ab06_ComboBox.Text.ToString();
             Ab06_ComboBox.DataSource = filterStr != "" ? likeDisplay(Ab06DTAll, filterStr) : Ab06DTAll;
+            if (filterStr == "")
+                Q_AAF212 = null;
             Ab06_ComboBox.DisplayMember = "display";
             Ab06_ComboBox.ValueMember = "AAB602";
             Ab06_ComboBox.Text = filterStr;
@@ -225,6 +229,8 @@ namespace App.From.PostedReceipts
         {
             string filterStr = Aa02_ComboBox.Text.ToString();
             Aa02_ComboBox.DataSource = filterStr != "" ? likeDisplay(Aa02DTAll, filterStr) : Aa02DTAll;
+            if (filterStr == "")
+                Q_AAF210 = null;
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
             Aa02_ComboBox.Text = filterStr;

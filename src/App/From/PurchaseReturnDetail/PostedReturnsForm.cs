@@ -243,6 +243,7 @@ namespace App.From.PurchaseReturnDetail
             else
             {
                 Ab05_ComboBox.DataSource = Ab05DTAll;
+                Q_AAF303 = null;
             }
             // DisplayMember and ValueMember are set again after every DataSource swap so the list
             // keeps showing "display" and yielding "AAB502".
@@ -256,8 +257,8 @@ namespace App.From.PurchaseReturnDetail
         }
 
         /// <summary>
-        /// Q_AAF303 changes only on a committed pick, not while typing, so filtering the list alone
-        /// never alters the supplier filter sent with a query.
+        /// Q_AAF303 changes on a committed pick or when the text is cleared, so filtering the list
+        /// alone never alters the supplier filter sent with a query.
         /// </summary>
         private void Ab05_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {

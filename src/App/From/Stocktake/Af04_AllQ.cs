@@ -221,7 +221,10 @@ namespace App.From.Stocktake
             if (value != "")
                 Ab06_ComboBox.DataSource = likeDisplay(Ab06DTAll, value);
             else
+            {
                 Ab06_ComboBox.DataSource = Ab06DTAll;
+                Q_AAF406 = null;
+            }
             // DisplayMember and ValueMember are set again after every DataSource change, so the
             // filtered table shows "display" and yields the key.
             Ab06_ComboBox.DisplayMember = "display";
@@ -237,9 +240,9 @@ namespace App.From.Stocktake
 
         private void Ab06_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            // The filter key changes only when the user commits a pick from the list. Typing alone
-            // leaves the earlier value, and an empty or null selection sends null, which leaves
-            // the filter off.
+            // The filter key changes only when the user commits a pick from the list or clears the
+            // text. Typing alone leaves the earlier value, and an empty or null selection sends
+            // null, which leaves the filter off.
             if (Ab06_ComboBox.SelectedValue != null && Ab06_ComboBox.SelectedValue.ToString() != "")
                 Q_AAF406 = Ab06_ComboBox.SelectedValue.ToString();
             else
@@ -252,7 +255,10 @@ namespace App.From.Stocktake
             if (value != "")
                 Aa02_ComboBox.DataSource = likeDisplay(Aa02DTAll, value);
             else
+            {
                 Aa02_ComboBox.DataSource = Aa02DTAll;
+                Q_AAF404 = null;
+            }
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";
             Aa02_ComboBox.Text = value;

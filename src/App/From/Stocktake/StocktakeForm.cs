@@ -198,6 +198,7 @@ namespace App.From.Stocktake
             else
             {
                 Ab06_ComboBox.DataSource = Ab06DTAll;
+                Q_AAF406 = null;
             }
             // The display and value members are set again after each rebind so the new table binds
             // to the same columns.
@@ -214,7 +215,7 @@ namespace App.From.Stocktake
         private void Ab06_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
             // Only a committed selection sets the filter. Typing text without picking an entry
-            // leaves the previous value in place.
+            // leaves the previous value in place, unless the text is cleared.
             if (Ab06_ComboBox.SelectedValue != null && Ab06_ComboBox.SelectedValue.ToString() != "")
             {
                 Q_AAF406 = Ab06_ComboBox.SelectedValue.ToString();
@@ -235,6 +236,7 @@ namespace App.From.Stocktake
             else
             {
                 Aa02_ComboBox.DataSource = Aa02DTAll;
+                Q_AAF404 = null;
             }
             Aa02_ComboBox.DisplayMember = "display";
             Aa02_ComboBox.ValueMember = "AAA202";                                        //最后一个参数重新设置filterStr，刷新之后清空內容

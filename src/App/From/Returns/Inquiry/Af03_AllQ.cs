@@ -178,6 +178,7 @@ namespace App.From.Returns.Inquiry
             else
             {
                 Ab05_ComboBox.DataSource = Ab05DTAll;
+                Q_AAF303 = null;
             }
             // Resetting DataSource can drop the member bindings, so they are set again before the
             // typed text is put back.
@@ -197,8 +198,8 @@ namespace App.From.Returns.Inquiry
         {
             if (Ab05_ComboBox.SelectedValue != null && Ab05_ComboBox.SelectedValue.ToString() != "")
             {
-                // The supplier filter only changes when the user commits a choice. Typing text
-                // without picking an item leaves the previous value.
+                // The supplier filter only changes when the user commits a choice or clears the
+                // text. Typing text without picking an item leaves the previous value.
                 Q_AAF303 = Ab05_ComboBox.SelectedValue.ToString();
             }
             else

@@ -194,6 +194,8 @@ namespace App.From.Returns.Inquiry
         private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
         {
             FilterCombo(Ab05_ComboBox, Ab05DTAll, "AAB502");
+            if (Ab05_ComboBox.Text == "")
+                Q_AAF303 = null;
         }
 
         private void Ab05_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
@@ -204,6 +206,8 @@ namespace App.From.Returns.Inquiry
         private void Ab06_ComboBox_TextUpdate(object sender, EventArgs e)
         {
             FilterCombo(Ab06_ComboBox, Ab06DTAll, "AAB602");
+            if (Ab06_ComboBox.Text == "")
+                Q_AAF312 = null;
         }
 
         private void Ab06_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
@@ -214,6 +218,8 @@ namespace App.From.Returns.Inquiry
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
             FilterCombo(Aa02_ComboBox, Aa02DTAll, "AAA202");
+            if (Aa02_ComboBox.Text == "")
+                Q_AAF310 = null;
         }
 
         private void Aa02_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)

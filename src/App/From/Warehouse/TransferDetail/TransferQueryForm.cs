@@ -251,6 +251,7 @@ namespace App.From.Warehouse.TransferDetail
             else
             {
                 this.Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
+                this.Q_AAF508 = null;
             }
 
             this.Ab06_S_ComboBox.DisplayMember = "display";
@@ -267,8 +268,8 @@ namespace App.From.Warehouse.TransferDetail
 
         private void Ab06_S_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            // The query filter only changes through this event, so typing text that matches no
-            // item leaves the last committed value in place.
+            // The query filter only changes through this event or when the text is cleared, so
+            // typing text that matches no item leaves the last committed value in place.
             if (this.Ab06_S_ComboBox.SelectedValue != null && this.Ab06_S_ComboBox.SelectedValue.ToString() != "")
             {
                 this.Q_AAF508 = this.Ab06_S_ComboBox.SelectedValue.ToString();
@@ -295,6 +296,7 @@ namespace App.From.Warehouse.TransferDetail
             else
             {
                 this.Ab06_T_ComboBox.DataSource = Ab06DTAll_T;
+                this.Q_AAF506 = null;
             }
 
             this.Ab06_T_ComboBox.DisplayMember = "display";
@@ -340,6 +342,7 @@ namespace App.From.Warehouse.TransferDetail
             else
             {
                 this.Aa02_ComboBox.DataSource = Aa02DTAll;
+                this.Q_AAF504 = null;
             }
 
             this.Aa02_ComboBox.DisplayMember = "display";

@@ -205,13 +205,14 @@ namespace App.From.Inventory.Stocktake.NewCount
             string txt = this.Ab06_ComboBox.Text.ToString();
             if (txt != "")
             {
-                // Only the combo's list is filtered here; the query value changes only when an
-                // item is committed, in the SelectionChangeCommitted handler.
+                // Only the combo's list is filtered here; the query value changes when an item is
+                // committed, in the SelectionChangeCommitted handler, or when the text is cleared.
                 this.Ab06_ComboBox.DataSource = likeDisplay(Ab06DTAll, txt);
             }
             else
             {
                 this.Ab06_ComboBox.DataSource = Ab06DTAll;
+                Q_AAF406 = null;
             }
             this.Ab06_ComboBox.DisplayMember = "display";
             this.Ab06_ComboBox.ValueMember = "AAB602";
@@ -253,6 +254,7 @@ namespace App.From.Inventory.Stocktake.NewCount
             else
             {
                 this.Aa02_ComboBox.DataSource = Aa02DTAll;
+                Q_AAF404 = null;
             }
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";

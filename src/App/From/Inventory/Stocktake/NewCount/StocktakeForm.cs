@@ -221,6 +221,7 @@ namespace App.From.Inventory.Stocktake.NewCount
             else
             {
                 this.Ab06_ComboBox.DataSource = Ab06DTAll;
+                Q_AAF406 = null;
             }
             // Display and value members are set again after every rebind so the list shows the
             // "display" column and the value reads "AAB602".
@@ -241,7 +242,7 @@ namespace App.From.Inventory.Stocktake.NewCount
             if (Ab06_ComboBox.SelectedValue != null && Ab06_ComboBox.SelectedValue.ToString() != "")
             {
                 // Only a committed pick sets the filter; text that was typed but never chosen
-                // leaves the earlier value in place.
+                // leaves the earlier value in place, unless the text is cleared.
                 Q_AAF406 = Ab06_ComboBox.SelectedValue.ToString();
             }
             else
@@ -263,6 +264,7 @@ namespace App.From.Inventory.Stocktake.NewCount
             else
             {
                 this.Aa02_ComboBox.DataSource = Aa02DTAll;
+                Q_AAF404 = null;
             }
             this.Aa02_ComboBox.DisplayMember = "display";
             this.Aa02_ComboBox.ValueMember = "AAA202";

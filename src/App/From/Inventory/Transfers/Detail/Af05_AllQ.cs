@@ -254,7 +254,7 @@ namespace App.From.Inventory.Transfers.Detail
         /// <summary>
         /// Narrows the list to entries whose display text contains what was typed, and shows all
         /// entries when the box is empty. Typing alone does not change the filter. Only a committed
-        /// selection does.
+        /// selection does, and clearing the box removes it.
         /// </summary>
         private void Ab06_S_ComboBox_TextUpdate(object sender, EventArgs e)
         {
@@ -273,6 +273,7 @@ namespace App.From.Inventory.Transfers.Detail
             else
             {
                 Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
+                Q_AAF508 = null;
             }
 
             // Display and value members are set again after each DataSource swap.
@@ -316,6 +317,7 @@ namespace App.From.Inventory.Transfers.Detail
             else
             {
                 Ab06_T_ComboBox.DataSource = Ab06DTAll_T;
+                Q_AAF506 = null;
             }
 
             Ab06_T_ComboBox.DisplayMember = "display";
@@ -356,6 +358,7 @@ namespace App.From.Inventory.Transfers.Detail
             else
             {
                 Aa02_ComboBox.DataSource = Aa02DTAll;
+                Q_AAF504 = null;
             }
 
             Aa02_ComboBox.DisplayMember = "display";

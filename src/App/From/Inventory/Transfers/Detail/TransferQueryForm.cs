@@ -234,6 +234,7 @@ namespace App.From.Inventory.Transfers.Detail
             else
             {
                 Ab06_S_ComboBox.DataSource = Ab06DTAll_S;
+                Q_AAF508 = null;
             }
             //设置combox属性
             Ab06_S_ComboBox.DisplayMember = "display";
@@ -246,7 +247,7 @@ namespace App.From.Inventory.Transfers.Detail
 
         /// <summary>
         /// Only a committed choice updates the filter. Typing text without picking an item leaves
-        /// the previous Q_AAF508 value in place.
+        /// the previous Q_AAF508 value in place, unless the text is cleared.
         /// </summary>
         private void Ab06_S_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
@@ -275,6 +276,7 @@ namespace App.From.Inventory.Transfers.Detail
             else
             {
                 Ab06_T_ComboBox.DataSource = Ab06DTAll_T;
+                Q_AAF506 = null;
             }
             //设置combox属性
             Ab06_T_ComboBox.DisplayMember = "display";
@@ -313,6 +315,7 @@ namespace App.From.Inventory.Transfers.Detail
             else
             {
                 Aa02_ComboBox.DataSource = Aa02DTAll;
+                Q_AAF504 = null;
             }
             //设置combox属性
             Aa02_ComboBox.DisplayMember = "display";

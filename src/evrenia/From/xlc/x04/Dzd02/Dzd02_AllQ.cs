@@ -153,6 +153,7 @@ namespace evrenia.From.xlc.x04.Dzd02
             else
             {
                 Ab05_ComboBox.DataSource = Ab05DTAll;
+                Q_DZD204 = null;
             }
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";
@@ -169,7 +170,7 @@ namespace evrenia.From.xlc.x04.Dzd02
             if ((Ab05_ComboBox.SelectedValue != null) && (Ab05_ComboBox.SelectedValue.ToString() != ""))
             {
                 // Only a committed pick from the list sets the supplier filter. Typing alone
-                // leaves Q_DZD204 unchanged.
+                // leaves Q_DZD204 unchanged; clearing the text resets it.
                 Q_DZD204 = Ab05_ComboBox.SelectedValue.ToString();
             }
             else

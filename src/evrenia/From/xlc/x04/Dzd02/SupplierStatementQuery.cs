@@ -185,6 +185,7 @@ namespace evrenia.From.xlc.x04.Dzd02
 			else
 			{
 				this.Ab05_ComboBox.DataSource = this.Ab05DTAll;
+				this.Q_DZD204 = null;
 			}
 			this.Ab05_ComboBox.DisplayMember = "display";
 			this.Ab05_ComboBox.ValueMember = "AAB502";
@@ -195,7 +196,8 @@ namespace evrenia.From.xlc.x04.Dzd02
 		}
 
 		/// <summary>
-		/// Only a committed choice sets Q_DZD204; committing an entry with no code sets it to null.
+		/// Only a committed choice sets Q_DZD204; committing an entry with no code or clearing the
+		/// text sets it to null.
 		/// </summary>
 		private void Ab05_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
 		{

@@ -113,6 +113,7 @@ namespace evrenia.From.xlc.x04.Dzd03
             else
             {
                 Ab05_ComboBox.DataSource = Ab05DTAll;
+                Q_DZD304 = null;
             }
             Ab05_ComboBox.DisplayMember = "display";
             Ab05_ComboBox.ValueMember = "AAB502";

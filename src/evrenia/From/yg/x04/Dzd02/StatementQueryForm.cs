@@ -134,6 +134,7 @@ namespace evrenia.From.yg.x04.Dzd02
             else
             {
                 this.Ab05_ComboBox.DataSource = Ab05DTAll;
+                Q_DZD204 = null;
             }
             this.Ab05_ComboBox.DisplayMember = "display";
             this.Ab05_ComboBox.ValueMember = "AAB502";
@@ -147,8 +148,9 @@ namespace evrenia.From.yg.x04.Dzd02
         {
             if (Ab05_ComboBox.SelectedValue != null && Ab05_ComboBox.SelectedValue.ToString() != "")
             {
-                // Q_DZD204 changes only on a committed pick. A null value is sent as-is to the
-                // query, and how the server reads it is up to the server.
+                // Q_DZD204 changes only on a committed pick or when the text is cleared. A null
+                // value is sent as-is to the query, and how the server reads it is up to the
+                // server.
                 Q_DZD204 = Ab05_ComboBox.SelectedValue.ToString();
             }
             else

@@ -148,6 +148,7 @@ namespace evrenia.From.yg.x04.Dzd03
             else
             {
                 this.Ab05_ComboBox.DataSource = Ab05DTAll;
+                this.Q_DZD304 = null;
             }
             this.Ab05_ComboBox.DisplayMember = "display";
             this.Ab05_ComboBox.ValueMember = "AAB502";
