@@ -371,6 +371,7 @@ namespace App.From.PostedReceipts
         /// </summary>
         private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.AAF203 = "";
 
             string t = this.Ab05_ComboBox.Text.ToString();
             if (t != "")
@@ -411,6 +412,7 @@ namespace App.From.PostedReceipts
         #region 仓库档案编辑框
         private void Ab06_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.AAF212 = null;
 
             string t = this.Ab06_ComboBox.Text.ToString();
             if (t != "")
@@ -447,6 +449,7 @@ namespace App.From.PostedReceipts
         #region 员工档案编辑框
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.AAF210 = "";
 
             string t = this.Aa02_ComboBox.Text.ToString();
             if (t != "")

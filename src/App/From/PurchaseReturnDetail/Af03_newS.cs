@@ -331,6 +331,7 @@ namespace App.From.PurchaseReturnDetail
         /// </summary>
         private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF303 = "";
             string str = Ab05_ComboBox.Text.ToString(); ;
             if (str != "")
             {
@@ -375,6 +376,7 @@ namespace App.From.PurchaseReturnDetail
 
         private void Ab06_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF312 = null;
             string str = Ab06_ComboBox.Text.ToString(); ;
             if (str != "")
             {
@@ -410,6 +412,7 @@ namespace App.From.PurchaseReturnDetail
 
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF310 = "";
             string str = Aa02_ComboBox.Text.ToString(); ;
             if (str != "")
             {

@@ -143,6 +143,7 @@ namespace App.From.Receipts
         //收支方式
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.in_SSK310.Text = "";
             string WAA326 = Ab07_ComboBox.Text.ToString();
             if (WAA326 != "")
             {

@@ -118,6 +118,7 @@ namespace Reconciliation.From.Statements
 
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            JSD002.Text = "";
             string item = Aa02_ComboBox.Text.ToString();
             if (item != "")
             {

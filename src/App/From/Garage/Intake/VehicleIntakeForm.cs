@@ -171,6 +171,7 @@ namespace App.From.Garage.Intake
 
         private void Ab01_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF003.Text = "";
             string cmbFilter = Ab01_ComboBox.Text.ToString();
             if (cmbFilter != "")
             {

@@ -274,6 +274,7 @@ namespace App.From.Maintenance.Posted
         /// </summary>
         private void Ab01_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF003.Text = "";
             string strRow = Ab01_ComboBox.Text.ToString();
             if (strRow != "")
             {
@@ -374,6 +375,7 @@ namespace App.From.Maintenance.Posted
         /// </summary>
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF016 = "";
             string strRow = Aa02_ComboBox.Text.ToString();
             if (strRow != "")
             {

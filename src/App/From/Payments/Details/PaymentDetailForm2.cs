@@ -128,6 +128,7 @@ namespace App.From.Payments.Details
 
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            in_SSK209 = "";
             string display = Aa02_ComboBox.Text.ToString();
             if (display != "")
             {
@@ -169,6 +170,7 @@ namespace App.From.Payments.Details
 
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            in_SSK210.Text = "";
             string display = Ab07_ComboBox.Text.ToString();
             if (display != "")
             {

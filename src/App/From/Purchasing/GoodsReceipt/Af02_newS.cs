@@ -314,6 +314,7 @@ namespace App.From.Purchasing.GoodsReceipt
         /*==========================下拉选择列表===================*/
         private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF203 = "";
             string companyName = Ab05_ComboBox.Text.ToString();
             if (companyName != "")
             {
@@ -359,6 +360,7 @@ namespace App.From.Purchasing.GoodsReceipt
 
         private void Ab06_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF212 = null;
             string companyName = Ab06_ComboBox.Text.ToString();
             if (companyName != "")
             {

@@ -213,6 +213,7 @@ namespace App.From.Receipts.Detail
         /// </summary>
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            in_SSK010.Text = "";
             string aaa = Ab07_ComboBox.Text.ToString();
             if (aaa != "")
             {

@@ -307,6 +307,7 @@ namespace App.From.Receipts.PaymentDetails
         /***  经手人查询 ***/
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            in_SSK009 = "";
             string text = Aa02_ComboBox.Text.ToString();                // 获取用户输入的内容
 
             if (text != "")
@@ -341,9 +342,9 @@ namespace App.From.Receipts.PaymentDetails
                 // The selected value is looked up in the full table, not the filtered one, and the
                 // quote is doubled so a value containing ' cannot break the filter expression.
                 DataRow[] row = Aa02DTAll.Select("AAA202 = '" + value.Replace("'", "''") + "'");
-                // Only this handler sets the handler number and name; typing a name without
-                // picking from the list leaves them at their last picked values, and the save
-                // check below relies on in_SSK009 staying "" until a pick.
+                // Only this handler sets the handler number and name; typing a name clears
+                // in_SSK009 again, so the save check relies on in_SSK009 staying "" until a
+                // name is picked from the list.
                 in_SSK009 = row[0]["AAA202"].ToString();
                 in_SSK003 = row[0]["AAA203"].ToString();
 
@@ -353,6 +354,7 @@ namespace App.From.Receipts.PaymentDetails
         /***  付款方式  ***/
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.in_SSK010.Text = "";
             string text = this.Ab07_ComboBox.Text.ToString();                // 获取用户输入的内容
 
             if (text != "")

@@ -292,6 +292,7 @@ namespace App.From.Returns.Inquiry
         /// </summary>
         private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF303 = "";
             string cobStr = Ab05_ComboBox.Text.ToString();
             if (cobStr != "")
             {
@@ -337,6 +338,7 @@ namespace App.From.Returns.Inquiry
         #region  设置库房的下拉可输入
         private void Ab06_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF312 = null;
             string cobStr = Ab06_ComboBox.Text.ToString();
             if (cobStr != "")
             {

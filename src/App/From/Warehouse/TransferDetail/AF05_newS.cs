@@ -289,6 +289,7 @@ namespace App.From.Warehouse.TransferDetail {
         /// opened.
         /// </summary>
         private void Ab06_S_ComboBox_TextUpdate( object sender , EventArgs e ) {
+            AAF508 = null;
             String s = Ab06_S_ComboBox.Text.ToString();
 
             if( s != "" ) {
@@ -329,6 +330,7 @@ namespace App.From.Warehouse.TransferDetail {
         }
 
         private void Ab06_T_ComboBox_TextUpdate( object sender , EventArgs e ) {
+            AAF506 = "";
             String s = Ab06_T_ComboBox.Text.ToString();
 
             if( s != "" ) {
@@ -364,6 +366,7 @@ namespace App.From.Warehouse.TransferDetail {
         }
 
         private void Aa02_ComboBox_TextUpdate( object sender , EventArgs e ) {
+            AAF504 = "";
             String s = Aa02_ComboBox.Text.ToString();
 
             if( s != "" ) {

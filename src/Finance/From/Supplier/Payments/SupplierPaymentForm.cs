@@ -120,6 +120,7 @@ namespace Finance.From.Supplier.Payments
 
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            in_SSK210.Text = "";
             string str = Ab07_ComboBox.Text.ToString();
             if (str != "")
             {

@@ -258,6 +258,7 @@ namespace evrenia.From.Billing.Receipts
 
 		private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
 		{
+			in_SSK309 = "";
 			string text = Aa02_ComboBox.Text.ToString();
 			if (text != "")
 			{
@@ -293,6 +294,7 @@ namespace evrenia.From.Billing.Receipts
 
 		private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
 		{
+			in_SSK310.Text = "";
 			string text = Ab07_ComboBox.Text.ToString();
 			if (text != "")
 			{

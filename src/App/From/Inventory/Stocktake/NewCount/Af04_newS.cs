@@ -236,6 +236,7 @@ namespace App.From.Inventory.Stocktake.NewCount
 
         private void Ab06_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            AAF406 = null;
             string skey = Ab06_ComboBox.Text.ToString();
             // A non-empty key rebinds the list to the filtered rows; an empty key restores the
             // full list.

@@ -288,6 +288,7 @@ namespace App.From.Inventory.Transfers.Detail
         // 库房 1
         private void Ab06_S_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.AAF508 = null;
             // Resetting DataSource clears the typed text, so the text is kept here and restored
             // afterwards, with the caret at the end.
             string str1 = this.Ab06_S_ComboBox.Text.ToString();
@@ -326,6 +327,7 @@ namespace App.From.Inventory.Transfers.Detail
         // 库房 2
         private void Ab06_T_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.AAF506 = "";
             string str1 = this.Ab06_T_ComboBox.Text.ToString();
             if (str1 != "")
             {

@@ -270,6 +270,7 @@ namespace evrenia.From.xlc.x02.dzd01
 
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            SSK009 = "";
             // Rebinding the data source resets the text, so the typed text is saved here and
             // restored afterwards.
             string display = Aa02_ComboBox.Text.ToString();
@@ -310,6 +311,7 @@ namespace evrenia.From.xlc.x02.dzd01
 
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            SSK010.Text = "";
             string display = Ab07_ComboBox.Text.ToString();
             if (display != "")
             {

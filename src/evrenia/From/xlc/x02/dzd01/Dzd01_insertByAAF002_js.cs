@@ -332,6 +332,7 @@ namespace evrenia.From.xlc.x02.dzd01
         /// </summary>
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            SSK009 = "";
             String display = Aa02_ComboBox.Text.ToString();
             if (display != "")
             {
@@ -371,6 +372,7 @@ namespace evrenia.From.xlc.x02.dzd01
         /// </summary>
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            SSK010.Text = "";
             String display = Ab07_ComboBox.Text.ToString();
             if (display != "")
             {

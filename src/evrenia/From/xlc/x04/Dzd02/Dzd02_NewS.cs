@@ -148,6 +148,7 @@ namespace evrenia.From.xlc.x04.Dzd02
 		/// </summary>
 		private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
 		{
+			this.DZD204.Text = "";
 			string text = this.Ab05_ComboBox.Text.ToString();
 			if (text != "")
 			{

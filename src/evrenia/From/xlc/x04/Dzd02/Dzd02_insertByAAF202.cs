@@ -228,6 +228,7 @@ namespace evrenia.From.xlc.x04.Dzd02
 
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            SSK210.Text = "";
             string text = Ab07_ComboBox.Text.ToString();
             if (text != "")
             {

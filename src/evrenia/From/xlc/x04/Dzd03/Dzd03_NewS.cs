@@ -102,6 +102,7 @@ namespace evrenia.From.xlc.x04.Dzd03
 
         private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            DZD304.Text = "";
             string currtxt = Ab05_ComboBox.Text.ToString();
             if (currtxt != "")
             {

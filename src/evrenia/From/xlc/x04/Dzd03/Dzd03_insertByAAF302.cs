@@ -212,6 +212,7 @@ namespace evrenia.From.xlc.x04.Dzd03
 
         private void Aa02_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            SSK309 = "";
             string search = Aa02_ComboBox.Text.ToString();
             if (search != "")
             {
@@ -255,6 +256,7 @@ namespace evrenia.From.xlc.x04.Dzd03
 
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            SSK310.Text = "";
             string search = Ab07_ComboBox.Text.ToString();
             if (search != "")
             {

@@ -170,6 +170,7 @@ namespace evrenia.From.yg.x02.dzd01
         /// </summary>
         private void Ab03_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            DZD004.Text = "";
             string NAME = Ab03_ComboBox.Text.ToString();
             if (NAME != "")
             {

@@ -223,6 +223,7 @@ namespace evrenia.From.yg.x02.dzd01
 
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.SSK010.Text = "";
             //Auto complete
             string typedText = this.Ab07_ComboBox.Text.ToString();
             if (typedText != "")

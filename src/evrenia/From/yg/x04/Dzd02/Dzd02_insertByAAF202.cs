@@ -141,6 +141,7 @@ namespace evrenia.From.yg.x04.Dzd02
         /// </summary>
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.SSK210.Text = "";
             var text = this.Ab07_ComboBox.Text.ToString();
             // Empty text restores the full account list instead of filtering on an empty pattern.
             if (text != "")

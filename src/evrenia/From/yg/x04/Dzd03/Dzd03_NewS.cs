@@ -122,6 +122,7 @@ namespace evrenia.From.yg.x04.Dzd03
         /// </summary>
         private void Ab05_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            this.DZD304.Text = "";
             string see = this.Ab05_ComboBox.Text.ToString();
             if (see != "")
             {

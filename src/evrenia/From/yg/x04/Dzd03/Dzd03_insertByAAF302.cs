@@ -190,6 +190,7 @@ namespace evrenia.From.yg.x04.Dzd03
         }
         private void Ab07_ComboBox_TextUpdate(object sender, EventArgs e)
         {
+            SSK310.Text = "";
             String temptext = Ab07_ComboBox.Text.ToString();
             if (temptext != "")
             {
