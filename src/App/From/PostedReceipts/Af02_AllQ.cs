@@ -212,6 +212,10 @@ namespace App.From.PostedReceipts
 
         private void af02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             // 明细
             if (this.af02DataGrid.Columns[e.ColumnIndex].Name == "detail")
             {

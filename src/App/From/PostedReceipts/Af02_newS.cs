@@ -491,7 +491,7 @@ namespace App.From.PostedReceipts
         /// </summary>
         private void Ab02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && Ab02GridView.Columns[e.ColumnIndex].Name == "add")
             {
                 MessageBox.Show(Ab02GridView.CurrentRow.Cells["AAB203"].Value.ToString());
 
@@ -530,6 +530,10 @@ namespace App.From.PostedReceipts
         /// </summary>
         private void Ad02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             //人工删除
             if (Ad02GridView.Columns[e.ColumnIndex].Name == "delete")
             {

@@ -265,6 +265,10 @@ namespace App.From.PostedReceipts
         private void af02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // CurrentRow is the row whose button was clicked (full-row selection).
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (af02DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 ReceiptReportForm receiptReportForm = new ReceiptReportForm(af02DataGrid.CurrentRow.Cells["AAF202"].Value.ToString())

@@ -213,6 +213,10 @@ namespace App.From.PurchaseReturnDetail
 
         private void af03DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             // 明细
             if (this.af03DataGrid.Columns[e.ColumnIndex].Name == "detail")
             {

@@ -450,7 +450,7 @@ namespace App.From.PurchaseReturnDetail
         {
             // A part can be added only once per slip. Matching is by part number (AAB202 against
             // AAD302); blank rows are skipped because their AAD302 is null.
-            if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")//获取绑定的列名
+            if (e.RowIndex >= 0 && Ab02GridView.Columns[e.ColumnIndex].Name == "add")//获取绑定的列名
             {
                 MessageBox.Show(Ab02GridView.CurrentRow.Cells["AAB203"].Value.ToString());
                 int j = Ad03GridView.RowCount - 1;
@@ -481,7 +481,7 @@ namespace App.From.PurchaseReturnDetail
         /// </summary>
         private void Ad03GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ad03GridView.Columns[e.ColumnIndex].Name == "delete")//获取绑定的列名
+            if (e.RowIndex >= 0 && Ad03GridView.Columns[e.ColumnIndex].Name == "delete")//获取绑定的列名
             {
                 if (Ad03GridView.CurrentRow.Cells["AAD302"].Value == null || Ad03GridView.CurrentRow.Cells["AAD302"].Value == null)
                 {

@@ -243,6 +243,10 @@ namespace App.From.PurchaseReturnDetail
         {
             // Both button columns read AAF302 from CurrentRow, the clicked row under full-row
             // selection.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (this.af03DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 ReturnPrintForm ss = new ReturnPrintForm(this.af03DataGrid.CurrentRow.Cells["AAF302"].Value.ToString());

@@ -71,7 +71,7 @@ namespace Reconciliation.From.Statements
         private void jsd01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only the print button column opens a statement; clicks on other cells are ignored.
-            if (jsd01DataGrid.Columns[e.ColumnIndex].Name == "jsd01_PrintQ")
+            if (e.RowIndex >= 0 && jsd01DataGrid.Columns[e.ColumnIndex].Name == "jsd01_PrintQ")
             {
                 evrenia.Report.jsd.StatementReportForm f = new evrenia.Report.jsd.StatementReportForm(jsd01DataGrid.CurrentRow.Cells["JSD009"].Value.ToString());
                 f.StartPosition = FormStartPosition.CenterScreen;

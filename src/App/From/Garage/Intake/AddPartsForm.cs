@@ -355,7 +355,7 @@ namespace App.From.Garage.Intake
             // This grid's order number column is named AAF002A but binds to the "AAF002" data
             // field. The name differs from af01DataGrid's AAF002 column, so the lookup must use
             // "AAF002A".
-            if (aw01DataGrid.Columns[e.ColumnIndex].Name == "Af01_TjpjS")
+            if (e.RowIndex >= 0 && aw01DataGrid.Columns[e.ColumnIndex].Name == "Af01_TjpjS")
             {
                 // The parts dialog gets the order number, the item number (AAW002) and the item
                 // name (AAW003) of the clicked item row.

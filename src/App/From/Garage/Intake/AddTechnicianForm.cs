@@ -150,7 +150,7 @@ namespace App.From.Garage.Intake
 
         private void Ay01GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ay01GridView.Columns[e.ColumnIndex].Name == "delete")
+            if (e.RowIndex >= 0 && Ay01GridView.Columns[e.ColumnIndex].Name == "delete")
             {
                 // The trailing blank row has no staff number and cannot be removed, so it is
                 // rejected here.
@@ -165,7 +165,7 @@ namespace App.From.Garage.Intake
 
         private void Aa02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Aa02GridView.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && Aa02GridView.Columns[e.ColumnIndex].Name == "add")
             {
                 addAy01();
             }
@@ -210,6 +210,10 @@ namespace App.From.Garage.Intake
 
         private void Aa02GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             addAy01();
         }
 

@@ -154,6 +154,7 @@ namespace App.From.Garage.Intake
 
         private void Ab04GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             addAw01();
         }
 
@@ -199,7 +200,7 @@ namespace App.From.Garage.Intake
         /// <param name="e"></param>
         private void Aw01GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Aw01GridView.Columns[e.ColumnIndex].Name == "delete")
+            if (e.RowIndex >= 0 && Aw01GridView.Columns[e.ColumnIndex].Name == "delete")
             {
                 // A row with no AAW002 is the blank placeholder, and it is not removed.
                 if (Aw01GridView.CurrentRow.Cells["AAW002"].Value == null || Aw01GridView.CurrentRow.Cells["AAW002"].Value == null)
@@ -403,7 +404,7 @@ namespace App.From.Garage.Intake
         /// <param name="e"></param>
         private void Ab04GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ab04GridView.Columns[e.ColumnIndex].Name=="add")
+            if (e.RowIndex >= 0 && Ab04GridView.Columns[e.ColumnIndex].Name=="add")
             {
                 addAw01();
             }

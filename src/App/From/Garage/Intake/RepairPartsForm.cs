@@ -333,7 +333,7 @@ namespace App.From.Garage.Intake
         }
         private void Ab02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && Ab02GridView.Columns[e.ColumnIndex].Name == "add")
             {
                 addAd01();
             }
@@ -342,7 +342,7 @@ namespace App.From.Garage.Intake
         private void Ad01GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             //删除
-            if (Ad01GridView.Columns[e.ColumnIndex].Name == "delete")
+            if (e.RowIndex >= 0 && Ad01GridView.Columns[e.ColumnIndex].Name == "delete")
             {
                 // The blank bottom row has no part number and cannot be removed.
                 if (Ad01GridView.CurrentRow.Cells["AAD002"].Value == null || Ad01GridView.CurrentRow.Cells["AAD002"].Value == null)
@@ -574,6 +574,10 @@ namespace App.From.Garage.Intake
 
         private void Ab02GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             addAd01();
         }
 

@@ -64,7 +64,7 @@ namespace App.From.Garage.Intake
         private void af01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only the edit button column opens a registration, keyed by the row's AAF002 value.
-            if (af01DataGrid.Columns[e.ColumnIndex].Name == "Af01_JcdjS")
+            if (e.RowIndex >= 0 && af01DataGrid.Columns[e.ColumnIndex].Name == "Af01_JcdjS")
             {
                 new VehicleIntakeForm(af01DataGrid.CurrentRow.Cells["AAF002"].Value.ToString()) { StartPosition = FormStartPosition.CenterScreen }.ShowDialog();
             }

@@ -214,7 +214,7 @@ namespace App.From.Maintenance.Posted
 
         private void Ay01GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ay01GridView.Columns[e.ColumnIndex].Name == "delete")
+            if (e.RowIndex >= 0 && Ay01GridView.Columns[e.ColumnIndex].Name == "delete")
             {
                 // Rows without a staff number are the blank entry row, which must stay so
                 // addNewRow always has a last row to shift.
@@ -231,7 +231,7 @@ namespace App.From.Maintenance.Posted
 
         private void Aa02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Aa02GridView.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && Aa02GridView.Columns[e.ColumnIndex].Name == "add")
             {
                 addAy01();
             }

@@ -95,6 +95,10 @@ namespace App.From.Maintenance.Posted
         {
             // Each button column is recognised by its Name, so renaming a designer column silently
             // disables its action; clicks on text columns match nothing.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (af01DataGrid.Columns[e.ColumnIndex].Name == "Af01_TjxmS")
             {
                 // Every action keys off the order number in the current row's AAF002 cell.
@@ -196,7 +200,7 @@ namespace App.From.Maintenance.Posted
         /// </summary>
         private void aw01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (aw01DataGrid.Columns[e.ColumnIndex].Name == "Af01_TjpjS")
+            if (e.RowIndex >= 0 && aw01DataGrid.Columns[e.ColumnIndex].Name == "Af01_TjpjS")
             {
                 // AAF002A is bound to the AAF002 field, so it holds the order number under a
                 // different column name.

@@ -135,7 +135,7 @@ namespace App.From.Maintenance.Posted
         #region 事件
         private void Ab04GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ab04GridView.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && Ab04GridView.Columns[e.ColumnIndex].Name == "add")
             {
                 addAw01();
             }
@@ -165,7 +165,7 @@ namespace App.From.Maintenance.Posted
         private void Aw01GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             //删除行
-            if (Aw01GridView.Columns[e.ColumnIndex].Name == "delete")
+            if (e.RowIndex >= 0 && Aw01GridView.Columns[e.ColumnIndex].Name == "delete")
             {
            
                 // Rows without a code are the placeholder and cannot be deleted. Removing the
@@ -364,6 +364,10 @@ namespace App.From.Maintenance.Posted
 
         private void Ab04GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             addAw01();
         }
 

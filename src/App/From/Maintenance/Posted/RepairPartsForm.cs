@@ -289,7 +289,7 @@ namespace App.From.Maintenance.Posted
         }
         private void Ab02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && Ab02GridView.Columns[e.ColumnIndex].Name == "add")
             {
                 addAd01();
             }
@@ -297,7 +297,7 @@ namespace App.From.Maintenance.Posted
 
         private void Ad01GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ad01GridView.Columns[e.ColumnIndex].Name == "delete")
+            if (e.RowIndex >= 0 && Ad01GridView.Columns[e.ColumnIndex].Name == "delete")
             {
                 if (Ad01GridView.CurrentRow.Cells["AAD002"].Value == null|| Ad01GridView.CurrentRow.Cells["AAD002"].Value == null)
                 {

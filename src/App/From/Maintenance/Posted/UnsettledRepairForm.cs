@@ -108,6 +108,10 @@ namespace App.From.Maintenance.Posted
 
         private void af01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (af01DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 // Reads the order from CurrentRow, not from e.RowIndex; with full-row selection,

@@ -76,7 +76,7 @@ namespace App.From.Maintenance.Posted
 
         private void af01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.af01DataGrid.Columns[e.ColumnIndex].Name == "Af01_JcdjS")
+            if (e.RowIndex >= 0 && this.af01DataGrid.Columns[e.ColumnIndex].Name == "Af01_JcdjS")
             {
                 // Takes AAF002 from the current row, which is the clicked row because a click also
                 // selects it. A null value in that cell would throw.

@@ -401,7 +401,7 @@ namespace App.From.Purchasing.GoodsReceipt
         //点击添加
         private void Ab02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-           if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")
+           if (e.RowIndex >= 0 && Ab02GridView.Columns[e.ColumnIndex].Name == "add")
            {
 
                 MessageBox.Show(Ab02GridView.CurrentRow.Cells["AAB203"].Value.ToString());
@@ -441,6 +441,10 @@ namespace App.From.Purchasing.GoodsReceipt
         //列表删除按钮及库位维护按钮
         private void Ad02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (this.Ad02GridView.Columns[e.ColumnIndex].Name == "delete")  //点击删除按钮删除行
             {
 

@@ -162,6 +162,10 @@ namespace App.From.Purchasing.GoodsReceipt
 
         private void af02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             //入库单明细
             if (af02DataGrid.Columns[e.ColumnIndex].Name == "detail")
             {

@@ -378,7 +378,7 @@ namespace App.From.Returns.Inquiry
         #region 选择配件区
         private void Ab02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && Ab02GridView.Columns[e.ColumnIndex].Name == "add")
             {
 
                 MessageBox.Show(Ab02GridView.CurrentRow.Cells["AAB203"].Value.ToString());
@@ -412,7 +412,7 @@ namespace App.From.Returns.Inquiry
         #region
         private void Ad03GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ad03GridView.Columns[e.ColumnIndex].Name == "delete")
+            if (e.RowIndex >= 0 && Ad03GridView.Columns[e.ColumnIndex].Name == "delete")
             {
 
                 // The blank placeholder row has no part number, so it cannot be removed. A row

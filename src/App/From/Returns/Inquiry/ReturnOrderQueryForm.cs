@@ -159,6 +159,10 @@ namespace App.From.Returns.Inquiry
             // Each action is chosen by the clicked column's Name, which must stay equal to the
             // designer column names "detail", "print" and "Dzd03_insertByAAF302". Values come from
             // CurrentRow, which full-row selection keeps on the clicked row.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (af03DataGrid.Columns[e.ColumnIndex].Name == "detail")
             {
                 //当前被选中的行呈现的值

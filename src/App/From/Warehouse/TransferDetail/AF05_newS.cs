@@ -407,7 +407,7 @@ namespace App.From.Warehouse.TransferDetail {
         /// that warehouse's stock.
         /// </summary>
         private void Ab02GridView_CellContentClick( object sender , DataGridViewCellEventArgs e ) {
-            if( Ab02GridView.Columns[ e.ColumnIndex ].Name == "add" ) {
+            if( e.RowIndex >= 0 && Ab02GridView.Columns[ e.ColumnIndex ].Name == "add" ) {
                 if( AAF508 == null ) {
                     MessageBox.Show( "请选择库房名称！" );
                     return;
@@ -449,7 +449,7 @@ namespace App.From.Warehouse.TransferDetail {
         /// The delete button ignores the blank entry row and rows with no quantity.
         /// </summary>
         private void Ad05GridView_CellContentClick( object sender , DataGridViewCellEventArgs e ) {
-            if( Ad05GridView.Columns[ e.ColumnIndex ].Name == "delete" ) {
+            if( e.RowIndex >= 0 && Ad05GridView.Columns[ e.ColumnIndex ].Name == "delete" ) {
                 if( Ad05GridView.CurrentRow.Cells[ "AAD502" ].Value == null || Ad05GridView.CurrentRow.Cells[ "AAD502" ].Value == null ) {
                     MessageBox.Show( "此行为空白行不能删除！" );
                     return;

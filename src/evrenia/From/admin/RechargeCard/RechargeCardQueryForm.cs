@@ -113,7 +113,7 @@ namespace evrenia.From.admin.RechargeCard
         {
             // Only the Cd02U button column opens the remark editor; clicks on other cells are
             // ignored.
-            if (Cd02GridView.Columns[e.ColumnIndex].Name == "Cd02U")
+            if (e.RowIndex >= 0 && Cd02GridView.Columns[e.ColumnIndex].Name == "Cd02U")
             {
                 // Reads CurrentRow, which a cell click has just moved to, and passes the code,
                 // face value and remark of that row.

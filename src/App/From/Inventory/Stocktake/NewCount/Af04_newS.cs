@@ -277,7 +277,7 @@ namespace App.From.Inventory.Stocktake.NewCount
 
         private void Ab02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && Ab02GridView.Columns[e.ColumnIndex].Name == "add")
             {
                 if (AAF406 == null)
                 {
@@ -321,6 +321,10 @@ namespace App.From.Inventory.Stocktake.NewCount
 
         private void Ad04GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (Ad04GridView.Columns[e.ColumnIndex].Name == "delete")
             {
                 if (Ad04GridView.CurrentRow.Cells["AAD402"].Value == null || Ad04GridView.CurrentRow.Cells["AAD402"].Value == null)

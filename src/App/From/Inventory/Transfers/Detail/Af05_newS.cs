@@ -357,7 +357,7 @@ namespace App.From.Inventory.Transfers.Detail
 
         private void Ab02GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ab02GridView.Columns[e.ColumnIndex].Name == "add")
+            if (e.RowIndex >= 0 && Ab02GridView.Columns[e.ColumnIndex].Name == "add")
             {// add
                 if (this.AAF508 == null)
                 {
@@ -406,7 +406,7 @@ namespace App.From.Inventory.Transfers.Detail
 
         private void Ad05GridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Ad05GridView.Columns[e.ColumnIndex].Name == "delete")
+            if (e.RowIndex >= 0 && Ad05GridView.Columns[e.ColumnIndex].Name == "delete")
             {// delete
                 // The placeholder row has no part code and is refused.
                 if (Ad05GridView.CurrentRow.Cells["AAD502"].Value == null ||

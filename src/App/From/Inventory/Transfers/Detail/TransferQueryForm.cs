@@ -358,12 +358,12 @@ namespace App.From.Inventory.Transfers.Detail
 
         /// <summary>
         /// The clicked column decides the action, but the order number is taken from CurrentRow,
-        /// which depends on full-row selection. Header clicks have ColumnIndex -1.
+        /// which depends on full-row selection. Header clicks have RowIndex or ColumnIndex -1.
         /// </summary>
         private void af05DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column names must match the Name values set in the designer, including "eidt".
-            if (e.ColumnIndex < 0) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (af05DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 TransferPrintReport form = new TransferPrintReport(this.af05DataGrid.CurrentRow.Cells["AAF502"].Value.ToString());

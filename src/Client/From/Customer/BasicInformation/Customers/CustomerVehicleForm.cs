@@ -142,7 +142,7 @@ namespace Client.From.Customer.BasicInformation.Customers
 
         private void ab01yDataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (ab01yDataGrid.Columns[e.ColumnIndex].Name == "remove")
+            if (e.RowIndex >= 0 && ab01yDataGrid.Columns[e.ColumnIndex].Name == "remove")
             {
                 // Removal is keyed by the vehicle number alone, without the customer number.
                 List<DataTable> dt = Ab01Api.ab01_removeAAB302(JsonDTB.SerializeDictionaryToJsonString(

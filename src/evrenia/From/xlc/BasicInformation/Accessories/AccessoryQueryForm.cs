@@ -67,7 +67,7 @@ namespace evrenia.From.xlc.BasicInformation.Accessories
         private void ab02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             //如果点击的是修改按钮
-            if (this.ab02DataGrid.Columns[e.ColumnIndex].Name == "Ab02U")
+            if (e.RowIndex >= 0 && this.ab02DataGrid.Columns[e.ColumnIndex].Name == "Ab02U")
             {
                 // Cells are read by column name, so the edit dialog depends on the designer
                 // columns named AAB202, AAB203, AAB204, AAB205, AAB207 and AAB208; a null cell

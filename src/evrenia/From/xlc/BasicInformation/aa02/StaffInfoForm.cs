@@ -58,7 +58,7 @@ namespace evrenia.From.xlc.BasicInformation.aa02
         private void aa02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             //如果点击的是修改按钮
-            if (this.aa02DataGrid.Columns[e.ColumnIndex].Name == "Aa02U")
+            if (e.RowIndex >= 0 && this.aa02DataGrid.Columns[e.ColumnIndex].Name == "Aa02U")
             {
                 new StaffEditForm(aa02DataGrid.CurrentRow.Cells["AAA202"].Value.ToString(),
                 aa02DataGrid.CurrentRow.Cells["AAA203"].Value.ToString(),

@@ -65,7 +65,7 @@ namespace evrenia.From.xlc.x02.dzd01
         private void af01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only the button column opens a report; clicks on the other cells are ignored.
-            if (af01DataGrid.Columns[e.ColumnIndex].Name == "print")
+            if (e.RowIndex >= 0 && af01DataGrid.Columns[e.ColumnIndex].Name == "print")
             {
                 
                 // CurrentRow is the clicked row because the grid selects full rows.

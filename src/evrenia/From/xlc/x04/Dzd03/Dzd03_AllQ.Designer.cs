@@ -523,6 +523,10 @@ namespace evrenia.From.xlc.x04.Dzd03
 
         private void dzd02DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (dzd03DataGrid.Columns[e.ColumnIndex].Name == "print") {
                 evrenia.Report.ReturnStatement.ReturnStatementReport dzd03 = new evrenia.Report.ReturnStatement.ReturnStatementReport(dzd03DataGrid.CurrentRow.Cells["DZD302"].Value.ToString()) { StartPosition = FormStartPosition.CenterScreen };
                 

@@ -203,6 +203,10 @@ namespace evrenia.From.xlc.x04.Dzd03
 
             // The action columns are told apart by column name. All of them read the clicked row
             // through CurrentRow, and the DZD302 cell identifies the statement.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (dzd03DataGrid.Columns[e.ColumnIndex].Name == "print")//如果点击是“打印”按钮
             {
                 ReturnStatementReport statementReport = new ReturnStatementReport(dzd03DataGrid.CurrentRow.Cells["DZD302"].Value.ToString());

@@ -79,6 +79,10 @@ namespace evrenia.From.yg.x02.dzd01
 
         private void dzd01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (dzd01DataGrid.Columns[e.ColumnIndex].Name == "Dzd01_print")
             {
                 // The six values go in this order: statement number, customer number, customer

@@ -75,6 +75,10 @@ namespace evrenia.From.yg.x02.dzd01
 
         private void dzd01DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             //判断是否为列表 打印 列表事件
             if (dzd01DataGrid.Columns[e.ColumnIndex].Name == "Dzd01_print")
             {
@@ -84,7 +88,7 @@ namespace evrenia.From.yg.x02.dzd01
                 new Dzd01_print(dzd01DataGrid.CurrentRow.Cells["DZD002"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD004"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD005"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD011"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD014"].Value.ToString(), dzd01DataGrid.CurrentRow.Cells["DZD015"].Value.ToString()) { StartPosition = FormStartPosition.CenterScreen }.ShowDialog();
             }
             //判断是否为列表 撤销 列表事件
-            if (e.RowIndex >= 0 && dzd01DataGrid.Columns[e.ColumnIndex].Name == "dzd01_Cancel")
+            if (dzd01DataGrid.Columns[e.ColumnIndex].Name == "dzd01_Cancel")
             {
                 //准备撤销参数
                 var table_body_Dic = new Dictionary<string, object>()
