@@ -37,7 +37,7 @@ CREATE TABLE IF NOT EXISTS sess (
 -- The only seeded row: the admin account.
 INSERT OR IGNORE INTO adm01 (ADM001, ADM002, ADM003) VALUES ('admin', 'admin123', '管理员');
 
--- Repair orders (issue 8). AAF021 (进度) is the state the lists filter on: 接车登记, 维修中,
+-- Repair orders. AAF021 (进度) is the state the lists filter on: 接车登记, 维修中,
 -- 完成修理, then the later states of pickup and settlement. AAF002 = WX + yyyyMMdd + sequence.
 -- Money columns hold text with two decimals; AAF015 = AAF022 (parts) + AAF023 (labour).
 CREATE TABLE IF NOT EXISTS af01 (
@@ -126,7 +126,7 @@ CREATE TABLE IF NOT EXISTS ay01 (
     JSD009 TEXT                   -- 对账单号
 );
 
--- Issue 15: agents and recharge codes of an admin.
+-- Agents and recharge codes of an admin.
 -- Agents (代理商) of an admin.
 CREATE TABLE IF NOT EXISTS adm02 (
     ADM202 TEXT PRIMARY KEY,      -- agent number (D000001, ...)
@@ -161,7 +161,7 @@ CREATE TABLE IF NOT EXISTS cd04 (
     CCD403 REAL, CCD404 REAL, CCD405 REAL, CCD406 REAL, CCD407 TEXT NOT NULL DEFAULT '0',
     CCD408 TEXT, CCD409 TEXT, CCD410 TEXT, CCD411 TEXT, CCD412 TEXT, AAA002 TEXT
 );
--- Issue 6: parts, repair items, suppliers, warehouses, payment kinds (one shop each, AAA001).
+-- Parts, repair items, suppliers, warehouses, payment kinds (one shop each, AAA001).
 -- Ids are numbered per shop: a letter and five digits.
 CREATE TABLE IF NOT EXISTS ab02 (
     AAA001 TEXT NOT NULL,
@@ -212,10 +212,10 @@ CREATE TABLE IF NOT EXISTS ab07 (
     PRIMARY KEY (AAA001, AAB702)
 );
 
--- Stock, written by the receipts issue (7); the part pickers of ab02 read it.
+-- Stock, written by the receipts; the part pickers of ab02 read it.
 CREATE TABLE IF NOT EXISTS kc01 (AAA001 TEXT NOT NULL, KKC002 TEXT NOT NULL, KKC003 TEXT NOT NULL, KKC004 REAL NOT NULL DEFAULT 0, KKC005 REAL NOT NULL DEFAULT 0, KKC006 TEXT, PRIMARY KEY (AAA001, KKC002, KKC003));
 
--- Vehicles (issue 5). AAB302 is the owning customer, null while the vehicle is not linked.
+-- Vehicles. AAB302 is the owning customer, null while the vehicle is not linked.
 CREATE TABLE IF NOT EXISTS ab01 (
     AAB002 TEXT PRIMARY KEY,      -- 编号 (V000001, ...)
     AAA001 TEXT NOT NULL,         -- the shop
@@ -226,7 +226,7 @@ CREATE TABLE IF NOT EXISTS ab01 (
     AAB302 TEXT                   -- the customer (ab03)
 );
 
--- Customers (issue 5).
+-- Customers.
 CREATE TABLE IF NOT EXISTS ab03 (
     AAB302 TEXT PRIMARY KEY,      -- 编号 (C000001, ...)
     AAA001 TEXT NOT NULL,         -- the shop
@@ -235,7 +235,7 @@ CREATE TABLE IF NOT EXISTS ab03 (
     AAB305 TEXT                   -- 联系电话
 );
 
--- Vehicle reminders (issue 5): only added, never changed.
+-- Vehicle reminders: only added, never changed.
 CREATE TABLE IF NOT EXISTS ab08 (
     AAB802 TEXT PRIMARY KEY,      -- 编号 (R000001, ...)
     AAA001 TEXT NOT NULL,         -- the shop
@@ -288,7 +288,7 @@ CREATE TABLE IF NOT EXISTS ad02 (
     AAD214 REAL                   -- stock quantity after posting
 );
 
--- Issue 14: stocktakes and transfers.
+-- Stocktakes and transfers.
 -- Stocktakes (盘库单): header af04, lines ad04. A sheet stays 盘库中 while it may be edited; the
 -- warehouse's 结束盘库 (ab06_End) applies its counts to kc01 and marks it 已完成.
 CREATE TABLE IF NOT EXISTS af04 (
@@ -472,8 +472,8 @@ CREATE TABLE IF NOT EXISTS sk03 (
     SSK313 TEXT                   -- 帐号
 );
 
--- Issue 10: customer statements (对账单) and the receipts taken on them. A statement holds
--- repair orders through af01.DZD002 (the column is in af01, issue 8). DZD013 (进度): 未结算 /
+-- Customer statements (对账单) and the receipts taken on them. A statement holds
+-- repair orders through af01.DZD002 (the column is in af01). DZD013 (进度): 未结算 /
 -- 部分结算 / 已结算; when nothing is left to receive (DZD016 <= 0) the statement and its orders
 -- are 已结算.
 CREATE TABLE IF NOT EXISTS dzd01 (
@@ -517,8 +517,8 @@ CREATE TABLE IF NOT EXISTS sk01 (
     SSK013 TEXT                   -- 帐号
 );
 
--- Issue 12: purchase statements (进货对账单) and the payments made on them. A statement holds
--- posted receipts through af02.DZD202 (the column is in af02, issue 7).
+-- Purchase statements (进货对账单) and the payments made on them. A statement holds
+-- posted receipts through af02.DZD202 (the column is in af02).
 CREATE TABLE IF NOT EXISTS dzd02 (
     DZD201 INTEGER PRIMARY KEY AUTOINCREMENT,
     AAA001 TEXT NOT NULL,         -- the shop

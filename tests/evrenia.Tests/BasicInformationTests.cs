@@ -91,8 +91,7 @@ namespace evrenia.Tests
                     Add<AccessoryAddForm>(list, "but_AddAb02", "AAB203", "雨刮", "AAB205", "30");
                 });
                 Ui.Menu(main, "ab02ToolStripMenuItem");
-                // The transfer sheet's Load also reads transfer lines, which another issue serves,
-                // so its picker is run on the sheet without showing it.
+                // The picker is run on the transfer sheet without showing it.
                 using (TransferSheet sheet = new TransferSheet(""))
                 {
                     Ui.Set(sheet, "Q_AAB203", "火花");
