@@ -309,14 +309,14 @@ namespace App.From.Garage.Intake
                 }
 
 
-                string str1 = Ad01GridView.Rows[e.RowIndex].Cells["AAD006"].Value.ToString();
-                string str2 = Ad01GridView.Rows[e.RowIndex].Cells["AAD005"].Value.ToString();
+                string quantity = Ad01GridView.Rows[e.RowIndex].Cells["AAD006"].Value.ToString();
+                string price = Ad01GridView.Rows[e.RowIndex].Cells["AAD005"].Value.ToString();
 
                 // Amount = quantity × unit price. Quantity is parsed as an int and price as a
                 // decimal. For example, 3 × 12.5 gives 37.5.
-                decimal str3 = int.Parse(str1) * decimal.Parse(str2);
+                decimal amount = int.Parse(quantity) * decimal.Parse(price);
 
-                Ad01GridView.Rows[e.RowIndex].Cells["AAD008"].Value = str3;
+                Ad01GridView.Rows[e.RowIndex].Cells["AAD008"].Value = amount;
             }
         }
 

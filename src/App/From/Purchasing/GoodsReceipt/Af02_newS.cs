@@ -511,12 +511,12 @@ namespace App.From.Purchasing.GoodsReceipt
                 }
 
 
-                string AAD208 = Ad02GridView.Rows[e.RowIndex].Cells["AAD206"].Value.ToString();
+                string quantity = Ad02GridView.Rows[e.RowIndex].Cells["AAD206"].Value.ToString();
                 string AAD205 = Ad02GridView.Rows[e.RowIndex].Cells["AAD205"].Value.ToString();
                 // Quantity is parsed as int and price as decimal, so the amount keeps the cents:
                 // quantity 3 at price 12.5 gives 37.5. The checks above must accept
                 // only strings these parsers can read, or Parse throws here.
-                decimal value = int.Parse(AAD208) * decimal.Parse(AAD205);
+                decimal value = int.Parse(quantity) * decimal.Parse(AAD205);
                 Ad02GridView.Rows[e.RowIndex].Cells["AAD208"].Value = value;
             }
 

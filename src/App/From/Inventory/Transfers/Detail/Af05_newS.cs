@@ -389,9 +389,9 @@ namespace App.From.Inventory.Transfers.Detail
 
                 // The amount is stock count times cost. For example, 3 × 2.5 = 7.5. Both cells
                 // must parse, or an exception is thrown.
-                decimal AAF208 = decimal.Parse(Ab02GridView.CurrentRow.Cells["KKC005"].Value.ToString());
-                int AAF207 = int.Parse(Ab02GridView.CurrentRow.Cells["KKC004"].Value.ToString());
-                Ad05GridView.Rows[index].Cells["AAD508"].Value = AAF207 * AAF208;// 金额
+                decimal cost = decimal.Parse(Ab02GridView.CurrentRow.Cells["KKC005"].Value.ToString());
+                int quantity = int.Parse(Ab02GridView.CurrentRow.Cells["KKC004"].Value.ToString());
+                Ad05GridView.Rows[index].Cells["AAD508"].Value = quantity * cost;// 金额
 
                 addNewRow(); // 创建新行
 
@@ -454,12 +454,12 @@ namespace App.From.Inventory.Transfers.Detail
                     return;
                 }
 
-                string AAF207 = Ad05GridView.Rows[e.RowIndex].Cells["AAD506"].Value.ToString();
-                string AAF208 = Ad05GridView.Rows[e.RowIndex].Cells["AAD505"].Value.ToString();
+                string quantity = Ad05GridView.Rows[e.RowIndex].Cells["AAD506"].Value.ToString();
+                string cost = Ad05GridView.Rows[e.RowIndex].Cells["AAD505"].Value.ToString();
                 // For example, a quantity of 4 at a cost of 1.25 gives an amount of 5.
-                decimal AAF209 = int.Parse(AAF207) * decimal.Parse(AAF208);
+                decimal amount = int.Parse(quantity) * decimal.Parse(cost);
 
-                Ad05GridView.Rows[e.RowIndex].Cells["AAD508"].Value = AAF209;
+                Ad05GridView.Rows[e.RowIndex].Cells["AAD508"].Value = amount;
 
             }
         }
