@@ -167,6 +167,7 @@ namespace evrenia.Tests
                         Ui.Click(f, "but_Save");
                         Assert.Equal("付款成功！", Ui.Messages.Last());
                         Assert.Equal("李四", Ui.Cell(f, "sk02DataGrid", 0, "SSK203"));
+                        Assert.True(Ui.Get<Button>(f, "but_Save").Enabled);
                     });
                     Ui.ClickCell(list, "dzd02DataGrid", 0, "Sk02_skS");
                     Assert.Equal("50.00", Ui.Cell(list, "dzd02DataGrid", 0, "DZD216"));

@@ -199,6 +199,30 @@ namespace evrenia.Tests
         }
 
         [Fact]
+        public void FinishingWithAPartWithoutQuantityLeavesTheOrderInRepair()
+        {
+            Ui.Run(() =>
+            {
+                Form main = Session.NewShop();
+                Seed();
+                string number = NewOrderInRepair();
+                Ui.When<InRepairForm>(list =>
+                {
+                    Ui.ClickCell(Ui.Orders(list, number), 0, "Af01_TjxmQuery");
+                    Ui.When<RepairPartsForm>(parts =>
+                    {
+                        Ui.ClickCell(Ui.Get<DataGridView>(parts, "Ab02GridView"), 0, "add");
+                        Ui.Click(parts, "but_finish");
+                    });
+                    Ui.ClickCell(Ui.Get<DataGridView>(list, "aw01DataGrid"), 0, "Af01_TjpjS");
+                    Assert.Equal(1, Ui.Orders(list, number).Rows.Count);
+                });
+                Ui.Menu(main, "af01_TjpjtoolStripMenuItem");
+                Assert.Contains("配件名称”机油”数量没有输入！", Ui.Messages);
+            });
+        }
+
+        [Fact]
         public void CompletingMovesTheOrderToCompletedAndSendingBackReturnsIt()
         {
             Ui.Run(() =>

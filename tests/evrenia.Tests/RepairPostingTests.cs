@@ -62,9 +62,15 @@ namespace evrenia.Tests
                     DataGridView grid = Ui.Orders(list, number);
                     Assert.Equal(1, grid.Rows.Count);
                     Assert.Equal("一号库", Ui.Cell(grid, 0, "AAF028"));
-                    Ui.When<RepairPostingForm>(f => Ui.Click(f, "but_kcgz"));
+                    Ui.When<RepairPostingForm>(f =>
+                    {
+                        Ui.Click(f, "but_kcgz");
+                        Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), Ui.Get<TextBox>(f, "AAF030").Text);
+                    });
                     Ui.ClickCell(grid, 0, "af01_kcgzS");
                     Assert.Equal(0, grid.Rows.Count);
+                    // A click on the header of the print column, with no row left, does nothing.
+                    Ui.Call(list, "af01DataGrid_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["print"].Index, -1));
                 });
                 Ui.Menu(main, "af01_kcwgzQ_ToolStripMenuItem");
                 Assert.Contains("过账成功！", Ui.Messages);

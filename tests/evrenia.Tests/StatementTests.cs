@@ -164,6 +164,7 @@ namespace evrenia.Tests
                         Assert.Equal(1, Rows(dialog, "sk01DataGrid"));
                         Receive(dialog, "190", "10");
                         Assert.Equal(2, Rows(dialog, "sk01DataGrid"));
+                        Assert.True(Ui.Get<Button>(dialog, "but_Save").Enabled);
                     });
                     Ui.ClickCell(list, "dzd01DataGrid", 0, "Sk01_sk");
                     Ui.Click(list, "but_Query");
