@@ -163,7 +163,12 @@ namespace evrenia.Tests
                         Ui.Click(sheet, "but_Save");
                     });
                     Ui.Click(list, "but_new");
-                    Reopen(list, new[] { "机油", "2", "13" }, sheet => Ui.Click(sheet, "but_rkgzS"));
+                    Reopen(list, new[] { "机油", "2", "13" }, sheet =>
+                    {
+                        // Reopened, it shows the stock of its own warehouse too.
+                        Assert.Equal("3", Ui.Cell(sheet, "Ab02GridView", Ui.RowOf(sheet, "Ab02GridView", "AAB203", "机油"), "KKC004"));
+                        Ui.Click(sheet, "but_rkgzS");
+                    });
                 });
                 Ui.Menu(main, "Af02_wrkQ_ToolStripMenuItem");
                 Assert.Equal(new[] { "机油 一号库 5 11.20 A-1-2-3", "滤芯 一号库 2 12.50 " }, Stock(main));
@@ -324,7 +329,11 @@ namespace evrenia.Tests
                     Assert.Equal("001", Ui.Cell(list, "af02DataGrid", 0, "AAF210"));
                     Assert.Equal("25.00", Ui.Cell(list, "af02DataGrid", 0, "AAF214"));
                     // The staff sheet's 过账 button is hidden (Visible = false in its designer).
-                    Reopen(list, lines, sheet => Assert.False(Ui.Get<Button>(sheet, "but_rkgzS").Visible));
+                    Reopen(list, lines, sheet =>
+                    {
+                        Assert.False(Ui.Get<Button>(sheet, "but_rkgzS").Visible);
+                        Assert.Equal("2", Ui.Cell(sheet, "Ab02GridView", Ui.RowOf(sheet, "Ab02GridView", "AAB203", "机油"), "KKC004"));
+                    });
                     Assert.Equal(1, Ui.Get<DataGridView>(list, "af02DataGrid").Rows.Count);
                 });
                 Ui.Menu(yg, "Af02_wrkQ_ToolStripMenuItem");

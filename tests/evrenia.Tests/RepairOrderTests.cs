@@ -124,6 +124,8 @@ namespace evrenia.Tests
                     {
                         Ui.When<RepairItemForm>(items =>
                         {
+                            // With no item listed, 下一步 keeps the form: there is no item to take parts for.
+                            Ui.Click(items, "but_next");
                             Ui.ClickCell(Ui.Get<DataGridView>(items, "Ab04GridView"), 0, "add");
                             Ui.When<RepairPartsForm>(parts =>
                             {
@@ -139,6 +141,7 @@ namespace evrenia.Tests
                     Assert.Equal(0, Ui.Orders(list, number).Rows.Count);
                 });
                 Ui.Menu(main, "af01_JsdjToolStripMenuItem");
+                Assert.Contains("你还没有选择维修项目名称！", Ui.Messages);
                 Assert.Contains("维修项目保存成功", Ui.Messages);
                 Assert.Contains("配件保存成功", Ui.Messages);
 
@@ -275,6 +278,7 @@ namespace evrenia.Tests
                         Ui.When<Garage.RepairItemAddForm>(items =>
                         {
                             number = Ui.Get<TextBox>(items, "AAF002").Text;
+                            Ui.Click(items, "but_next");
                             Ui.ClickCell(Ui.Get<DataGridView>(items, "Ab04GridView"), 0, "add");
                             Ui.When<Garage.AddTechnicianForm>(technicians =>
                             {
@@ -291,6 +295,7 @@ namespace evrenia.Tests
                     Ui.Click(list, "but_JcdjS");
                 });
                 Ui.Menu(yg, "af01_JsdjToolStripMenuItem");
+                Assert.Contains("你还没有选择维修项目名称！", Ui.Messages);
                 Assert.Contains("维修项目保存成功", Ui.Messages);
                 Assert.Contains("技工保存成功", Ui.Messages);
 

@@ -109,6 +109,8 @@ namespace evrenia.Tests
                         DataGridView lines = Ui.Get<DataGridView>(f, "Ad03GridView");
                         Assert.Equal("3", lines.Rows[0].Cells["AAD306"].Value);
                         Assert.Equal(Supplier, Ui.Get<ComboBox>(f, "Ab05_ComboBox").Text);
+                        // Its part list shows the stock of the return's warehouse.
+                        Assert.Equal("10", Ui.Cell(f, "Ab02GridView", Ui.RowOf(f, "Ab02GridView", "AAB202", s.Part), "KKC004"));
                         Ui.Click(f, "but_ckgzS");
                     });
                     Ui.ClickCell(list, "af03DataGrid", Ui.RowOf(list, "af03DataGrid", "AAF302", number), "eidt");
@@ -334,6 +336,8 @@ namespace evrenia.Tests
                     Assert.Equal(new[] { number }, Ui.Column(list, "af03DataGrid", "AAF302"));
                     Assert.Equal(new[] { "001" }, Ui.Column(list, "af03DataGrid", "AAF310"));
                     Assert.Equal(new[] { "25.00" }, Ui.Column(list, "af03DataGrid", "AAF314"));
+                    Ui.When<Inquiry.Af03_newS>(f => Assert.Equal("10", Ui.Cell(f, "Ab02GridView", Ui.RowOf(f, "Ab02GridView", "AAB202", s.Part), "KKC004")));
+                    Ui.ClickCell(list, "af03DataGrid", 0, "eidt");
                 });
                 Ui.Menu(yg, "af03_wckQ_ToolStripMenuItem");
                 // The staff window has no visible 过账 button; the shop posts the return.

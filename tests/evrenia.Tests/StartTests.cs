@@ -1,4 +1,6 @@
 using evrenia.From;
+using evrenia.tools;
+using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -24,6 +26,12 @@ namespace evrenia.Tests
             });
             Assert.True(shown);
             Assert.Equal(new[] { "请输入账号" }, Ui.Messages);
+        }
+
+        [Fact]
+        public void AnAnswerTableWhoseLaterRowHasAnotherKeyFailsInsteadOfBeingCutShort()
+        {
+            Assert.ThrowsAny<Exception>(() => JsonDTB.JsonToDataTable("[{\"AAB602\":\"1\"},{\"AAB603\":\"一号库\"}]"));
         }
     }
 }

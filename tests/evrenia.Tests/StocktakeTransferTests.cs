@@ -130,7 +130,12 @@ namespace evrenia.Tests
                     // The opening count was finished when its warehouse's count ended; only the new sheet is open.
                     Assert.Equal(1, Ui.Get<DataGridView>(list, "af04DataGrid").Rows.Count);
                     Assert.Equal("盘库中", Ui.Cell(list, "af04DataGrid", 0, "AAF409"));
-                    Ui.When<Af04_newS>(sheet => Assert.Equal("3", Ui.Cell(sheet, "Ad04GridView", 0, "AAD411")));
+                    Ui.When<Af04_newS>(sheet =>
+                    {
+                        Assert.Equal("3", Ui.Cell(sheet, "Ad04GridView", 0, "AAD411"));
+                        // Its part list holds the stock of the sheet's warehouse.
+                        Assert.Equal("10", Ui.Cell(sheet, "Ab02GridView", 0, "KKC004"));
+                    });
                     Ui.ClickCell(list, "af04DataGrid", 0, "eidt");
                 });
                 Ui.Menu(main, "af04_PkzQ_ToolStripMenuItem");
@@ -191,14 +196,20 @@ namespace evrenia.Tests
                     {
                         FillTransfer(sheet, "一号库", "二号库", null, "机油", "4");
                         Assert.StartsWith("YK", Ui.Get<TextBox>(sheet, "AAF502").Text);
-                        Ui.Click(sheet, "but_ykgzS");
                     });
                     Ui.Click(list, "but_new");
                     Ui.Click(list, "but_Query");
+                    // Reopened, the transfer lists the parts with the stock of its source warehouse.
+                    Ui.When<YgTransferSheet>(sheet =>
+                    {
+                        Assert.Equal("10", Ui.Cell(sheet, "Ab02GridView", 0, "KKC004"));
+                        Ui.Click(sheet, "but_ykgzS");
+                    });
+                    Ui.ClickCell(list, "af05DataGrid", 0, "eidt");
                     Assert.Equal(0, Ui.Get<DataGridView>(list, "af05DataGrid").Rows.Count);
                 });
                 Ui.Menu(yg, "af05_WgzQ_ToolStripMenuItem");
-                Assert.Equal(new[] { "机油", "保存成功", "过账成功", "查询完成！" }, Ui.Messages.FindAll(m => !m.StartsWith("请核实")));
+                Assert.Equal(new[] { "机油", "保存成功", "查询完成！", "过账成功", "查询完成！" }, Ui.Messages.FindAll(m => !m.StartsWith("请核实")));
                 Dictionary<string, string> stock = Ui.Stock(yg, "机油");
                 Assert.Equal("6", stock["一号库"]);
                 Assert.Equal("4", stock["二号库"]);
@@ -285,6 +296,10 @@ namespace evrenia.Tests
                         open = sheet.Visible;
                     });
                     Ui.Click(list, "but_new");
+                    Ui.Click(list, "but_Query");
+                    // Reopened, the transfer lists the parts with the stock of its source warehouse.
+                    Ui.When<MainTransferSheet>(sheet => Assert.Equal("10", Ui.Cell(sheet, "Ab02GridView", 0, "KKC004")));
+                    Ui.ClickCell(list, "af05DataGrid", 0, "eidt");
                 });
                 Ui.Menu(main, "af05_WgzQ_ToolStripMenuItem");
                 Assert.True(open);

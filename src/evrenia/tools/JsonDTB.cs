@@ -11,8 +11,8 @@ namespace evrenia.tools
     {
         /// <summary>
         /// Builds the columns from the keys of the first object, so every later object must use the
-        /// same keys. On malformed JSON, or a key not seen before, the exception is swallowed and
-        /// the table built so far is returned.
+        /// same keys. On malformed JSON, or a key not seen before, the exception is passed on to
+        /// the caller, so that no partial table is taken for the whole answer.
         /// </summary>
         public static DataTable JsonToDataTable(string json)
         {            
@@ -40,7 +40,7 @@ namespace evrenia.tools
                         {
                             // The column type comes from the first row's values, with null mapped
                             // to string. For example, 5 gives Int32, so a later "5.5" in that
-                            // column fails and ends the conversion.
+                            // column fails the conversion.
                             dataTable.Columns.Add(current, dictionary[current] == null ? System.Type.GetType("System.String") : dictionary[current].GetType());
                         }
                     }
@@ -55,6 +55,7 @@ namespace evrenia.tools
             }
             catch (Exception)
             {
+                throw;
             }
 
 

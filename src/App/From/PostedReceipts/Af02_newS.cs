@@ -357,8 +357,9 @@ namespace App.From.PostedReceipts
             // The date picker defaults to today. An existing order later shows the date loaded
             // from the server in AAF208.Text.
             this.AAF208.Value = DateTime.Now;
-            ab02_QueryByAAB203ForAd02();
+            // The saved order sets AAF212 first, so the parts search shows its warehouse's stock.
             af02_QueryByAAF202();
+            ab02_QueryByAAB203ForAd02();
             loadAd02();
         }
         #endregion

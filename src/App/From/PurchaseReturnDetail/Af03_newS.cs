@@ -316,11 +316,11 @@ namespace App.From.PurchaseReturnDetail
             AAF308.Value = DateTime.Now;
 
 
-            // The order matters. Parts are queried first, then the header and its warehouse, then
-            // the lines, because loadAd03 appends into the placeholder that exists once the grid
-            // is set up.
-            this.ab02_QueryByAAB203ForAd03();
+            // The order matters. The header and its warehouse come first, then the parts of that
+            // warehouse, then the lines, because loadAd03 appends into the placeholder that exists
+            // once the grid is set up.
             this.af03_QueryByAAF302();
+            this.ab02_QueryByAAB203ForAd03();
             this.loadAd03();
         }
 

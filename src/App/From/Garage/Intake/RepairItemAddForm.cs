@@ -358,10 +358,10 @@ namespace App.From.Garage.Intake
         private void but_next_Click(object sender, EventArgs e)
         {
             save();
-            if (!canLeave) return;
-            this.Hide();
             // The parts step receives the order number and the number and name of the first item
-            // row.
+            // row. With no item listed, row 0 is the empty placeholder, so the form stays.
+            if (!canLeave || Aw01GridView.Rows[0].Cells["AAW002"].Value == null) return;
+            this.Hide();
             RepairPartsForm af01S = new RepairPartsForm(AAF002.Text,
                 Aw01GridView.Rows[0].Cells["AAW002"].Value.ToString(),
                 Aw01GridView.Rows[0].Cells["AAW003"].Value.ToString());

@@ -314,13 +314,13 @@ namespace App.From.Maintenance.Posted
         private void but_next_Click(object sender, EventArgs e)
         {
             save();
-            if (!canLeave)
+            // Row 0 is the first added item. If no item was added, row 0 is the empty placeholder
+            // and its AAW002 value is null, so there is no item to take parts for and the form stays.
+            if (!canLeave || Aw01GridView.Rows[0].Cells["AAW002"].Value == null)
             {
                 return;
             }
             this.Hide();
-            // Row 0 is the first added item. If no item was added, row 0 is the empty placeholder
-            // and its AAW002 value is null.
             RepairPartsForm t = new RepairPartsForm(AAF002.Text,Aw01GridView.Rows[0].Cells["AAW002"].Value.ToString(), Aw01GridView.Rows[0].Cells["AAW003"].Value.ToString());
             t.StartPosition = FormStartPosition.CenterScreen;
             t.ShowDialog();

@@ -300,11 +300,11 @@ namespace App.From.Purchasing.GoodsReceipt
             Ad02GridView.Rows.Add();
             AAF208.Value = System.DateTime.Now;   //进货日期
 
-            // The parts search reads AAF212, and on a new order it is still null at this point.
-            // Loading the saved order must come before loadAd02 so that the order number is filled
-            // in.
-            ab02_QueryByAAB203ForAd02();
+            // The parts search reads AAF212, so it runs after the saved order has set it; on a new
+            // order it is still null. Loading the saved order must come before loadAd02 so that the
+            // order number is filled in.
             af02_QueryByAAF202();
+            ab02_QueryByAAB203ForAd02();
             loadAd02();
 
 

@@ -249,8 +249,8 @@ namespace App.From.Returns.Inquiry
         #region
         /// <summary>
         /// The order matters. The supplier and warehouse lists must be bound before
-        /// af03_QueryByAAF302 sets their text. AAF312 starts null, so the first part search sends a
-        /// null KKC003, and the order is loaded only after its header.
+        /// af03_QueryByAAF302 sets their text. The part search runs after the header has set AAF312
+        /// (null on a new return, so KKC003 is sent null), and the order is loaded only after its header.
         /// </summary>
         private void Af03_newS_Load(object sender, EventArgs e)
         {
@@ -279,8 +279,8 @@ namespace App.From.Returns.Inquiry
             AAF310.Text = evrenia.Database.UserLogin.AAA202;//工号
             AAF311.Text = evrenia.Database.UserLogin.AAA203;//操作员
             AAF308.Value = DateTime.Now;
-            ab02_QueryByAAB203ForAd03();
             af03_QueryByAAF302();
+            ab02_QueryByAAB203ForAd03();
             loadAd03();
         }
         #endregion

@@ -238,8 +238,8 @@ namespace App.From.Warehouse.TransferDetail {
 
         /// <summary>
         /// Order matters. The combo lists must be bound before af05_QueryByAAF502 writes their
-        /// text, and the parts query runs before AAF508 is known, so on a new transfer it is sent
-        /// with no warehouse key.
+        /// text, and the parts query runs after it has loaded AAF508, so an existing transfer lists
+        /// the stock of its source warehouse; on a new transfer it is sent with no warehouse key.
         /// </summary>
         private void Af05_newS_Load( object sender , EventArgs e ) {
             aa02_QueryByAAA001();
@@ -278,8 +278,8 @@ namespace App.From.Warehouse.TransferDetail {
             Ad05GridView.Rows.Add();
             AAF503.Value = DateTime.Now;
 
-            ab02_QueryByAAB203ForAd05();
             af05_QueryByAAF502();
+            ab02_QueryByAAB203ForAd05();
             loadAd05();
         }
 

@@ -210,9 +210,6 @@ namespace App.From.Inventory.Stocktake.NewCount
 
         private void Af04_newS_Load(object sender, EventArgs e)
         {
-            // The part search runs before a warehouse is chosen, so AAF406 is still null here and
-            // the service gets a null KKC003.
-            ab02_QueryByAAB203ForAd04();
             ab06_QueryByAAA001();
             Ab06_ComboBox.DataSource = Ab06DTAll;
             Ab06_ComboBox.AutoCompleteSource = AutoCompleteSource.None;
@@ -231,6 +228,10 @@ namespace App.From.Inventory.Stocktake.NewCount
             // Loading an existing count overwrites the warehouse and date and locks the combo box;
             // when AAF402 is empty it returns at once and the form stays in new-count mode.
             af04_QueryByAAF402();
+            // The part search runs after an existing count has set AAF406, so a part added from it
+            // takes that warehouse's stock; on a new count AAF406 is still null and the service
+            // gets a null KKC003.
+            ab02_QueryByAAB203ForAd04();
             loadAd04();
         }
 

@@ -280,8 +280,9 @@ namespace App.From.Inventory.Transfers.Detail
             Ad05GridView.Rows.Add();
             AAF503.Value = DateTime.Now; // 移库日期
 
-            this.ab02_QueryByAAB203ForAd05();
+            // The header first: it loads the source warehouse (AAF508) that the part list is queried for.
             this.af05_QueryByAAF502();
+            this.ab02_QueryByAAB203ForAd05();
             this.loadAd05();
         }
 
